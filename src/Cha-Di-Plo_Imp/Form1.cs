@@ -1,0 +1,360 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using ChaDiPlo_Imp;
+using System.Drawing;
+using System.Linq;
+using OfficeOpenXml;
+using System.Drawing.Imaging;
+using ScottPlot;
+using ScottPlot.Renderable;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        private void RedrawPlot(int index)
+        {
+            if (LineIndexes[index] < 0) return;
+            if (ComboBoxSf.Text == ResourceStrings.Get(11611)) return;
+            if (ComboBoxSe.Text == ResourceStrings.Get(11611)) return;
+            if (CountSeriesOfKind(index, ComboBoxSf.Text) < 1) return; // does x axis have any data at all?
+            if (CountSeriesOfKind(index, ComboBoxSe.Text) < 1) return; // does y axis have any data at all?
+
+            SetLineStyleFromText(ComboBoxMg.Text);
+            SetMarkerShapeFromText(ComboBoxRv.Text);
+
+            int cursor = 0;
+
+            for (int count = 0; count < ValueData[index].Length; count++)
+            {
+                string caption; if (Plot_mode_S_rbt.Checked == true) { caption = (count + 1).ToString() + ResourceStrings.Get(11606); }
+                else if (cursor == 0) { caption = Data_name[index]; }
+                else { caption = null; }
+
+                int colorIndex; if (Plot_mode_S_rbt.Checked == true) { colorIndex = cursor % 20; }
+                else { colorIndex = index; }
+
+                System.Drawing.Color shade;
+                if (Plot_mode_S_rbt.Checked == true) { shade = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[colorIndex]); }
+                else { shade = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[colorIndex]); }
+
+                if (!string.IsNullOrEmpty(CycleNames[index])) // CycleNames가 만약 존재한다면
+                {
+                    if (Array.IndexOf(Plot_cycle_N[index], count) != -1) { PlotSeries(index, ref cursor, count, caption, shade); }
+                }
+                else if (!string.IsNullOrEmpty(CycleNames[20])) // CycleNames가 존재하지 않는데, 맨 끝번호를 가진 CycleNames가 존재한다면, 
+                {
+                    if (Array.IndexOf(Plot_cycle_N[20], count) != -1) { PlotSeries(index, ref cursor, count, caption, shade); }
+                }
+                else { PlotSeries(index, ref cursor, count, caption, shade); } // 없다면 그냥 다.
+            }
+
+            double? x_left = null, x_right = null, y_down = null, y_top = null;
+
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxMn.Text))
+                {
+                    if (ComboBoxSy.Text != ResourceStrings.Get(11631)) { x_left = Convert.ToDouble(TextBoxMn.Text); }
+                    else if (Convert.ToDouble(TextBoxMn.Text) > 0) { x_left = Math.Log10(Convert.ToDouble(TextBoxMn.Text)); }
+                    else { TextBoxMn.Clear(); }
+                }
+            }
+            catch (System.FormatException) { TextBoxMn.Clear(); }
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxMp.Text))
+                {
+                    if (ComboBoxSy.Text != ResourceStrings.Get(11631)) { x_right = Convert.ToDouble(TextBoxMp.Text); }
+                    else if (Convert.ToDouble(TextBoxMp.Text) > 0) { x_right = Math.Log10(Convert.ToDouble(TextBoxMp.Text)); }
+                    else { TextBoxMp.Clear(); }
+                }
+            }
+            catch (System.FormatException) { TextBoxMp.Clear(); }
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxMm.Text))
+                {
+                    if (ComboBoxSx.Text != ResourceStrings.Get(11631)) { y_down = Convert.ToDouble(TextBoxMm.Text); }
+                    else if (Convert.ToDouble(TextBoxMm.Text) > 0) { y_down = Math.Log10(Convert.ToDouble(TextBoxMm.Text)); }
+                    else { TextBoxMm.Clear(); }
+                }
+            }
+            catch (System.FormatException) { TextBoxMm.Clear(); }
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxMq.Text))
+                {
+                    if (ComboBoxSx.Text != ResourceStrings.Get(11631)) { y_top = Convert.ToDouble(TextBoxMq.Text); }
+                    else if (Convert.ToDouble(TextBoxMq.Text) > 0) { y_top = Math.Log10(Convert.ToDouble(TextBoxMq.Text)); }
+                    else { TextBoxMq.Clear(); }
+                }
+            }
+            catch (System.FormatException) { TextBoxMq.Clear(); }
+
+            plotTwo.Plot.SetAxisLimits(x_left, x_right, y_down, y_top);
+
+            if (ComboBoxMe.Text != ResourceStrings.Get(11611)) { plotTwo.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = Convert.ToInt32(legendTwoFontSize.Text); SetAlignmentFromText(ComboBoxMe.Text); plotTwo.Plot.Legend(true, legendAlignment); }
+            else { plotTwo.Plot.Legend(false, ScottPlot.Alignment.LowerRight); }
+
+            if (!string.IsNullOrEmpty(TextBoxNb.Text)) { plotTwo.Plot.XAxis.Label(TextBoxNb.Text, size: Convert.ToInt32(ComboBoxNe.Text)); }
+            else { plotTwo.Plot.XAxis.Label("", size: null); }
+
+            if (!string.IsNullOrEmpty(TextBoxMz.Text)) { plotTwo.Plot.YAxis.Label(TextBoxMz.Text, size: Convert.ToInt32(ComboBoxNa.Text)); }
+            else { plotTwo.Plot.YAxis.Label("", size: null); }
+
+            plotTwo.Plot.XAxis.TickLabelStyle(fontSize: Convert.ToInt32(ComboBoxMy.Text));
+            plotTwo.Plot.YAxis.TickLabelStyle(fontSize: Convert.ToInt32(ComboBoxMv.Text));
+
+
+            // "is grid on"
+            if (CheckBoxNj.Checked) { plotTwo.Plot.XAxis.MinorGrid(Enabled);
+                              plotTwo.Plot.XAxis.MajorGrid(lineWidth: 3); }
+            else { plotTwo.Plot.XAxis.MinorGrid(false);
+                   plotTwo.Plot.XAxis.MajorGrid(lineWidth: 1); }
+
+            if (CheckBoxNi.Checked) { plotTwo.Plot.YAxis.MinorGrid(Enabled);
+                              plotTwo.Plot.YAxis.MajorGrid(lineWidth: 3); }
+            else { plotTwo.Plot.YAxis.MinorGrid(false);
+                   plotTwo.Plot.YAxis.MajorGrid(lineWidth: 1); }
+
+
+            // "tick density"
+            plotTwo.Plot.XAxis.TickDensity(Convert.ToInt32(ComboBoxNn.Text));
+            plotTwo.Plot.YAxis.TickDensity(Convert.ToInt32(ComboBoxNk.Text));
+
+            // "show minor ticks"
+            if (CheckBoxNh.Checked) { plotTwo.Plot.XAxis.Ticks(true, true, true); }
+            else { plotTwo.Plot.XAxis.Ticks(true, false, true); }
+
+            if (CheckBoxNg.Checked) { plotTwo.Plot.YAxis.Ticks(true, true, true); }
+            else { plotTwo.Plot.YAxis.Ticks(true, false, true); }
+
+            if (ComboBoxSy.Text == ResourceStrings.Get(11617)) { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: true); }
+            else { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: false); }
+
+            if (ComboBoxSx.Text == ResourceStrings.Get(11617)) { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: true); }
+            else { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: false); }
+
+            // "graph's title"
+            if (!string.IsNullOrEmpty(TextBoxNp.Text)) { plotTwo.Plot.Title(TextBoxNp.Text, bold: true); }
+            else { plotTwo.Plot.Title("", bold: true); }
+
+            // "logscale"
+            if (ComboBoxSy.Text == ResourceStrings.Get(11631))
+            {
+                plotTwo.Plot.XAxis.TickLabelFormat(FormatPowerOfTenLabel);
+                plotTwo.Plot.XAxis.MinorLogScale(true, true, Convert.ToInt32(ComboBoxNn.Text));
+            }
+            else { plotTwo.Plot.XAxis.MinorLogScale(false, true);
+                   plotTwo.Plot.XAxis.TickLabelFormat(ResourceStrings.Get(11641), false); }
+
+            if (ComboBoxSx.Text == ResourceStrings.Get(11631))
+            {
+                plotTwo.Plot.YAxis.TickLabelFormat(FormatPowerOfTenValue);
+                plotTwo.Plot.YAxis.MinorLogScale(true, true, Convert.ToInt32(ComboBoxNk.Text));
+            }
+            else { plotTwo.Plot.YAxis.MinorLogScale(false, true);
+                   plotTwo.Plot.YAxis.TickLabelFormat(ResourceStrings.Get(11641), false); }
+
+            plotTwo.Render();
+        }
+
+
+
+
+        private void ConfirmAndReset(object sender, EventArgs e)
+        {
+            DialogResult if_update = MessageBox.Show(ResourceStrings.Get(11633), ResourceStrings.Get(11710), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+            switch (if_update)
+            {
+                case DialogResult.Yes:
+                    do
+                    {
+                        ResetAll();
+                    } while (false);
+                    break;
+                case DialogResult.No:
+                    break;
+            }
+        }
+
+        private void ResetAll()
+        {
+            mainPlot.Plot.Clear();
+            mainPlot.Refresh();
+
+            firstPlot.Plot.Clear();
+            firstPlot.Refresh();
+
+            PlotControl.Plot.Clear();
+            PlotControl.Refresh();
+
+            plotTwo.Plot.Clear();
+            plotTwo.Refresh();
+
+            Loaded_FN = -1;
+
+            statusTextBox1.ResetText();
+            statusTextBox2.ResetText();
+
+            Data_N_cmbx.Text = ResourceStrings.Get(11703);
+
+
+            // clear : 원래 있던 색 리스트도 클리어...
+
+            System.Array.Clear(CycleNames, 0, CycleNames.Length);
+            System.Array.Clear(Plot_cycle_N, 0, Plot_cycle_N.Length);
+
+            Assigned_Color_Single_string[0] = ResourceStrings.Get(11697);
+            Assigned_Color_Single_string[1] = ResourceStrings.Get(11721);
+            Assigned_Color_Single_string[2] = ResourceStrings.Get(11713);
+            Assigned_Color_Single_string[3] = ResourceStrings.Get(11737);
+            Assigned_Color_Single_string[4] = ResourceStrings.Get(11729);
+            Assigned_Color_Single_string[5] = ResourceStrings.Get(11753);
+            Assigned_Color_Single_string[6] = ResourceStrings.Get(11745);
+            Assigned_Color_Single_string[7] = ResourceStrings.Get(11769);
+            Assigned_Color_Single_string[8] = ResourceStrings.Get(11761);
+            Assigned_Color_Single_string[9] = ResourceStrings.Get(11273);
+            Assigned_Color_Single_string[10] = ResourceStrings.Get(11265);
+            Assigned_Color_Single_string[11] = ResourceStrings.Get(11289);
+            Assigned_Color_Single_string[12] = ResourceStrings.Get(11281);
+            Assigned_Color_Single_string[13] = ResourceStrings.Get(11305);
+            Assigned_Color_Single_string[14] = ResourceStrings.Get(11297);
+            Assigned_Color_Single_string[15] = ResourceStrings.Get(11321);
+            Assigned_Color_Single_string[16] = ResourceStrings.Get(11313);
+            Assigned_Color_Single_string[17] = ResourceStrings.Get(11337);
+            Assigned_Color_Single_string[18] = ResourceStrings.Get(11329);
+            Assigned_Color_Single_string[19] = ResourceStrings.Get(11353);
+
+
+            Assigned_Color_string[0] = ResourceStrings.Get(11697);
+            Assigned_Color_string[1] = ResourceStrings.Get(11721);
+            Assigned_Color_string[2] = ResourceStrings.Get(11713);
+            Assigned_Color_string[3] = ResourceStrings.Get(11737);
+            Assigned_Color_string[4] = ResourceStrings.Get(11729);
+            Assigned_Color_string[5] = ResourceStrings.Get(11753);
+            Assigned_Color_string[6] = ResourceStrings.Get(11745);
+            Assigned_Color_string[7] = ResourceStrings.Get(11769);
+            Assigned_Color_string[8] = ResourceStrings.Get(11761);
+            Assigned_Color_string[9] = ResourceStrings.Get(11273);
+            Assigned_Color_string[10] = ResourceStrings.Get(11265);
+            Assigned_Color_string[11] = ResourceStrings.Get(11289);
+            Assigned_Color_string[12] = ResourceStrings.Get(11281);
+            Assigned_Color_string[13] = ResourceStrings.Get(11305);
+            Assigned_Color_string[14] = ResourceStrings.Get(11297);
+            Assigned_Color_string[15] = ResourceStrings.Get(11321);
+            Assigned_Color_string[16] = ResourceStrings.Get(11313);
+            Assigned_Color_string[17] = ResourceStrings.Get(11337);
+            Assigned_Color_string[18] = ResourceStrings.Get(11329);
+            Assigned_Color_string[19] = ResourceStrings.Get(11353);
+
+
+            Assigned_cl_1_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[0]);
+            Assigned_cl_2_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[1]);
+            Assigned_cl_3_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[2]);
+            Assigned_cl_4_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[3]);
+            Assigned_cl_5_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[4]);
+            Assigned_cl_6_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[5]);
+            Assigned_cl_7_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[6]);
+            Assigned_cl_8_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[7]);
+            Assigned_cl_9_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[8]);
+            Assigned_cl_10_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[9]);
+            Assigned_cl_11_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[10]);
+            Assigned_cl_12_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[11]);
+            Assigned_cl_13_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[12]);
+            Assigned_cl_14_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[13]);
+            Assigned_cl_15_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[14]);
+            Assigned_cl_16_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[15]);
+            Assigned_cl_17_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[16]);
+            Assigned_cl_18_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[17]);
+            Assigned_cl_19_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[18]);
+            Assigned_cl_20_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[19]);
+            Assigned_cl_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[Convert.ToInt32(Data_N_cmbx.Text) - 1]);
+
+            if (selectedFiles != null) { System.Array.Clear(selectedFiles); }
+            if (ValueData != null) { System.Array.Clear(ValueData, 0, ValueData.Length); }
+            if (PeakSeries != null) { System.Array.Clear(PeakSeries, 0, PeakSeries.Length); }
+            if (MinSeries != null) { System.Array.Clear(MinSeries, 0, MinSeries.Length); }
+            if (AverageSeries != null) { System.Array.Clear(AverageSeries, 0, AverageSeries.Length); }
+            if (MaxSeries != null) { System.Array.Clear(MaxSeries, 0, MaxSeries.Length); }
+            if (RangeSeries != null) { System.Array.Clear(RangeSeries, 0, RangeSeries.Length); }
+            if (PeakData != null) { System.Array.Clear(PeakData, 0, PeakData.Length); }
+            if (SumData != null) { System.Array.Clear(SumData, 0, SumData.Length); }
+            if (IntegralData != null) { System.Array.Clear(IntegralData, 0, IntegralData.Length); }
+
+            resultTextBox01.Clear();
+            resultTextBox02.Clear();
+            resultTextBox03.Clear();
+            resultTextBox04.Clear();
+            resultTextBox05.Clear();
+            resultTextBox06.Clear();
+            resultTextBox07.Clear();
+            resultTextBox08.Clear();
+            resultTextBox09.Clear();
+            resultTextBox10.Clear();
+            resultTextBox11.Clear();
+            resultTextBox12.Clear();
+            resultTextBox13.Clear();
+            resultTextBox14.Clear();
+            resultTextBox15.Clear();
+            resultTextBox16.Clear();
+            resultTextBox17.Clear();
+            resultTextBox18.Clear();
+            resultTextBox19.Clear();
+            resultTextBox20.Clear();
+            StoreCustomLabel();
+            RefreshDataSlots();
+        }
+
+
+        private int ParseSelection(string selection, int dataIndex)
+        {
+            List<int> indexes = new List<int>();
+            List<string> parts = selection.Split(',').ToList();
+            parts.RemoveAll(item => string.IsNullOrEmpty(item));
+            int errorCount = 0; // number of invalid entries found in the input
+
+            try
+            {
+                foreach (var part in parts.ToList())
+                {
+                    if (part.IndexOf(ResourceStrings.Get(11345)) != -1)
+                    {
+                        string[] bounds = part.ToString().Split('-');
+                        if (bounds.Length != 2) { errorCount++; }
+                        if (int.Parse(bounds[0]) > int.Parse(bounds[1])) { string swap = bounds[1]; bounds[1] = bounds[0]; bounds[0] = swap; }
+                        for (int value = int.Parse(bounds[0]); value < int.Parse(bounds[1]) + 1; value++)
+                        { indexes.Add(value - 1); }
+                    }
+                    else { indexes.Add(int.Parse(part) - 1); }
+                }
+            }
+            catch (System.FormatException) { errorCount++; }
+
+            if (errorCount > 0)
+            {
+                MessageBox.Show(ResourceStrings.Get(11347));
+                return errorCount;
+            }
+
+            indexes.Sort();
+
+            for (int position = 0; position < indexes.Count - 1; position++)
+            {
+                if (indexes[position] == indexes[position + 1])
+                {
+                    MessageBox.Show(ResourceStrings.Get(11448) + (indexes[position] + 1).ToString() + ResourceStrings.Get(11486));
+                    errorCount++;
+                    return errorCount;
+                }
+            }
+
+            if (indexes.Count > 0 && indexes[0] < 0) { MessageBox.Show(ResourceStrings.Get(8998)); errorCount++; return errorCount; } // a zero entry gives a negative index
+
+            return errorCount;
+        }
+    }
+}

@@ -1,0 +1,840 @@
+using ScottPlot;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using System;
+using System.Data;
+using System.Linq;
+
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+
+        private void AddFirstScatter(ref ChannelContext jre, ref FirstIndex kre, ref FirstStyle lre)
+        {
+            jre.Values = new double[ValueData[jre.Channel][kre.Total].Length];
+            jre.Buffer = new double[ValueData[jre.Channel][kre.Total].Length];
+            int success = 1;
+
+            if (ComboBoxRp.Text == "|Z|")
+            {
+                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                {
+                    jre.Buffer[i] = ValueData[jre.Channel][kre.Total][i];
+                }
+            }
+            else if (ComboBoxRp.Text == "-Z''")
+            {
+                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                {
+                    jre.Buffer[i] = AverageSeries[jre.Channel][kre.Total][i];
+                }
+            }
+            else if (ComboBoxRp.Text == "Cp'")
+            {
+                if (ComboBoxSt.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Buffer[i] = PeakSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (PeakSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Buffer[i] = PeakSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == "-Cp''")
+            {
+                if (ComboBoxSt.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Buffer[i] = MinSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (MinSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Buffer[i] = MinSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == "-θp''")
+            {
+                if (ComboBoxSt.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Buffer[i] = MaxSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (MaxSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Buffer[i] = MaxSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == "Φp'")
+            {
+                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                {
+                    jre.Buffer[i] = SumData[jre.Channel][kre.Total][i];
+                }
+            }
+            else if (ComboBoxRp.Text == "p'")
+            {
+                if (ComboBoxSt.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Buffer[i] = RangeSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (RangeSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Buffer[i] = RangeSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == "p''")
+            {
+                if (ComboBoxSt.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Buffer[i] = PeakData[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (PeakData[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Buffer[i] = PeakData[jre.Channel][kre.Total][i];
+                        }
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == "θp''")
+            {
+                if (ComboBoxSt.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Buffer[i] = IntegralData[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (IntegralData[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Buffer[i] = IntegralData[jre.Channel][kre.Total][i];
+                        }
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+
+            if (ComboBoxRo.Text == "|Z|")
+            {
+                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                {
+                    jre.Values[i] = ValueData[jre.Channel][kre.Total][i];
+                }
+            }
+            else if (ComboBoxRo.Text == "-Z''")
+            {
+                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                {
+                    jre.Values[i] = AverageSeries[jre.Channel][kre.Total][i];
+                }
+            }
+            else if (ComboBoxRo.Text == "Cp'")
+            {
+                if (ComboBoxSu.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Values[i] = PeakSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (PeakSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Values[i] = PeakSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == "-Cp''")
+            {
+                if (ComboBoxSu.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Values[i] = MinSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (MinSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Values[i] = MinSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == "-θp''")
+            {
+                if (ComboBoxSu.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Values[i] = MaxSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (MaxSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Values[i] = MaxSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == "Φp'")
+            {
+                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                {
+                    jre.Values[i] = SumData[jre.Channel][kre.Total][i];
+                }
+            }
+            else if (ComboBoxRo.Text == "p'")
+            {
+                if (ComboBoxSu.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Values[i] = RangeSeries[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (RangeSeries[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Values[i] = RangeSeries[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == "p''")
+            {
+                if (ComboBoxSu.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Values[i] = PeakData[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (PeakData[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Values[i] = PeakData[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == "θp''")
+            {
+                if (ComboBoxSu.Text != "logaritmic")
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        jre.Values[i] = IntegralData[jre.Channel][kre.Total][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    {
+                        if (IntegralData[jre.Channel][kre.Total][i] > 0)
+                        {
+                            jre.Values[i] = IntegralData[jre.Channel][kre.Total][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[jre.Channel][kre.Total].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            if (ComboBoxSt.Text=="logaritmic")
+            {
+                jre.Buffer = jre.Buffer.Select(x => Math.Log10(x)).ToArray();
+            }
+
+            if (ComboBoxSu.Text == "logaritmic")
+            {
+                jre.Values = jre.Values.Select(y => Math.Log10(y)).ToArray();
+            }
+            if (ComboBoxSt.Text == "Logaritmic -")
+            {
+                for (int i = 0; i < jre.Buffer.Length; i++)
+                {
+                    jre.Buffer[i]= jre.Buffer[i]* -1;
+                }
+
+            }
+            if (ComboBoxSu.Text == "Logaritmic -")
+            {
+                for (int i = 0; i < jre.Values.Length; i++)
+                {
+                    jre.Values[i] = jre.Values[i] * -1;
+                }
+            }
+
+
+         
+
+            if (success != 0)
+            {
+                firstPlot.Plot.AddScatter(jre.Buffer, jre.Values,color:lre.Tint,lineWidth:int.Parse(ComboBoxNz.Text),markerSize:int.Parse(ComboBoxOb.Text),markerShape:markerShape,lineStyle:lineStyle,label:lre.Label);
+                jre.Cursor += 1;
+            }
+
+           
+            
+        }
+
+
+        
+
+        internal static string FormatFirstPowerTick(double d)
+        {
+            return Math.Pow(10, d).ToString("0.####");
+        }
+        internal static string FormatFirstPowerTickFull(double n)
+        {
+            return Math.Pow(10, n).ToString("0.###E+0");
+        }
+
+        private void AddSecondScatter(ref PlotContext mre, ref PointCursor nre, ref LabeledColorCopy ore)
+        {
+            mre.Values = new double[ValueData[mre.Index][nre.Rank].Length];
+            mre.Buffer = new double[ValueData[mre.Index][nre.Rank].Length];
+
+            int success = 1;
+
+            if (ComboBoxSa.Text == "|Z|")
+            {
+                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                {
+                    mre.Buffer[i] = ValueData[mre.Index][nre.Rank][i];
+                }
+            }
+            else if (ComboBoxSa.Text == "-Z''")
+            {
+                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                {
+                    mre.Buffer[i] = AverageSeries[mre.Index][nre.Rank][i];
+                }
+            }
+            else if (ComboBoxSa.Text == "Cp'")
+            {
+                if (ComboBoxSw.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        mre.Buffer[i] = PeakSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+                
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (PeakSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Buffer[i] = PeakSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == "-Cp''")
+            {
+                if (ComboBoxSw.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Buffer[i] = MinSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (MinSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Buffer[i] = MinSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == "-θp''")
+            {
+                if (ComboBoxSw.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Buffer[i] = MaxSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (MaxSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Buffer[i] = MaxSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == "Φp'")
+            {
+                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                {
+                    mre.Buffer[i] = SumData[mre.Index][nre.Rank][i];
+                }
+            }
+            else if (ComboBoxSa.Text == "p'")
+            {
+                if (ComboBoxSw.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Buffer[i] = RangeSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (RangeSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Buffer[i] = RangeSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == "p''")
+            {
+                if (ComboBoxSw.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Buffer[i] = PeakData[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (PeakData[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Buffer[i] = PeakData[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == "θp''")
+            {
+                if (ComboBoxSw.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Buffer[i] = IntegralData[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (IntegralData[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Buffer[i] = IntegralData[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+
+            if (ComboBoxRz.Text == "|Z|")
+            {
+                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                {
+                    mre.Values[i] = ValueData[mre.Index][nre.Rank][i];
+                }
+            }
+            else if (ComboBoxRz.Text == "-Z''")
+            {
+                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                {
+                    mre.Values[i] = AverageSeries[mre.Index][nre.Rank][i];
+                }
+            }
+            else if (ComboBoxRz.Text == "Cp'")
+            {
+                if (ComboBoxSv.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        mre.Values[i] = PeakSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (PeakSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Values[i] = PeakSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == "-Cp''")
+            {
+                if (ComboBoxSv.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Values[i] = MinSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (MinSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Values[i] = MinSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == "-θp''")
+            {
+                if (ComboBoxSv.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Values[i] = MaxSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (MaxSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Values[i] = MaxSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == "Φp'")
+            {
+                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                {
+                    mre.Values[i] = SumData[mre.Index][nre.Rank][i];
+                }
+            }
+            else if (ComboBoxRz.Text == "p'")
+            {
+                if (ComboBoxSv.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Values[i] = RangeSeries[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (RangeSeries[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Values[i] = RangeSeries[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == "p''")
+            {
+                if (ComboBoxSv.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Values[i] = PeakData[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (PeakData[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Values[i] = PeakData[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == "θp''")
+            {
+                if (ComboBoxSv.Text != "-")
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    {
+                        mre.Values[i] = IntegralData[mre.Index][nre.Rank][i];
+                    }
+                }
+
+                else
+                {
+                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    {
+                        if (IntegralData[mre.Index][nre.Rank][i] > 0)
+                        {
+                            mre.Values[i] = IntegralData[mre.Index][nre.Rank][i];
+                        }
+
+                        else
+                        {
+                            i = ValueData[mre.Index][nre.Rank].Length;
+                            success = 0;
+                        }
+                    }
+                }
+            }
+
+            if (ComboBoxSw.Text == "-")
+            {
+                mre.Buffer = mre.Buffer.Select(x => Math.Log10(x)).ToArray();
+            }
+
+            if (ComboBoxSv.Text == "-")
+            {
+                mre.Values = mre.Values.Select(y => Math.Log10(y)).ToArray();
+            }
+            if (ComboBoxSw.Text == "logaritmic -")
+            {
+                for (int i = 0; i < mre.Buffer.Length; i++)
+                {
+                    mre.Buffer[i] = mre.Buffer[i] * -1;
+                }
+
+            }
+            if (ComboBoxSv.Text == "logaritmic -")
+            {
+                for (int i = 0; i < mre.Values.Length; i++)
+                {
+                    mre.Values[i] = mre.Values[i] * -1;
+                }
+            }
+
+            if (success != 0)
+            {
+                PlotControl.Plot.AddScatter(mre.Buffer, mre.Values, color:ore.Shade, lineWidth: int.Parse(ComboBoxKo.Text), markerSize: int.Parse(ComboBoxRu.Text), markerShape: markerShape, lineStyle: lineStyle, label: ore.Caption);
+                mre.Cursor += 1;
+            }
+               
+        }
+        internal static string FormatSecondPowerTick(double n)
+        {
+            return Math.Pow(10, n).ToString("0.####");
+        }
+        internal static string FormatSecondPowerTickFull(double n)
+        {
+            return Math.Pow(10, n).ToString("0.###E+0");
+        }
+    }
+}

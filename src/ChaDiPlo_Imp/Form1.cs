@@ -1,0 +1,942 @@
+using ScottPlot;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Cursor = System.Windows.Forms.Cursor;
+using Image = System.Drawing.Image;
+using TextBox = System.Windows.Forms.TextBox;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        void ParseCycleRanges(string text, int input_column)   //テキストからint配列Plot_cycle_Nへ編集前データを入力、ソート、重複確認
+        {
+            List<int> int_List = new List<int> { };      //編集後データを格納するリスト
+            List<string> string_List = new List<string> { };        //編集前データを格納するリスト
+            List<string> split = text.Split(',').ToList();       //編集前データをカンマで分割
+            foreach (string item in split)
+            {
+                string_List.Add(item);
+            }
+            string_List.RemoveAll(string.IsNullOrEmpty);
+            try
+            {
+                for (int i = 0; i < string_List.Count; i++)      //編集前データを一つずつint_listに格納
+                {
+                    if (string_List[i].IndexOf(StringTable.GetString(9148)) != -1)
+                    {
+                        string[] a = string_List[i].ToString().Split('-');
+                        if (a.Length != 2)      //正しくダッシュ一個の型式(サイクル数1からサイクル数2と読んだ方がラク)かどうか
+                        {
+                            MessageBox.Show(StringTable.GetString(9150));
+                            return;
+                        }
+                        if (int.Parse(a[0]) > int.Parse(a[1]))      //大小入れ替わっていたら入れ替える
+                        {
+                            string tmp = a[1];
+                            a[1] = a[0];
+                            a[0] = tmp;
+                        }
+                        for (int cycle_number = int.Parse(a[0]); cycle_number < int.Parse(a[1]) + 1; cycle_number++)
+                        {
+                            int_List.Add(cycle_number - 1);
+                        }
+                    }
+                    else
+                    {
+                        int_List.Add(int.Parse(string_List[i]) - 1);
+                    }
+                }
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show(StringTable.GetString(9150));
+                return;
+            }
+
+            //同じデータが重複していないか
+            int_List.Sort();
+             for (int u = 0; u < int_List.Count - 1; u++)
+            {
+                if (int_List[u] == int_List[u + 1])
+                {
+                    MessageBox.Show(StringTable.GetString(8711) + (int_List[u] + 1).ToString() + StringTable.GetString(8741));
+                    return;
+                }
+            }
+
+            //マイナス圏のサイクルはないか
+            if (int_List[0] < 0)
+            {
+                MessageBox.Show(StringTable.GetString(8845));
+                return;
+            }
+
+            //int_ListをPlot_cycle_Nに入力
+            Plot_cycle_N[input_column] = new int[int_List.Count];
+            for (int i = 0; i < int_List.Count; i++)
+            {
+                Plot_cycle_N[input_column][i] = int_List[i];
+            }
+        }
+
+        void RefreshDataSlots()      //テキストボックスからデータをPlot_cycle_Nへ格納
+        {
+            for (int i = 0; i < 21; i++)
+            {
+                if (!string.IsNullOrWhiteSpace(CycleNames[i]) && ParseSelection(CycleNames[i], i) > 0)
+                {
+                    CycleNames[i] = StringTable.GetString(8459);
+                    if (i == 20)
+                    {
+                        TitleTextBox.Text = StringTable.GetString(8459);
+                    }
+                    else if ((i + 1) == int.Parse(Data_N_cmbx.Text))
+                    {
+                        text_cycle.Text = StringTable.GetString(8459);
+                    }
+                }
+                if (!string.IsNullOrWhiteSpace(CycleNames[i]))
+                {
+                    ParseCycleRanges(CycleNames[i], i);       //テキストボックスからデータをPlot_cycle_Nに格納
+                }
+            }
+        }
+
+        int CountSeriesOfKind(int j, string i)         //種別iのj番目のデータがあるかを数える
+        {
+            int cyc_num = 0;
+            if (i == StringTable.GetString(8453) | i == StringTable.GetString(8448))
+            {
+                if (ValueData[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }
+            else if (i == StringTable.GetString(8474) | i == StringTable.GetString(8470))
+            {
+                if (AverageSeries[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }
+            else if (i == StringTable.GetString(8466))
+            {
+                if (PeakSeries[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }
+            else if (i == StringTable.GetString(8489))
+            {
+                if (MinSeries[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }
+            else if (i == StringTable.GetString(8487) | i == StringTable.GetString(8483))
+            {
+                if (MaxSeries[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }else if (i == StringTable.GetString(8507))
+            {
+                if (RangeSeries[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }else if (i == StringTable.GetString(8502))
+            {
+                if (PeakData[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }else if (i == StringTable.GetString(8525) | i == StringTable.GetString(8521))
+            {
+                if (SumData[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }else if (i == StringTable.GetString(8517) | i == StringTable.GetString(8513))
+            {
+                if (IntegralData[j] != null)
+                {
+                    cyc_num = cyc_num + 1;
+                }
+            }
+            return cyc_num;
+        }
+
+        void ClearAllPlots()
+        {
+            mainPlot.Plot.Clear();
+
+            PlotControl.Plot.Clear();
+            firstPlot.Plot.Clear();
+            PlotControl.Render(false, false);
+            firstPlot.Render(false, false);
+            mainPlot.Render(false, false);
+            plotTwo.Plot.Clear();
+            plotTwo.Render(false, false);
+        }
+
+        void StoreCustomLabel()            //21番目の入力欄のテキストを格納
+        {
+            if (!string.IsNullOrEmpty(TitleTextBox.Text))
+            {
+                CycleNames[20] = TitleTextBox.Text;
+            }
+            else
+            {
+                CycleNames[20] = null;
+            }
+        }
+
+        void HandleNameEdited(Object sender, System.EventArgs e)     //データ名
+        {
+            SaveCurrentEntry();
+        }
+
+        void SaveCurrentEntry()            //データ名と入力サイクルを格納
+        {
+            if (string.IsNullOrEmpty(Data_Name_txt.Text))
+            {
+                Data_name[int.Parse(Data_N_cmbx.Text) - 1] = null;
+            }
+            else
+            {
+                Data_name[int.Parse(Data_N_cmbx.Text) - 1] = Data_Name_txt.Text;
+            }
+
+            if (!string.IsNullOrEmpty(text_cycle.Text))
+            {
+                CycleNames[int.Parse(Data_N_cmbx.Text) - 1] = text_cycle.Text;
+            }
+            else
+            {
+                CycleNames[int.Parse(Data_N_cmbx.Text) - 1] = null;
+            }
+        }
+
+        void LoadSelectedEntry(object sender, EventArgs e)            //表示変更、データ名
+        {
+            if (!string.IsNullOrEmpty(Data_N_cmbx.Text))
+            {
+                if (string.IsNullOrEmpty(Data_name[int.Parse(Data_N_cmbx.Text) - 1]))
+                {
+                    Data_Name_txt.Clear();
+                }
+                else
+                {
+                    Data_Name_txt.Text = Data_name[int.Parse(Data_N_cmbx.Text) - 1];
+                }
+
+                if (string.IsNullOrEmpty(CycleNames[int.Parse(Data_N_cmbx.Text) - 1]))
+                {
+                    text_cycle.Clear();
+                }
+                else
+                {
+                    text_cycle.Text = CycleNames[int.Parse(Data_N_cmbx.Text) - 1];
+                }
+                Assigned_cl_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[int.Parse(Data_N_cmbx.Text) - 1]);
+            }
+        }
+
+        void SaveAndLoadEntries(object sender, EventArgs e)    //複数データプロットのラベルテキスト
+        {
+            SaveCurrentEntry();
+            ShowDataNames();
+        }
+
+        void ShowDataNames()          //複数データプロットのラベルテキスト
+        {
+            if (-1 < Loaded_FN)
+            {
+                label_name_1_txt.Text = Data_name[0];
+            }
+            if (0 < Loaded_FN)
+            {
+                label_name_2_txt.Text = Data_name[1];
+            }
+            if (1 < Loaded_FN)
+            {
+                label_name_3_txt.Text = Data_name[2];
+            }
+            if (2 < Loaded_FN)
+            {
+                label_name_4_txt.Text = Data_name[3];
+            }
+            if (3 < Loaded_FN)
+            {
+                label_name_5_txt.Text = Data_name[4];
+            }
+            if (4 < Loaded_FN)
+            {
+                label_name_6_txt.Text = Data_name[5];
+            }
+            if (5 < Loaded_FN)
+            {
+                label_name_7_txt.Text = Data_name[6];
+            }
+            if (6 < Loaded_FN)
+            {
+                label_name_8_txt.Text = Data_name[7];
+            }
+            if (7 < Loaded_FN)
+            {
+                label_name_9_txt.Text = Data_name[8];
+            }
+            if (8 < Loaded_FN)
+            {
+                label_name_10_txt.Text = Data_name[9];
+            }
+            if (9 < Loaded_FN)
+            {
+                label_name_11_txt.Text = Data_name[10];
+            }
+            if (10 < Loaded_FN)
+            {
+                label_name_12_txt.Text = Data_name[11];
+            }
+            if (11 < Loaded_FN)
+            {
+                label_name_13_txt.Text = Data_name[12];
+            }
+            if (12 < Loaded_FN)
+            {
+                label_name_14_txt.Text = Data_name[13];
+            }
+            if (13 < Loaded_FN)
+            {
+                label_name_15_txt.Text = Data_name[14];
+            }
+            if (14 < Loaded_FN)
+            {
+                label_name_16_txt.Text = Data_name[15];
+            }
+            if (15 < Loaded_FN)
+            {
+                label_name_17_txt.Text = Data_name[16];
+            }
+            if (16 < Loaded_FN)
+            {
+                label_name_18_txt.Text = Data_name[17];
+            }
+            if (17 < Loaded_FN)
+            {
+                label_name_19_txt.Text = Data_name[18];
+            }
+            if (18 < Loaded_FN)
+            {
+                label_name_20_txt.Text = Data_name[19];
+            }
+        }
+
+        void RedrawOnLayoutChange(object sender, EventArgs e)      //複数データプロット
+        {
+            Plot_graph_all();
+        }
+
+        void RedrawOnStyleChange(object sender, EventArgs e)      //複数データプロット
+        {
+            Plot_graph_all();
+        }
+
+        void CheckPlotBox(int j)           //j番目のデータのプロット用チェックボックスをオンにする
+        {
+            switch (j + 1)
+            {
+                case 1:
+                    Plot_01_cbx.Checked = true;
+                    break;
+                case 2:
+                    Plot_02_cbx.Checked = true;
+                    break;
+                case 3:
+                    Plot_03_cbx.Checked = true;
+                    break;
+                case 4:
+                    Plot_04_cbx.Checked = true;
+                    break;
+                case 5:
+                    Plot_05_cbx.Checked = true;
+                    break;
+                case 6:
+                    Plot_06_cbx.Checked = true;
+                    break;
+                case 7:
+                    Plot_07_cbx.Checked = true;
+                    break;
+                case 8:
+                    Plot_08_cbx.Checked = true;
+                    break;
+                case 9:
+                    Plot_09_cbx.Checked = true;
+                    break;
+                case 10:
+                    Plot_10_cbx.Checked = true;
+                    break;
+                case 11:
+                    Plot_11_cbx.Checked = true;
+                    break;
+                case 12:
+                    Plot_12_cbx.Checked = true;
+                    break;
+                case 13:
+                    Plot_13_cbx.Checked = true;
+                    break;
+                case 14:
+                    Plot_14_cbx.Checked = true;
+                    break;
+                case 15:
+                    Plot_15_cbx.Checked = true;
+                    break;
+                case 16:
+                    Plot_16_cbx.Checked = true;
+                    break;
+                case 17:
+                    Plot_17_cbx.Checked = true;
+                    break;
+                case 18:
+                    Plot_18_cbx.Checked = true;
+                    break;
+                case 19:
+                    Plot_19_cbx.Checked = true;
+                    break;
+                case 20:
+                    Plot_20_cbx.Checked = true;
+                    break;
+            }
+        }
+
+        void SetLineStyleFromText(string Radio_Line)            //折れ線プロットのライン種別
+        {
+            if (Radio_Line == StringTable.GetString(8537))
+            {
+                lineStyle = LineStyle.Solid;
+            }
+            else if (Radio_Line == StringTable.GetString(8535))
+            {
+                lineStyle = LineStyle.Dot;
+            }
+            else if (Radio_Line == StringTable.GetString(8531))
+            {
+                lineStyle = LineStyle.Dash;
+            }
+            else if (Radio_Line == StringTable.GetString(8558))
+            {
+                lineStyle = LineStyle.DashDot;
+            }
+            else if (Radio_Line == StringTable.GetString(8550))
+            {
+                lineStyle = LineStyle.DashDotDot;
+            }
+            else if (Radio_Line == StringTable.GetString(8571))
+            {
+                lineStyle = LineStyle.None;
+            }
+            else
+            {
+                lineStyle = LineStyle.None;
+            }
+            
+        }
+
+        void SetMarkerShapeFromText(string Radio_Marker)      //折れ線プロットのマーカー種別
+        {
+            if (Radio_Marker == StringTable.GetString(8566))
+            {
+                markerShape = MarkerShape.none;
+            }
+            else if (Radio_Marker == StringTable.GetString(8589))
+            {
+                markerShape = MarkerShape.asterisk;
+            }
+            else if (Radio_Marker == StringTable.GetString(8580))
+            {
+                markerShape = MarkerShape.cross;
+            }
+            else if (Radio_Marker == StringTable.GetString(8600))
+            {
+                markerShape = MarkerShape.eks;
+            }
+            else if (Radio_Marker == StringTable.GetString(8596))
+            {
+                markerShape = MarkerShape.filledCircle;
+            }
+            else if (Radio_Marker == StringTable.GetString(8638))
+            {
+                markerShape = MarkerShape.filledDiamond;
+            }
+            else if (Radio_Marker == StringTable.GetString(8619))
+            {
+                markerShape = MarkerShape.filledSquare;
+            }
+            else if (Radio_Marker == StringTable.GetString(8652))
+            {
+                markerShape = MarkerShape.hashTag;
+            }
+            else if (Radio_Marker == StringTable.GetString(8668))
+            {
+                markerShape = MarkerShape.openCircle;
+            }
+            else if (Radio_Marker == StringTable.GetString(8682))
+            {
+                markerShape = MarkerShape.openDiamond;
+            }
+            else if (Radio_Marker == StringTable.GetString(8657))
+            {
+                markerShape = MarkerShape.openSquare;
+            }
+            else if (Radio_Marker == StringTable.GetString(8644))
+            {
+                markerShape = MarkerShape.triDown;
+            }
+            else if (Radio_Marker == StringTable.GetString(8578))
+            {
+                markerShape = MarkerShape.triUp;
+            }
+            else if (Radio_Marker == StringTable.GetString(8702))
+            {
+                markerShape = MarkerShape.verticalBar;
+            }
+            else
+            {
+                markerShape = MarkerShape.none;
+            }
+        }
+
+        void SetAlignmentFromText(string Plot_legend_direct)     //凡例位置
+        {
+            if (Plot_legend_direct == StringTable.GetString(8690))
+            {
+                legendAlignment = Alignment.UpperLeft;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8206))
+            {
+                legendAlignment = Alignment.UpperRight;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8202))
+            {
+                legendAlignment = Alignment.UpperCenter;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8216))
+            {
+                legendAlignment = Alignment.LowerCenter;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8198))
+            {
+                legendAlignment = Alignment.LowerLeft;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8210))
+            {
+                legendAlignment = Alignment.LowerRight;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8215))
+            {
+                legendAlignment = Alignment.MiddleCenter;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8221))
+            {
+                legendAlignment = Alignment.MiddleLeft;
+            }
+            else if (Plot_legend_direct == StringTable.GetString(8233))
+            {
+                legendAlignment = Alignment.MiddleRight;
+            }
+            else
+            {
+                legendAlignment = Alignment.LowerRight;
+            }
+        }
+
+        void ComputeAxisFromScale()     //ステップ充放電手動スケール設定、縦横比を保ってもう一方の最大値を取得
+        {
+            double span = savedXMax - savedXMin;
+            double dis = savedYMax - savedYMin;
+            double Span_ratio = span / dis;
+
+            try
+            {
+                double.Parse(TextBoxQb.Text);
+            }
+            catch (FormatException)
+            {
+                TextBoxQb.Text = savedXMin.ToString();
+            }
+            try
+            {
+                double.Parse(TextBoxQc.Text);
+            }
+            catch (FormatException)
+            {
+                TextBoxQc.Text = savedYMin.ToString();
+            }
+
+            if (ComboBoxRl.Text == StringTable.GetString(8228))
+            {
+                try
+                {
+                    double.Parse(TextBoxQe.Text);
+                }
+                catch (FormatException)
+                {
+                    TextBoxQe.Text = savedYMax.ToString();
+                }
+                double fKakudo_sy2 = double.Parse(TextBoxQe.Text) - double.Parse(TextBoxQc.Text);
+                double s_spx2 = double.Parse(TextBoxQb.Text) + fKakudo_sy2 * Span_ratio;
+                TextBoxQi.Text = s_spx2.ToString();
+            }
+            else if (ComboBoxRl.Text == StringTable.GetString(8226))
+            {
+                try
+                {
+                    double.Parse(TextBoxQi.Text);
+                }
+                catch (FormatException)
+                {
+                    TextBoxQi.Text = savedXMax.ToString();
+                }
+                double fKakudo_sx2 = double.Parse(TextBoxQi.Text) - double.Parse(TextBoxQb.Text);
+                double s_spy2 = double.Parse(TextBoxQc.Text) + fKakudo_sx2 / Span_ratio;
+                TextBoxQe.Text = s_spy2.ToString();
+            }
+        }
+
+        void ComputeAxisFromScaleChecked()      //ステップ充放電手動スケール設定、縦横比を保ってもう一方の最大値を取得
+        {
+            double span = savedXMax - savedXMin;
+            double dis = savedYMax - savedYMin;
+            double Span_ratio = span / dis;
+
+            try
+            {
+                double.Parse(TextBoxQb.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            try
+            {
+                double.Parse(TextBoxQc.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+
+            if (ComboBoxRl.Text == StringTable.GetString(8248))
+            {
+                try
+                {
+                    double.Parse(TextBoxQe.Text);
+                }
+                catch (FormatException)
+                {
+                    return;
+                }
+                double fKakudo_sy2 = double.Parse(TextBoxQe.Text) - double.Parse(TextBoxQc.Text);
+                double s_spx2 = double.Parse(TextBoxQb.Text) + fKakudo_sy2 * Span_ratio;
+                TextBoxQi.Text = s_spx2.ToString();
+            }
+            else if (ComboBoxRl.Text == StringTable.GetString(8246))
+            {
+                try
+                {
+                    double.Parse(TextBoxQi.Text);
+                }
+                catch (FormatException)
+                {
+                    return;
+                }
+                double fKakudo_sx2 = double.Parse(TextBoxQi.Text) - double.Parse(TextBoxQb.Text);
+                double s_spy2 = double.Parse(TextBoxQc.Text) + fKakudo_sx2 / Span_ratio;
+                TextBoxQe.Text = s_spy2.ToString();
+            }
+            return;
+        }
+
+        void ComputeAxisOriginValue()      //ステップ充放電手動スケール設定、縦横比を保ってX最大値を取得
+        {
+            double span = savedXMax - savedXMin;
+            double dis = savedYMax - savedYMin;
+            double Span_ratio = span / dis;
+
+            try
+            {
+                double.Parse(TextBoxQb.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            try
+            {
+                double.Parse(TextBoxQc.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            try
+            {
+                double.Parse(TextBoxQe.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            if (ComboBoxRl.Text != StringTable.GetString(8268))
+            {
+                double fKakudo_sy2 = double.Parse(TextBoxQe.Text) - double.Parse(TextBoxQc.Text);
+                double s_spx2 = double.Parse(TextBoxQb.Text) + fKakudo_sy2 * Span_ratio;
+                TextBoxQi.Text = s_spx2.ToString();
+            }
+            return;
+        }
+
+        void ComputeAxisLimitValue()      //ステップ充放電手動スケール設定、縦横比を保ってY最大値を取得
+        {
+            double span = savedXMax - savedXMin;
+            double dis = savedYMax - savedYMin;
+            double Span_ratio = span / dis;
+
+            try
+            {
+                double.Parse(TextBoxQb.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            try
+            {
+                double.Parse(TextBoxQc.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            try
+            {
+                double.Parse(TextBoxQi.Text);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            if (ComboBoxRl.Text != StringTable.GetString(8267))
+            {
+                double fKakudo_sx2 = double.Parse(TextBoxQi.Text) - double.Parse(TextBoxQb.Text);
+                double s_spy2 = double.Parse(TextBoxQc.Text) + fKakudo_sx2 / Span_ratio;
+                TextBoxQe.Text = s_spy2.ToString();
+            }
+            return;
+        }
+
+        void AllowFileDrop(object sender, DragEventArgs e)      //ドラッグアンドドロップ
+        {
+            //ドラッグされているデータがファイルならばドロップを許可する
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
+            else
+            {
+                e.Effect = DragDropEffects.None;
+            }
+            return;
+        }
+
+        void LoadDroppedFiles(object sender, DragEventArgs e)        //ドラッグアンドドロップ
+        {
+            //ドロップされたすべてのファイル名を取得する
+            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
+            selectedFileCount = files.Length;
+            selectedFiles = new string[selectedFileCount];
+
+            for (int i = 0; i < selectedFileCount; i++)        //パスを取得
+            {
+                selectedFiles[i] = files[i];
+            }
+
+            //ウィンドウを最前面にもってくる
+            Activate();
+
+            LoadDataFiles();
+        }
+
+        void UpdatePlot01Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_01_cbx.Checked)
+            {
+                Plot_this_data[0] = 1;
+            }
+            else
+            {
+                Plot_this_data[0] = -1;
+            }
+        }
+
+        void UpdatePlot02Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_02_cbx.Checked)
+            {
+                Plot_this_data[1] = 1;
+            }
+            else
+            {
+                Plot_this_data[1] = -1;
+            }
+        }
+
+        void UpdatePlot03Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_03_cbx.Checked)
+            {
+                Plot_this_data[2] = 1;
+            }
+            else
+            {
+                Plot_this_data[2] = -1;
+            }
+        }
+
+        void UpdatePlot04Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_04_cbx.Checked)
+            {
+                Plot_this_data[3] = 1;
+            }
+            else
+            {
+                Plot_this_data[3] = -1;
+            }
+        }
+
+        void UpdatePlot05Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_05_cbx.Checked)
+            {
+                Plot_this_data[4] = 1;
+            }
+            else
+            {
+                Plot_this_data[4] = -1;
+            }
+        }
+
+        void UpdatePlot06Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_06_cbx.Checked)
+            {
+                Plot_this_data[5] = 1;
+            }
+            else
+            {
+                Plot_this_data[5] = -1;
+            }
+        }
+
+        void UpdatePlot07Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_07_cbx.Checked)
+            {
+                Plot_this_data[6] = 1;
+            }
+            else
+            {
+                Plot_this_data[6] = -1;
+            }
+        }
+
+        void UpdatePlot08Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_08_cbx.Checked)
+            {
+                Plot_this_data[7] = 1;
+            }
+            else
+            {
+                Plot_this_data[7] = -1;
+            }
+        }
+
+        void UpdatePlot09Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_09_cbx.Checked)
+            {
+                Plot_this_data[8] = 1;
+            }
+            else
+            {
+                Plot_this_data[8] = -1;
+            }
+        }
+
+        void UpdatePlot10Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_10_cbx.Checked)
+            {
+                Plot_this_data[9] = 1;
+            }
+            else
+            {
+                Plot_this_data[9] = -1;
+            }
+        }
+
+        void UpdatePlot11Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_11_cbx.Checked)
+            {
+                Plot_this_data[10] = 1;
+            }
+            else
+            {
+                Plot_this_data[10] = -1;
+            }
+        }
+
+        void UpdatePlot12Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_12_cbx.Checked)
+            {
+                Plot_this_data[11] = 1;
+            }
+            else
+            {
+                Plot_this_data[11] = -1;
+            }
+        }
+
+        void UpdatePlot13Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_13_cbx.Checked)
+            {
+                Plot_this_data[12] = 1;
+            }
+            else
+            {
+                Plot_this_data[12] = -1;
+            }
+        }
+
+        void UpdatePlot14Selection(object sender, EventArgs e)      //プロット対象の選択
+        {
+            if (Plot_14_cbx.Checked)
+            {
+                Plot_this_data[13] = 1;
+            }
+            else
+            {
+                Plot_this_data[13] = -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,539 @@
+using System;
+using System.Windows.Forms;
+using OfficeOpenXml;
+using OfficeOpenXml.Drawing.Chart;
+using ScottPlot.AxisRules;
+using ScottPlot;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        private void ShowAboutDialog(object sender, EventArgs e)
+        {
+            About_this_soft SH = new About_this_soft();
+            SH.ShowDialog(this);
+        }
+
+        private void ClearPlotTextBoxes(object sender, EventArgs e)
+        {
+            TitleTextBox.Clear();
+            Array.Clear(Plot_cycle_N);
+            ResultTextBox.Clear();
+        }
+
+        private void ClearResultBoxes(object sender, EventArgs e)
+        {
+            ResultTextBox.Clear();
+            Array.Clear(CycleNames);
+        }
+
+        private void PlotAllGraphs(object sender, EventArgs e)
+        {
+            Plot_graph_all();
+        }
+        private void OpenColorPadFromCombo(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = int.Parse(Data_N_cmbx.Text);
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void ShowSingleColorAssignment(object sender, EventArgs e)
+        {
+            Color_Assignment_for_single CP = new Color_Assignment_for_single();
+            CP.ShowDialog(this);
+        }
+
+        private void ToggleInputEnabled(object sender, EventArgs e)
+        {
+            if (CheckBoxRk.Checked)
+            {
+                TextBoxQb.Enabled = false; TextBoxQc.Enabled = false;
+                TextBoxQi.Enabled = false; TextBoxQe.Enabled = false;
+            }
+            else
+            {
+                TextBoxQb.Enabled = true; TextBoxQc.Enabled = true;
+                TextBoxQi.Enabled = true; TextBoxQe.Enabled = true;
+                ComputeAxisFromScale(); RedrawMainPlot();
+                return;
+            }
+            RedrawMainPlot();
+        }
+
+        private void ToggleLabelPi(object sender, EventArgs e)
+        {
+            if (ComboBoxSt.Text == ResourceStrings.acs(2436)) { ComboBoxPi.Text = ResourceStrings.acs(2462); } else { ComboBoxPi.Text = ResourceStrings.acs(2459); }
+            RedrawPlotThree();
+        }
+
+        private void TogglePfText(object sender, EventArgs e)
+        {
+            if (ComboBoxSu.Text == ResourceStrings.acs(2453)) { ComboBoxPf.Text = ResourceStrings.acs(2479); } else { ComboBoxPf.Text = ResourceStrings.acs(2472); }
+            RedrawPlotThree();
+        }
+
+        private void ToggleLuText(object sender, EventArgs e)
+        {
+            if (ComboBoxSw.Text == ResourceStrings.acs(2474)) { ComboBoxLu.Text = ResourceStrings.acs(2492); } else { ComboBoxLu.Text = ResourceStrings.acs(2489); }
+            RedrawPlotOne();
+        }
+
+        private void ToggleLrText(object sender, EventArgs e)
+        {
+            if (ComboBoxSv.Text == ResourceStrings.acs(2491)) { ComboBoxLr.Text = ResourceStrings.acs(2509); } else { ComboBoxLr.Text = ResourceStrings.acs(2510); }
+            RedrawPlotOne();
+        }
+
+        private void ToggleNnText(object sender, EventArgs e)
+        {
+            if (ComboBoxSy.Text == ResourceStrings.acs(2504)) { ComboBoxNn.Text = ResourceStrings.acs(2498); } else { ComboBoxNn.Text = ResourceStrings.acs(2527); }
+            RedrawPlotTwo();
+        }
+
+        private void ToggleNkText(object sender, EventArgs e)
+        {
+            if (ComboBoxSx.Text == ResourceStrings.acs(2521)) { ComboBoxNk.Text = ResourceStrings.acs(2515); } else { ComboBoxNk.Text = ResourceStrings.acs(2540); }
+            RedrawPlotTwo();
+        }
+
+        private void StoreDataName0(object sender, EventArgs e)
+        {
+            Data_name[0] = DataNameTextBox0.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2542)) { SelectedDataNameTextBox.Text = DataNameTextBox0.Text; }
+        }
+
+        private void StoreDataName1(object sender, EventArgs e)
+        {
+            Data_name[1] = DataNameTextBox1.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2536)) { SelectedDataNameTextBox.Text = DataNameTextBox1.Text; }
+        }
+
+        private void StoreDataName2(object sender, EventArgs e)
+        {
+            Data_name[2] = DataNameTextBox2.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2538)) { SelectedDataNameTextBox.Text = DataNameTextBox2.Text; }
+        }
+
+        private void StoreDataName3(object sender, EventArgs e)
+        {
+            Data_name[3] = DataNameTextBox3.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2532)) { SelectedDataNameTextBox.Text = DataNameTextBox3.Text; }
+        }
+
+        private void StoreDataName4(object sender, EventArgs e)
+        {
+            Data_name[4] = DataNameTextBox4.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2534)) { SelectedDataNameTextBox.Text = DataNameTextBox4.Text; }
+        }
+
+        private void StoreDataName5(object sender, EventArgs e)
+        {
+            Data_name[5] = DataNameTextBox5.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2528)) { SelectedDataNameTextBox.Text = DataNameTextBox5.Text; }
+        }
+
+        private void StoreDataName6(object sender, EventArgs e)
+        {
+            Data_name[6] = DataNameTextBox6.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2530)) { SelectedDataNameTextBox.Text = DataNameTextBox6.Text; }
+        }
+
+        private void StoreDataName7(object sender, EventArgs e)
+        {
+            Data_name[7] = DataNameTextBox7.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2556)) { SelectedDataNameTextBox.Text = DataNameTextBox7.Text; }
+        }
+
+        private void StoreDataName8(object sender, EventArgs e)
+        {
+            Data_name[8] = DataNameTextBox8.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2558)) { SelectedDataNameTextBox.Text = DataNameTextBox8.Text; }
+        }
+
+        private void StoreDataName9(object sender, EventArgs e)
+        {
+            Data_name[9] = DataNameTextBox9.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2552)) { SelectedDataNameTextBox.Text = DataNameTextBox9.Text; }
+        }
+
+        private void StoreDataName10(object sender, EventArgs e)
+        {
+            Data_name[10] = DataNameTextBox10.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2549)) { SelectedDataNameTextBox.Text = DataNameTextBox10.Text; }
+        }
+
+        private void StoreDataName11(object sender, EventArgs e)
+        {
+            Data_name[11] = DataNameTextBox11.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2550)) { SelectedDataNameTextBox.Text = DataNameTextBox11.Text; }
+        }
+
+        private void StoreDataName12(object sender, EventArgs e)
+        {
+            Data_name[12] = DataNameTextBox12.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2547)) { SelectedDataNameTextBox.Text = DataNameTextBox12.Text; }
+        }
+
+        private void StoreDataName13(object sender, EventArgs e)
+        {
+            Data_name[13] = DataNameTextBox13.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2060)) { SelectedDataNameTextBox.Text = DataNameTextBox13.Text; }
+        }
+
+        private void StoreDataName14(object sender, EventArgs e)
+        {
+            Data_name[14] = DataNameTextBox14.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2057)) { SelectedDataNameTextBox.Text = DataNameTextBox14.Text; }
+        }
+
+        private void StoreDataName15(object sender, EventArgs e)
+        {
+            Data_name[15] = DataNameTextBox15.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2058)) { SelectedDataNameTextBox.Text = DataNameTextBox15.Text; }
+        }
+
+        private void StoreDataName16(object sender, EventArgs e)
+        {
+            Data_name[16] = DataNameTextBox16.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2055)) { SelectedDataNameTextBox.Text = DataNameTextBox16.Text; }
+        }
+
+        private void StoreDataName17(object sender, EventArgs e)
+        {
+            Data_name[17] = DataNameTextBox17.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2048)) { SelectedDataNameTextBox.Text = DataNameTextBox17.Text; }
+        }
+
+        private void StoreDataName18(object sender, EventArgs e)
+        {
+            Data_name[18] = DataNameTextBox18.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2077)) { SelectedDataNameTextBox.Text = DataNameTextBox18.Text; }
+        }
+
+        private void StoreDataName19(object sender, EventArgs e)
+        {
+            Data_name[19] = DataNameTextBox19.Text;
+            if (Data_N_cmbx.Text == ResourceStrings.acs(2078)) { SelectedDataNameTextBox.Text = DataNameTextBox19.Text; }
+        }
+
+        private void SelectColorPad1(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 1;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad2(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 2;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad3(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 3;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad4(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 4;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad5(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 5;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+
+        }
+
+        private void SelectColorPad6(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 6;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad7(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 7;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad8(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 8;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad9(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 9;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad10(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 10;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad11(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 11;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad12(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 12;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad13(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 13;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad14(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 14;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad15(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 15;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad16(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 16;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad17(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 17;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad18(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 18;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad19(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 19;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+        private void SelectColorPad20(object sender, EventArgs e)
+        {
+            Indicated_Cl_N = 20;
+            Color_Pad CP = new Color_Pad();
+            CP.ShowDialog(this);
+        }
+
+
+        private void ExportExcelReport(object sender, EventArgs e)
+        {
+            SaveFileDialog fw = new SaveFileDialog();
+            if (Loaded_FN < 0)
+            {
+                return;
+            }
+            fw.FileName = "ERA_results.xlsx";
+            fw.Filter = "엑셀 문서(*.xlsx)|*.xlsx";
+            fw.FilterIndex = 1;
+            fw.Title = "다음과 같은 이름으로 엑셀파일로 분석 결과를 내보냅니다.";
+            if (fw.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    using (System.IO.File.OpenWrite(fw.FileName))
+                    {
+                    }
+                }
+                catch (Exception e1)
+                {
+                    MessageBox.Show("대상 파일이 다른 작업에 사용되고 있습니다. 닫고 다시 시도하십시오.");
+                    return;
+                }
+                StoreCustomLabel(); SaveCurrentEntry(); RefreshDataSlots();
+
+                ExportState state;
+                state.StartRow = 1; state.EndRow = 1; state.StartColumn = 1; state.EndColumn = 1;
+                ExcelPackage.LicenseContext = LicenseContext.Commercial;
+                state.File = new System.IO.FileInfo(fw.FileName);
+                if (state.File.Exists) { state.File.Delete(); }
+
+                Progress_bar PGBR = new Progress_bar();
+                PGBR.Show();
+
+                DialogResult DR = MessageBox.Show("파일을 생성합니다. 이 과정은 25 % 진행되며 파일을 다른 컴퓨터에서 읽을 수 없게 됩니다. 계속하시겠습니까? (Yes 선택을 직접 말씀하시지 않는 한 이 파일을 볼 수 없습니다.)", "이 프로그램을 쓰시는 분께 말씀드립니다.", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (DR == DialogResult.No)
+                {
+                    PGBR.Dispose();
+                    return;
+                }
+
+                // ExcelPackage 객체를 생성함
+                using (ExcelPackage EXL = new ExcelPackage(state.File))
+                {
+                    EXL.Workbook.Worksheets.Add("Title");
+                    EXL.Workbook.Worksheets.Add("Data_summary");
+                    EXL.Workbook.Worksheets.Add("Summary_data");
+                    EXL.Workbook.Worksheets.Add("Log_file");
+                    EXL.Save();
+                }
+                PGBR.progressBar1.Value = 5;
+                if (Plot_mode_S_rbt.Checked)
+                {
+                    int a = int.Parse(Single_Plot_N_cmbx.Text) - 1;
+                    if (a < Loaded_FN + 1)
+                    {
+                        if (CountSeriesOfKind(a, "variable_8") > 0 & CountSeriesOfKind(a, "variable_7") > 0)
+                        {
+                            WriteCycleSheet(a, ref state);
+                        }
+                        PGBR.progressBar1.Value = 5 + 8;
+                        if ((ComboBoxRp.Text != "*" | ComboBoxRo.Text != "*") && CountSeriesOfKind(a, ComboBoxRp.Text) > 0 && CountSeriesOfKind(a, ComboBoxRo.Text) > 0) { WriteStatisticsSheet(a, ref state); }
+                        PGBR.progressBar1.Value = 26;
+                        if ((ComboBoxSa.Text != "*" | ComboBoxRz.Text != "*") && CountSeriesOfKind(a, ComboBoxSa.Text) > 0 && CountSeriesOfKind(a, ComboBoxRz.Text) > 0) { ExportWorkbook2(a, ref state); }
+                        PGBR.progressBar1.Value = 39;
+                        if ((ComboBoxSf.Text != "*" | ComboBoxSe.Text != "*") && CountSeriesOfKind(a, ComboBoxSf.Text) > 0 && CountSeriesOfKind(a, ComboBoxSe.Text) > 0) { ExportWorkbook(a, ref state); }
+                        PGBR.progressBar1.Value = 50;
+                    }
+                }
+                else if (Plot_mode_M_rbt.Checked)
+                {
+
+
+                    for (int i = 0; i < Loaded_FN + 1; i++)
+                    {
+
+
+                        if (Plot_this_data[i] > 0)
+                        {
+                            if (CountSeriesOfKind(i, "variable_8") > 0 & CountSeriesOfKind(i, "variable_7") > 0)
+                            {
+                                WriteCycleSheet(i, ref state);
+                            }
+                            if ((ComboBoxRp.Text != "*" | ComboBoxRo.Text != "*") && CountSeriesOfKind(i, ComboBoxRp.Text) > 0 && CountSeriesOfKind(i, ComboBoxRo.Text) > 0) { WriteStatisticsSheet(i, ref state); }
+                            if ((ComboBoxSa.Text != "*" | ComboBoxRz.Text != "*") && CountSeriesOfKind(i, ComboBoxSa.Text) > 0 && CountSeriesOfKind(i, ComboBoxRz.Text) > 0) { ExportWorkbook2(i, ref state); }
+                            if ((ComboBoxSf.Text != "*" | ComboBoxSe.Text != "*") && CountSeriesOfKind(i, ComboBoxSf.Text) > 0 && CountSeriesOfKind(i, ComboBoxSe.Text) > 0) { ExportWorkbook(i, ref state); }
+                        }
+
+
+                    }
+
+                }
+
+
+
+                {
+                    state.StartRow--; state.EndRow--; state.StartColumn--; state.EndColumn--;
+                    int zzv = 200;
+                    if (state.StartRow > zzv) { state.StartRow = zzv; }; if (state.EndRow > zzv) { state.EndRow = zzv; }; if (state.StartColumn > zzv) { state.StartColumn = zzv; }; if (state.EndColumn > zzv) { state.EndColumn = zzv; };
+                    if (state.StartRow > 0) { CreateScatterChart(ref state); }
+                    if (state.EndRow > 0) { WriteFirstChart(ref state); }
+                    if (state.StartColumn > 0) { WriteSecondChart(ref state); }
+                    if (state.EndColumn > 0) { WriteThirdChart(ref state); }
+                    PGBR.Dispose();
+                }
+
+            }
+        }
+
+        private void CheckExpiryDate(object sender, EventArgs e)
+        {
+            DateTime FD = DateTime.Parse("2023-08-16"); DateTime FDm = DateTime.Now;
+
+            if (FDm > FD)
+            {
+                MessageBox.Show("사용 권한이 만료되었습니다."); this.Close();
+            }
+
+
+            DateTime FY = DateTime.Parse("2023-07-12");
+            if (FDm > FY)
+            {
+                MessageBox.Show("파일 저장 시간이 매우 길어질 수 있습니다.");
+            }
+        }
+
+        private void ApplyFullLayout(object sender, EventArgs e)
+        {
+            if (RadioOptionThree.Checked)
+            {
+                layoutPanel.RowStyles[0].Height = 113; layoutPanel.RowStyles[1].Height = 50; layoutPanel.RowStyles[2].Height = 113; layoutPanel.RowStyles[3].Height = 50;
+                layoutPanel.ColumnStyles[0].Width = 50; layoutPanel.ColumnStyles[1].Width = 50;
+                if (CheckBoxRk.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
+                if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "1:1") { CheckBoxRk.Checked = true; ComputeAxisFromScale(); CheckBoxRk.Checked = false; }
+            }
+
+
+        }
+
+        private void ApplyWideLayout(object sender, EventArgs e)
+        {
+            if (RadioOptionTwo.Checked)
+            {
+                layoutPanel.RowStyles[0].Height = 113; layoutPanel.RowStyles[1].Height = 100; layoutPanel.RowStyles[2].Height = 0; layoutPanel.RowStyles[3].Height = 0;
+                layoutPanel.ColumnStyles[0].Width = 50; layoutPanel.ColumnStyles[1].Width = 50;
+                if (CheckBoxRk.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
+                if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "2:1") { CheckBoxRk.Checked = true; ComputeAxisFromScale(); CheckBoxRk.Checked = false; }
+            }
+        }
+
+        private void ApplyCompactLayout(object sender, EventArgs e)
+        {
+            if (RadioOptionSeven.Checked)
+            {
+                layoutPanel.RowStyles[0].Height = 0; layoutPanel.RowStyles[1].Height = 0; layoutPanel.RowStyles[2].Height = 113; layoutPanel.RowStyles[3].Height = 1000;
+                layoutPanel.ColumnStyles[0].Width = 50; layoutPanel.ColumnStyles[1].Width = 50;
+
+
+            }
+        }
+
+        private void ApplySingleColumnLayout(object sender, EventArgs e)
+        {
+            if (RadioOptionOne.Checked)
+            {
+                layoutPanel.RowStyles[0].Height = 113; layoutPanel.RowStyles[1].Height = 50; layoutPanel.RowStyles[2].Height = 113; layoutPanel.RowStyles[3].Height = 50;
+                layoutPanel.ColumnStyles[0].Width = 100; layoutPanel.ColumnStyles[1].Width = 0;
+                if (CheckBoxRk.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
+                if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "3:1") { CheckBoxRk.Checked = true; ComputeAxisFromScale(); CheckBoxRk.Checked = false; }
+            }
+
+
+
+        }
+    }
+}

@@ -1,0 +1,650 @@
+using System;                      // 核心函式庫
+using System.Text;                 // 轉中文編碼用
+using System.Diagnostics;          // 啟動 process用
+using System.Configuration;        // 讀取組態檔用 寫入組態檔用
+using System.Windows.Forms;        // Windows Forms
+
+using ScottPlot;                   // 繪製圖表
+using ScottPlot.WinForms;
+using System.Linq;                 // IEnumerable
+using OfficeOpenXml.Drawing.Chart;
+using OfficeOpenXml.Style;
+using OfficeOpenXml.Drawing;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        // 方法：將各圈數據寫入Excel
+        private void ExportWorkbook(int seriesIndex, ref ExportState state)
+        {
+            // 初始化SeriesSelector結構體
+            SeriesSelector selector;
+            selector.Step = seriesIndex;
+
+            // 開啟Excel檔
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(state.File))
+            {
+                // 循環用於控制將每個cycle的資料寫入Excel檔
+                PhaseHolder phase;
+                phase.Phase = 0;
+                while (phase.Phase < LineIndexes[selector.Step] + 1)
+                {
+
+                    OfficeOpenXml.ExcelWorksheet worksheet;
+
+                    double[] xValues;
+                    double[] yValues;
+
+                    int row;
+                    int next;
+
+                    // 寫入Data_name
+                    if (!string.IsNullOrEmpty(CycleNames[seriesIndex]))    // 若有檔名
+                    {
+                        // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
+                        if (Array.IndexOf(Plot_cycle_N[selector.Step], phase.Phase) != -1)
+                        {
+                            // 開啟Sheet1
+                            worksheet = package.Workbook.Worksheets[ResourceStrings.acs(29774)];
+
+                            // 寫入Data_name
+                            worksheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
+                            worksheet.Cells[30, state.EndColumn * 2 - 1].Value = Data_name[selector.Step];
+                            worksheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+
+                            // 寫入Y軸標題
+                            worksheet.Cells[31, state.EndColumn * 2 - 1].Value = SubjectBox.Text;
+
+                            // 寫入X軸標題
+                            worksheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
+
+                            // 寫入cycle
+                            worksheet.Cells[32, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29762);
+                            worksheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
+
+                            // 寫入Y軸數據筆數
+                            worksheet.Cells[33, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29786);
+                            worksheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
+
+                            // 寫入x軸與y軸數據
+                            yValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                            xValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                            int valid = 1;
+                            valid = FillSeriesValues(xValues, yValues, valid, ref selector, ref phase);
+                            if (valid == 1)
+                            {
+                                for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
+                                {
+                                    worksheet.Cells[row + 34, state.EndColumn * 2 - 1].Value = xValues[row];
+                                    worksheet.Cells[row + 34, state.EndColumn * 2].Value = yValues[row];
+                                }
+                            }
+                            else
+                            {
+                                worksheet.Cells[33, state.EndColumn * 2].Value = 0;
+                            }
+                            next = state.EndColumn;
+                            state.EndColumn = next + 1;
+                        }
+                    }
+                    else if (!string.IsNullOrEmpty(CycleNames[20]))    // 若CV和Polar共用檔名
+                    {
+                        // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
+                        if (Array.IndexOf(Plot_cycle_N[20], phase.Phase) != -1)
+                        {
+                            // 開啟Sheet1
+                            OfficeOpenXml.ExcelWorksheet sharedSheet = package.Workbook.Worksheets[ResourceStrings.acs(29774)];
+
+                            // 寫入Data_name
+                            sharedSheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
+                            sharedSheet.Cells[30, state.EndColumn * 2 - 1].Value = Data_name[selector.Step];
+                            sharedSheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+
+                            // 寫入Y軸標題
+                            sharedSheet.Cells[31, state.EndColumn * 2 - 1].Value = SubjectBox.Text;
+
+                            // 寫入X軸標題
+                            sharedSheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
+
+                            // 寫入cycle
+                            sharedSheet.Cells[32, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29762);
+                            sharedSheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
+
+                            // 寫入x軸與y軸數據筆數
+                            sharedSheet.Cells[33, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29786);
+                            sharedSheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
+
+                            // 寫入x軸與y軸數據
+                            yValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                            xValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                            int valid = 1;
+                            valid = FillSeriesValues(xValues, yValues, valid, ref selector, ref phase);
+                            if (valid == 1)
+                            {
+                                for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
+                                {
+                                    sharedSheet.Cells[row + 34, state.EndColumn * 2 - 1].Value = xValues[row];
+                                    sharedSheet.Cells[row + 34, state.EndColumn * 2].Value = yValues[row];
+                                }
+                            }
+                            else
+                            {
+                                sharedSheet.Cells[33, state.EndColumn * 2].Value = 0;
+                            }
+                            next = state.EndColumn;
+                            state.EndColumn = next + 1;
+                        }
+                    }
+                    else
+                    {
+                        // 開啟Sheet1
+                        OfficeOpenXml.ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(29774)];
+
+                        // 寫入Data_name
+                        sheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
+                        sheet.Cells[30, state.EndColumn * 2 - 1].Value = Data_name[selector.Step];
+                        sheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+
+                        // 寫入Y軸標題
+                        sheet.Cells[31, state.EndColumn * 2 - 1].Value = SubjectBox.Text;
+
+                        // 寫入X軸標題
+                        sheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
+
+                        // 寫入cycle
+                        sheet.Cells[32, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29762);
+                        sheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
+
+                        // 寫入x軸與y軸數據筆數
+                        sheet.Cells[33, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29786);
+                        sheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
+
+                        // 寫入x軸與y軸數據
+                        yValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                        xValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                        int valid = 1;
+                        valid = FillSeriesValues(xValues, yValues, valid, ref selector, ref phase);
+                        if (valid == 1)
+                        {
+                            for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
+                            {
+                                sheet.Cells[row + 34, state.EndColumn * 2 - 1].Value = xValues[row];
+                                sheet.Cells[row + 34, state.EndColumn * 2].Value = yValues[row];
+                            }
+                        }
+                        else
+                        {
+                            sheet.Cells[33, state.EndColumn * 2].Value = 0;
+                        }
+                        next = state.EndColumn;
+                        state.EndColumn = next + 1;
+                    }
+                    next = phase.Phase;
+                    phase.Phase = next + 1;
+                }
+
+                package.Save();
+            }
+        }
+
+        // 方法：依選擇的單位填入X軸與Y軸數據
+        private int FillSeriesValues(double[] xValues, double[] yValues, int valid, ref SeriesSelector selector, ref PhaseHolder phase)
+        {
+            // Plot_X_unit
+            if (ComboBoxSf.Text == ResourceStrings.acs(29804))
+            {
+                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                {
+                    xValues[idx] = ValueData[selector.Step][phase.Phase][idx];
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29798))
+            {
+                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                {
+                    xValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29794))
+            {
+                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        xValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (PeakSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            xValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29811))
+            {
+                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        xValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (MinSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            xValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29833))
+            {
+                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        xValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (MaxSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            xValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29825))
+            {
+                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                {
+                    xValues[idx] = SumData[selector.Step][phase.Phase][idx];
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29853))
+            {
+                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        xValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (RangeSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            xValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29848))
+            {
+                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        xValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (PeakData[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            xValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSf.Text == ResourceStrings.acs(29847))
+            {
+                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        xValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (IntegralData[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            xValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            // Plot_Y_unit
+            if (ComboBoxSe.Text == ResourceStrings.acs(29804))
+            {
+                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                {
+                    yValues[idx] = ValueData[selector.Step][phase.Phase][idx];
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29798))
+            {
+                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                {
+                    yValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29794))
+            {
+                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        yValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (PeakSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            yValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29811))
+            {
+                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        yValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (MinSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            yValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29833))
+            {
+                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        yValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (MaxSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            yValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29825))
+            {
+                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                {
+                    yValues[idx] = SumData[selector.Step][phase.Phase][idx];
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29853))
+            {
+                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        yValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (RangeSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            yValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29848))
+            {
+                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        yValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (PeakData[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            yValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSe.Text == ResourceStrings.acs(29847))
+            {
+                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        yValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                    }
+                }
+                else
+                {
+                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    {
+                        if (IntegralData[selector.Step][phase.Phase][idx] > 0.0)
+                        {
+                            yValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                        }
+                        else
+                        {
+                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            return valid;
+        }
+
+        // 方法：將圖表寫入Excel
+        private void CreateScatterChart(ref ExportState state)
+        {
+            // 開啟Excel檔
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(state.File))
+            {
+                // 開啟工作表
+                OfficeOpenXml.ExcelWorksheet worksheet = package.Workbook.Worksheets[ResourceStrings.acs(29871)];
+
+                // 加入圖表
+                OfficeOpenXml.Drawing.Chart.ExcelScatterChart chart = worksheet.Drawings.AddScatterChart(ResourceStrings.acs(29871), OfficeOpenXml.Drawing.Chart.eScatterChartType.XYScatterLines);
+
+                // 寫入資料系列
+                int colorIndex = 1;
+                for (int column = 1; column < state.StartRow + 1; column++)
+                {
+                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, System.Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, System.Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
+                    if (Plot_mode_S_rbt.Checked && column != 1)
+                    {
+                        colorIndex++;
+                    }
+
+
+                    if (Plot_mode_M_rbt.Checked)
+                    {
+                        // 圖例全刪除除了第一相
+                        if (column != 1)
+                        {
+                            chart.Legend.Entries[column - 1].Deleted = true;
+                        }
+
+                        // 不同電壓區間資料系列重新出現圖例
+                        if (column != 1 && worksheet.Cells[30, column * 2 - 1].Value.ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString())
+                        {
+                            colorIndex++;
+                            chart.Legend.Entries[column - 1].Deleted = false;
+                        }
+                    }
+
+                    // 寫入資料系列Header
+                    // Single
+                    if (Plot_mode_S_rbt.Checked)
+                    {
+                        series.Header = worksheet.Cells[32, column * 2].Value.ToString() + ResourceStrings.acs(29884);
+                    }
+                    // Multi
+                    else
+                    {
+                        series.HeaderAddress = worksheet.Cells[30, column * 2 - 1];
+                    }
+
+
+                    // Plot_mode:Single
+                    if (Plot_mode_S_rbt.Checked)
+                    {
+                        series.Border.Fill.Color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
+                    }
+                    // Plot_mode:Multi
+                    else
+                    {
+                        series.Border.Fill.Color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
+
+                    }
+                    series.Border.LineStyle = ParseLineStyle(ComboBoxPu.Text);
+                    series.Border.Width = 2;
+                    series.Marker.Size = 4;
+                    series.Marker.Style = ParseMarkerStyle(ComboBoxPv.Text);
+                }
+
+                // 寫入圖表基本設定
+                chart.Title.Text = ChartTitleTextBox.Text;
+                chart.XAxis.Title.Text = TextBoxQl.Text;
+                chart.YAxis.Title.Text = SubjectBox.Text;
+
+                if (!string.IsNullOrEmpty(TextBoxQb.Text))
+                {
+                    chart.XAxis.MinValue = double.Parse(TextBoxQb.Text);
+                }
+                if (!string.IsNullOrEmpty(TextBoxQi.Text))
+                {
+                    chart.XAxis.MaxValue = double.Parse(TextBoxQi.Text);
+                }
+                if (!string.IsNullOrEmpty(TextBoxQc.Text))
+                {
+                    chart.YAxis.MinValue = double.Parse(TextBoxQc.Text);
+                }
+                if (!string.IsNullOrEmpty(TextBoxQe.Text))
+                {
+                    chart.YAxis.MaxValue = double.Parse(TextBoxQe.Text);
+                }
+
+                chart.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
+                chart.Title.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
+                chart.XAxis.Title.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
+                chart.YAxis.Title.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
+                chart.YAxis.Title.Rotation = 270.0;
+                chart.XAxis.Title.Font.Bold = false;
+                chart.YAxis.Title.Font.Bold = false;
+                chart.PlotArea.Border.Fill.Color = System.Drawing.Color.Black;
+
+                // 圖片大小與起始位置
+                chart.SetPosition(1, 0, 1, 0);
+                chart.SetSize(800, 500);
+                package.Save();
+            }
+        }
+    }
+}

@@ -1,0 +1,529 @@
+using System;
+using System.Windows.Forms;
+using ScottPlot;
+using ScottPlot.Renderable;
+
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        private void Plot15Toggled(object sender, EventArgs e)
+        {
+            if (Plot_15_cbx.Checked)
+            {
+                Plot_this_data[14] = 1;
+            }
+            else
+            {
+                Plot_this_data[14] = -1;
+            }
+
+        }
+        private void Plot16Toggled(object sender, EventArgs e)
+        {
+            if (Plot_16_cbx.Checked)
+            {
+                Plot_this_data[15] = 1;
+            }
+            else
+            {
+                Plot_this_data[15] = -1;
+            }
+        }
+        private void Plot17Toggled(object sender, EventArgs e)
+        {
+            if (Plot_17_cbx.Checked)
+            {
+                Plot_this_data[16] = 1;
+            }
+            else
+            {
+                Plot_this_data[16] = -1;
+            }
+        }
+        private void Plot18Toggled(object sender, EventArgs e)
+        {
+            if (Plot_18_cbx.Checked)
+            {
+                Plot_this_data[17] = 1;
+            }
+            else
+            {
+                Plot_this_data[17] = -1;
+            }
+        }
+        private void Plot19Toggled(object sender, EventArgs e)
+        {
+            if (Plot_19_cbx.Checked)
+            {
+                Plot_this_data[18] = 1;
+            }
+            else
+            {
+                Plot_this_data[18] = -1;
+            }
+        }
+        private void Plot20Toggled(object sender, EventArgs e)
+        {
+            if (Plot_20_cbx.Checked)
+            {
+                Plot_this_data[19] = 1;
+            }
+            else
+            {
+                Plot_this_data[19] = -1;
+            }
+        }
+
+
+
+        private void SingleModeChecked(object sender, EventArgs e)
+        {
+            if (Plot_mode_S_rbt.Checked)
+            {
+                Plot_graph_all();
+            }
+        }
+
+
+        private void SingleModeChanged(object sender, EventArgs e)
+        {
+            if (Plot_mode_S_rbt.Checked && !string.IsNullOrEmpty(Single_Plot_N_cmbx.Text))
+            {
+                Plot_graph_all();
+            }
+        }
+
+        private void MultiModeChecked(object sender, EventArgs e)
+        {
+            if (Plot_mode_M_rbt.Checked)
+            {
+                Plot_graph_all();
+            }
+        }
+
+
+
+        private void PlotOneLegendChanged(object sender, EventArgs e)
+        {
+            if (ComboBoxPq.Text == "None")
+            {
+                mainPlot.Plot.Legend(false, Alignment.LowerRight);
+            }
+            else
+            {
+                Legend lg = mainPlot.Plot.Legend(true, Alignment.LowerRight);
+                lg.FontSize = int.Parse(legendFontSizeCombo.Text);
+                SetAlignmentFromText(ComboBoxPq.Text);
+                mainPlot.Plot.Legend(true, legendAlignment);
+            }
+            mainPlot.Render();
+        }
+
+        private void PlotOneRefreshed(object sender, EventArgs e)
+        {
+            RedrawMainPlot();
+        }
+
+        private void PlotOneSaveClicked(object sender, EventArgs e)
+        {
+            if (Loaded_FN == -1)
+            {
+                return;
+            }
+
+            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+
+            if (Plot_mode_S_rbt.Checked)
+            {
+                int si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+                sdf.FileName = @".\Graph\" + Data_name[si];
+            }
+            else
+            {
+                int flag = 0;
+                int i = 0;
+                for (; flag != 1 && i < 20; i++)
+                {
+                    flag = Plot_this_data[i];
+                }
+                int si = i - 1;
+                if (flag != 1)
+                {
+                    si = 0;
+                }
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+                sdf.FileName = @".\Graph\" + Data_name[si];
+            }
+            sdf.Filter = "PNG Files(*.png)|*.png|SVG Files(*.svg)|*.svg";
+            sdf.FilterIndex = 1;
+            sdf.Title = "Save an Image File";
+
+            if (sdf.ShowDialog() == DialogResult.OK)
+            {
+                mainPlot.Plot.SaveFig(sdf.FileName);
+            }
+        }
+
+        private void PlotOneResetClicked(object sender, EventArgs e)
+        {
+            ComputeAxisFromScale();
+            RedrawMainPlot();
+        }
+
+        private void PlotOneUpdated(object sender, EventArgs e)
+        {
+            ComputeAxisFromScaleChecked();
+        }
+
+        private void RangeOptionOneChanged(object sender, EventArgs e)
+        {
+            if (ComboBoxRl.Text == "Only Graph")
+            {
+                ComputeAxisOriginValue();
+            }
+        }
+
+        private void RangeOptionTwoChanged(object sender, EventArgs e)
+        {
+            if (ComboBoxRl.Text == "Use Dt Model Graph")
+            {
+                ComputeAxisLimitValue();
+            }
+        }
+
+        private void RescaleOneChanged(object sender, EventArgs e)
+        {
+            if (CheckBoxRk.Checked & Loaded_FN > -1)
+            {
+                RedrawMainPlot();
+            }
+            else if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "Only Graph")
+            {
+                CheckBoxRk.Checked = true;
+                ComputeAxisFromScale();
+                CheckBoxRk.Checked = false;
+            }
+        }
+
+        private void RescaleTwoChanged(object sender, EventArgs e)
+        {
+            if (CheckBoxRk.Checked & Loaded_FN > -1)
+            {
+                RedrawMainPlot();
+            }
+            else if (ComboBoxRl.Text != "Only Graph")
+            {
+                RedrawMainPlot();
+            }
+        }
+
+
+
+        private void PlotFourLegendChanged(object sender, EventArgs e)
+        {
+            if (ComboBoxNt.Text != "None")
+            {
+                Legend lg = firstPlot.Plot.Legend(true, Alignment.LowerRight);
+                lg.FontSize = int.Parse(legendFourFontSize.Text);
+                SetAlignmentFromText(ComboBoxNt.Text);
+                firstPlot.Plot.Legend(true, legendAlignment);
+            }
+            else
+            {
+                firstPlot.Plot.Legend(false, Alignment.LowerRight);
+            }
+            firstPlot.Render();
+        }
+
+        private void PlotFourRefreshed(object sender, EventArgs e)
+        {
+            RedrawPlotThree();
+        }
+
+        private void PlotFourSaveClicked(object sender, EventArgs e)
+        {
+            if (Loaded_FN == -1)
+            {
+                return;
+            }
+
+            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+
+            int si;
+            if (Plot_mode_S_rbt.Checked)
+            {
+                si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+            }
+            else
+            {
+                int flag = 0;
+                int i = 0;
+                for (; flag != 1 && i < 20; i++)
+                {
+                    flag = Plot_this_data[i];
+                }
+                si = i - 1;
+                if (flag != 1)
+                {
+                    si = 0;
+                }
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+            }
+            string ls2 = ComboBoxRp.Text;
+            string ls1 = ComboBoxRo.Text;
+            if (ls2 == "Time") { ls2 = "Tijme"; }
+            if (ls1 == "Time") { ls1 = "Tijme"; }
+            sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
+            sdf.Filter = "PNG Files(*.png)|*.png";
+            sdf.FilterIndex = 1;
+            sdf.Title = "Save an Image File";
+
+            if (sdf.ShowDialog() == DialogResult.OK)
+            {
+                firstPlot.Plot.SaveFig(sdf.FileName);
+            }
+        }
+
+        private void PlotFourTypeAChanged(object sender, EventArgs e)
+        {
+            TextBoxOv.Text = TranslateValue(ComboBoxRp.Text);
+            RedrawPlotThree();
+        }
+
+        private void PlotFourTypeBChanged(object sender, EventArgs e)
+        {
+            TextBoxOx.Text = TranslateValue(ComboBoxRo.Text);
+            RedrawPlotThree();
+        }
+
+        private string TranslateValue(string _s)
+        {
+            if (_s == "LOAD")
+            {
+                return "Load(g)";
+            }
+            else if (_s == "DISP")
+            {
+                return "Displacement(mm)";
+            }
+            else if (_s == "TIME")
+            {
+                return "Time(second)";
+            }
+            else if (_s == "STRESS")
+            {
+                return "Stress(N/mm^2)";
+            }
+            else if (_s == "STRAIN")
+            {
+                return "Strain";
+            }
+            else if (_s == "ACC")
+            {
+                return "Acceleration";
+            }
+            else if (_s == "G-Load")
+            {
+                return "G-gas model load(g)";
+            }
+            else if (_s == "Strain energy fraction")
+            {
+                return "Strain energy fraction(-)";
+            }
+            return "LOAD";
+        }
+
+
+
+        private void PlotThreeLegendChanged(object sender, EventArgs e)
+        {
+            if (ComboBoxKl.Text != "None")
+            {
+                Legend lg = PlotControl.Plot.Legend(true, Alignment.LowerRight);
+                lg.FontSize = int.Parse(LegendFontSizeBox.Text);
+                SetAlignmentFromText(ComboBoxKl.Text);
+                PlotControl.Plot.Legend(true, legendAlignment);
+            }
+            else
+            {
+                PlotControl.Plot.Legend(false, Alignment.LowerRight);
+            }
+            PlotControl.Render();
+        }
+
+        private void PlotThreeRefreshed(object sender, EventArgs e)
+        {
+            RedrawPlotOne();
+        }
+
+        private void PlotThreeTypeAChanged(object sender, EventArgs e)
+        {
+            TextBoxLf.Text = TranslateValue(ComboBoxSa.Text);
+            RedrawPlotOne();
+        }
+
+        private void PlotThreeTypeBChanged(object sender, EventArgs e)
+        {
+            TextBoxLj.Text = TranslateValue(ComboBoxRz.Text);
+            RedrawPlotOne();
+        }
+
+
+
+        private void PlotTwoLegendChanged(object sender, EventArgs e)
+        {
+            if (ComboBoxMe.Text != "None")
+            {
+                Legend lg = plotTwo.Plot.Legend(true, Alignment.LowerRight);
+                lg.FontSize = int.Parse(legendTwoFontSize.Text);
+                SetAlignmentFromText(ComboBoxMe.Text);
+                plotTwo.Plot.Legend(true, legendAlignment);
+            }
+            else
+            {
+                plotTwo.Plot.Legend(false, Alignment.LowerRight);
+            }
+            plotTwo.Render();
+        }
+
+        private void PlotTwoRefreshed(object sender, EventArgs e)
+        {
+            RedrawPlotTwo();
+        }
+
+        private void PlotTwoTypeAChanged(object sender, EventArgs e)
+        {
+            TextBoxNb.Text = TranslateValue(ComboBoxSf.Text);
+            RedrawPlotTwo();
+        }
+
+        private void PlotTwoTypeBChanged(object sender, EventArgs e)
+        {
+            TextBoxMz.Text = TranslateValue(ComboBoxSe.Text);
+            RedrawPlotTwo();
+        }
+
+        private void PlotThreeSaveClicked(object sender, EventArgs e)
+        {
+            if (Loaded_FN == -1)
+            {
+                return;
+            }
+
+            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+
+            int si;
+            if (Plot_mode_S_rbt.Checked)
+            {
+                si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+            }
+            else
+            {
+                int flag = 0;
+                int i = 0;
+                for (; flag != 1 && i < 20; i++)
+                {
+                    flag = Plot_this_data[i];
+                }
+                si = i - 1;
+                if (flag != 1)
+                {
+                    si = 0;
+                }
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+            }
+            string ls2 = ComboBoxSa.Text;
+            string ls1 = ComboBoxRz.Text;
+            if (ls2 == "Time") { ls2 = "Tijme"; }
+            if (ls1 == "Time") { ls1 = "Tijme"; }
+            sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
+            sdf.Filter = "PNG Files(*.png)|*.png";
+            sdf.FilterIndex = 1;
+            sdf.Title = "Save an Image File";
+
+            if (sdf.ShowDialog() == DialogResult.OK)
+            {
+                PlotControl.Plot.SaveFig(sdf.FileName);
+            }
+        }
+
+        private void PlotTwoSaveClicked(object sender, EventArgs e)
+        {
+            if (Loaded_FN == -1)
+            {
+                return;
+            }
+
+            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+
+            int si;
+            if (Plot_mode_S_rbt.Checked)
+            {
+                si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+            }
+            else
+            {
+                int flag = 0;
+                int i = 0;
+                for (; flag != 1 && i < 20; i++)
+                {
+                    flag = Plot_this_data[i];
+                }
+                si = i - 1;
+                if (flag != 1)
+                {
+                    si = 0;
+                }
+                if (si > Loaded_FN)
+                {
+                    si = Loaded_FN;
+                }
+            }
+            string ls2 = ComboBoxSf.Text;
+            string ls1 = ComboBoxSe.Text;
+            if (ls2 == "Time") { ls2 = "Tijme"; }
+            if (ls1 == "Time") { ls1 = "Tijme"; }
+            sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
+            sdf.Filter = "PNG Files(*.png)|*.png";
+            sdf.FilterIndex = 1;
+            sdf.Title = "Save an Image File";
+
+            if (sdf.ShowDialog() == DialogResult.OK)
+            {
+                plotTwo.Plot.SaveFig(sdf.FileName);
+            }
+        }
+
+        private void NoOpHandler(object sender, EventArgs e)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,550 @@
+using ScottPlot;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        public void Plot_graph_all()    //Initial Plot for graphs
+        {
+            if (Loaded_FN < 0)
+            {
+                return;
+            }
+
+            ClearAllPlots();
+            StoreCustomLabel();
+            SaveCurrentEntry();
+            RefreshDataSlots();
+
+            if (Plot_mode_S_rbt.Checked)
+            {
+                if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
+                {
+                    Plot_Imp_cycle(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+
+                    UpdateChannelPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+
+                    RebuildPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+
+                    RedrawPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                }
+            }
+            else if (Plot_mode_M_rbt.Checked)
+            {
+                for (int k = 0; k < Loaded_FN + 1; k++)         //multiple plot
+                {
+                    if (Plot_this_data[k] > 0)
+                    {
+                        Plot_Imp_cycle(k);
+
+                        UpdateChannelPlot(k);
+
+                        RebuildPlot(k);
+
+                        RedrawPlot(k);
+                    }
+
+                }
+            }
+
+        }
+
+        private void RedrawMainPlot()
+        {
+            if (Loaded_FN < 0)
+            {
+                return;
+            }
+
+            Plot plot_area = mainPlot.Plot;
+            plot_area.Clear();
+
+            FormsPlot plot_area_1 = mainPlot;
+            Boolean use_render_queue = false;
+            Boolean skipIfRenderingNow = false;
+            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+
+            StoreCustomLabel();
+            SaveCurrentEntry();
+            RefreshDataSlots();
+
+            if (Plot_mode_S_rbt.Checked)
+            {
+                if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
+                {
+                    Plot_Imp_cycle(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                }
+            }
+            else if (Plot_mode_M_rbt.Checked)
+            {
+                for (int k = 0; k < Loaded_FN + 1; k++)         //multiple plot
+                {
+                    if (Plot_this_data[k] > 0)
+                    {
+                        Plot_Imp_cycle(k);
+                    }
+
+                }
+            }
+
+        }
+
+        private void RedrawPlotThree()
+        {
+            if (Loaded_FN < 0)
+            {
+                return;
+            }
+
+            Plot plot_area = firstPlot.Plot;
+            plot_area.Clear();
+
+            FormsPlot plot_area_1 = firstPlot;
+            Boolean use_render_queue = false;
+            Boolean skipIfRenderingNow = false;
+            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+
+            StoreCustomLabel();
+            SaveCurrentEntry();
+            RefreshDataSlots();
+
+            if (Plot_mode_S_rbt.Checked)
+            {
+                if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
+                {
+                    UpdateChannelPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                }
+            }
+            else if (Plot_mode_M_rbt.Checked)
+            {
+                for (int k = 0; k < Loaded_FN + 1; k++)         //multiple plot
+                {
+                    if (Plot_this_data[k] > 0)
+                    {
+                        UpdateChannelPlot(k);
+                    }
+                }
+            }
+
+        }
+
+        private void RedrawPlotOne()
+        {
+            if (Loaded_FN < 0)
+            {
+                return;
+            }
+
+            Plot plot_area = PlotControl.Plot;
+            plot_area.Clear();
+
+            FormsPlot plot_area_1 = PlotControl;
+            Boolean use_render_queue = false;
+            Boolean skipIfRenderingNow = false;
+            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+
+            StoreCustomLabel();
+            SaveCurrentEntry();
+            RefreshDataSlots();
+
+            if (Plot_mode_S_rbt.Checked)
+            {
+                if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
+                {
+                    RebuildPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+
+                }
+            }
+            else if (Plot_mode_M_rbt.Checked)
+            {
+                for (int k = 0; k < Loaded_FN + 1; k++)         //multiple plot
+                {
+                    if (Plot_this_data[k] > 0)
+                    {
+                        RebuildPlot(k);
+                    }
+                }
+            }
+
+        }
+
+        private void RedrawPlotTwo()
+        {
+            if (Loaded_FN < 0)
+            {
+                return;
+            }
+
+            Plot plot_area = plotTwo.Plot;
+            plot_area.Clear();
+
+            FormsPlot plot_area_1 = plotTwo;
+            Boolean use_render_queue = false;
+            Boolean skipIfRenderingNow = false;
+            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+
+            StoreCustomLabel();
+            SaveCurrentEntry();
+            RefreshDataSlots();
+
+            if (Plot_mode_S_rbt.Checked)
+            {
+                if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
+                {
+                    RedrawPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                }
+            }
+            else if (Plot_mode_M_rbt.Checked)
+            {
+                for (int k = 0; k < Loaded_FN + 1; k++)         //multiple plot
+                {
+                    if (Plot_this_data[k] > 0)
+                    {
+                        RedrawPlot(k);
+                    }
+
+                }
+            }
+
+        }
+
+        private void PlotCycleAll(int k)
+        {
+            Plot_Imp_cycle(k);
+            UpdateChannelPlot(k);
+            RebuildPlot(k);
+            RedrawPlot(k);
+        }
+
+        public void Plot_Imp_cycle(int FN_temp)
+        {
+            if (LineIndexes[FN_temp] < 0)
+            {
+                return;
+            }
+
+            int color_N = CountSeriesOfKind(FN_temp, "color_N");
+            if (color_N < 1)
+            {
+                return;
+            }
+            int color_N_Single = CountSeriesOfKind(FN_temp, "color_N_single");
+            if (color_N_Single < 1)
+            {
+                return;
+            }
+
+            double plot_gap_x, plot_gap_y;
+            int equalization_pass = -1;
+            if (!string.IsNullOrEmpty(xOffsetText.Text))
+            {
+                try
+                {
+                    plot_gap_x = Double.Parse(xOffsetText.Text);
+                }
+                catch (FormatException)
+                {
+                    xOffsetText.Clear();
+                    plot_gap_x = 0;
+                }
+            }
+            else
+            {
+                plot_gap_x = 0;
+            }
+            if (!string.IsNullOrEmpty(yOffsetText.Text))
+            {
+                try
+                {
+                    plot_gap_y = Double.Parse(yOffsetText.Text);
+                }
+                catch (FormatException)
+                {
+                    yOffsetText.Clear();
+                    plot_gap_y = 0;
+                }
+            }
+            else
+            {
+                plot_gap_y = 0;
+            }
+            for (int n = 0; n < FN_temp + 1; n++)
+            {
+                if (Plot_this_data[n] > 0)
+                {
+                    equalization_pass++;
+                }
+            }
+            plot_gap_y *= equalization_pass;
+            SetLineStyleFromText(ComboBoxPu.Text);
+            SetMarkerShapeFromText(ComboBoxPv.Text);
+            int plot_count = 0;
+            for (int cycle = 0; cycle < ValueData[FN_temp].Length; cycle++)
+            {
+                string plot_label;
+
+                if (Plot_mode_S_rbt.Checked)
+                {
+                    plot_label = (cycle + 1).ToString() + " Cycles";
+                }
+                else
+                {
+                    if (plot_count == 0)
+                    {
+                        plot_label = Data_name[FN_temp];
+                    }
+                    else
+                    {
+                        plot_label = null;
+                    }
+                }
+
+                int plot_temp_mode;
+                if (Plot_mode_S_rbt.Checked)
+                {
+                    plot_temp_mode = plot_count % 20;
+                }
+                else
+                {
+                    plot_temp_mode = FN_temp;
+                }
+
+                System.Drawing.Color plot_color;
+                if (Plot_mode_S_rbt.Checked)
+                {
+                    plot_color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[plot_temp_mode]);
+
+                }
+                else
+                {
+                    plot_color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[plot_temp_mode]);
+
+                }
+                if (!string.IsNullOrEmpty(CycleNames[FN_temp]))
+                {
+                    if (Array.IndexOf(Plot_cycle_N[FN_temp], cycle) != -1)
+                    {
+                        double[] plot_y = new double[MinSeries[FN_temp][cycle].Length];
+                        double[] plot_x = new double[PeakSeries[FN_temp][cycle].Length];
+                        for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
+                        {
+                            plot_y[pn] = MinSeries[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                            plot_x[pn] = PeakSeries[FN_temp][cycle][pn];
+                        }
+
+                        mainPlot.Plot.AddScatter(xs: plot_x,
+                            ys: plot_y, color: plot_color,
+                            markerSize: int.Parse(ComboBoxPy.Text),
+                            lineWidth: int.Parse(ComboBoxPw.Text),
+                            markerShape: markerShape, lineStyle: lineStyle, label: plot_label);
+
+                        plot_count++;
+
+                    }
+                }
+                else if (!string.IsNullOrEmpty(CycleNames[20]))
+                {
+                    if (Array.IndexOf(Plot_cycle_N[20], cycle) != -1)
+                    {
+                        double[] plot_y = new double[MinSeries[FN_temp][cycle].Length];
+                        double[] plot_x = new double[PeakSeries[FN_temp][cycle].Length];
+                        for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
+                        {
+                            plot_y[pn] = MinSeries[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                            plot_x[pn] = PeakSeries[FN_temp][cycle][pn];
+                        }
+
+                        mainPlot.Plot.AddScatter(xs: plot_x,
+                            ys: plot_y, color: plot_color,
+                            markerSize: int.Parse(ComboBoxPy.Text),
+                            lineWidth: int.Parse(ComboBoxPw.Text),
+                            markerShape: markerShape, lineStyle: lineStyle, label: plot_label);
+
+                        plot_count++;
+
+                    }
+                }
+                else
+                {
+                    double[] plot_y = new double[MinSeries[FN_temp][cycle].Length];
+                    double[] plot_x = new double[PeakSeries[FN_temp][cycle].Length];
+                    for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
+                    {
+                        plot_y[pn] = MinSeries[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                        plot_x[pn] = PeakSeries[FN_temp][cycle][pn];
+                    }
+
+                    mainPlot.Plot.AddScatter(xs: plot_x,
+                        ys: plot_y, color: plot_color,
+                        markerSize: int.Parse(ComboBoxPy.Text),
+                        lineWidth: int.Parse(ComboBoxPw.Text),
+                        markerShape: markerShape, lineStyle: lineStyle, label: plot_label);
+
+                    plot_count++;
+
+                }
+            }
+
+            double? x_axis_min, x_axis_max, y_axis_min, y_axis_max;
+            x_axis_min = null;
+            x_axis_max = null;
+            y_axis_min = null;
+            y_axis_max = null;
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxQb.Text))
+                {
+                    x_axis_min = double.Parse(TextBoxQb.Text);
+                }
+            }
+            catch (FormatException)
+            {
+                TextBoxQb.Clear();
+            }
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxQi.Text))
+                {
+                    x_axis_max = double.Parse(TextBoxQi.Text);
+                }
+            }
+            catch (FormatException)
+            {
+                TextBoxQi.Clear();
+            }
+
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxQc.Text))
+                {
+                    y_axis_min = double.Parse(TextBoxQc.Text);
+                }
+            }
+            catch (FormatException)
+            {
+                TextBoxQc.Clear();
+            }
+            try
+            {
+                if (!string.IsNullOrEmpty(TextBoxQe.Text))
+                {
+                    y_axis_max = double.Parse(TextBoxQe.Text);
+                }
+            }
+            catch (FormatException)
+            {
+                TextBoxQe.Clear();
+            }
+
+            if (CheckBoxRk.Checked)
+            {
+                mainPlot.Plot.AxisScaleLock(true, EqualScaleMode.PreserveLargest);
+                mainPlot.Plot.AxisAuto();
+            }
+            else
+            {
+                mainPlot.Plot.AxisScaleLock(false, EqualScaleMode.PreserveLargest);
+                mainPlot.Plot.SetAxisLimits(xMin: x_axis_min, xMax: x_axis_max,
+                    yMin: y_axis_min, yMax: y_axis_max);
+            }
+
+            if (ComboBoxPq.Text != AppCfg("No_text"))
+            {
+                mainPlot.Plot.Legend(true, Alignment.LowerRight).FontSize
+                    = int.Parse(legendFontSizeCombo.Text);
+                SetAlignmentFromText(ComboBoxPq.Text);
+                mainPlot.Plot.Legend(true, legendAlignment);
+            }
+            else
+            {
+                mainPlot.Plot.Legend(false, Alignment.LowerRight);
+            }
+
+            if (!string.IsNullOrEmpty(TextBoxQl.Text))
+            {
+                mainPlot.Plot.XAxis.Label(TextBoxQl.Text, null, int.Parse(ComboBoxQn.Text));
+            }
+            else
+            {
+                mainPlot.Plot.XAxis.Label("", null);
+            }
+
+            if (!string.IsNullOrEmpty(SubjectBox.Text))
+            {
+                mainPlot.Plot.YAxis.Label(SubjectBox.Text, null, int.Parse(ComboBoxQt.Text));
+            }
+            else
+            {
+                mainPlot.Plot.YAxis.Label("", null);
+            }
+
+            //Set tick label size
+            mainPlot.Plot.XAxis.TickLabelStyle(fontSize: int.Parse(ComboBoxQr.Text));
+            mainPlot.Plot.YAxis.TickLabelStyle(fontSize: int.Parse(ComboBoxQp.Text));
+
+            //Minor grid and major grids
+            if (CheckBoxQz.Checked)
+            {
+                mainPlot.Plot.XAxis.MinorGrid(enable: Enabled);
+                mainPlot.Plot.XAxis.MajorGrid(lineWidth: 3);
+            }
+            else
+            {
+                mainPlot.Plot.XAxis.MinorGrid(enable: false);
+                mainPlot.Plot.XAxis.MajorGrid(lineWidth: 1);
+            }
+
+            if (CheckBoxQy.Checked)
+            {
+                mainPlot.Plot.YAxis.MinorGrid(enable: Enabled);
+                mainPlot.Plot.YAxis.MajorGrid(lineWidth: 3);
+            }
+            else
+            {
+                mainPlot.Plot.YAxis.MinorGrid(enable: false);
+                mainPlot.Plot.YAxis.MajorGrid(lineWidth: 1);
+            }
+            mainPlot.Plot.XAxis.TickDensity(int.Parse(ComboBoxRd.Text));
+            mainPlot.Plot.YAxis.TickDensity(int.Parse(ComboBoxRa.Text));
+
+            if (CheckBoxQx.Checked)
+            {
+                mainPlot.Plot.XAxis.Ticks(true, true, true);
+            }
+            else
+            {
+                mainPlot.Plot.XAxis.Ticks(true, false, true);
+            }
+
+            if (CheckBoxQw.Checked)
+            {
+                mainPlot.Plot.YAxis.Ticks(true, true, true);
+            }
+            else
+            {
+                mainPlot.Plot.YAxis.Ticks(true, false, true);
+            }
+
+            if (!string.IsNullOrEmpty(ChartTitleTextBox.Text))
+            {
+                mainPlot.Plot.Title(ChartTitleTextBox.Text, bold: true);
+            }
+            else
+            {
+                mainPlot.Plot.Title("", bold: true);
+            }
+
+            mainPlot.Render();        //show graphs
+
+            //Zoom at the graphs
+            if (CheckBoxRk.Checked)
+            {
+                AxisLimits limits_temp = mainPlot.Plot.GetAxisLimits();
+                savedXMin = limits_temp.XMin;
+                savedXMax = limits_temp.XMax;
+                savedYMin = limits_temp.YMin;
+                savedYMax = limits_temp.YMax;
+            }
+        }
+    }
+}

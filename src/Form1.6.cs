@@ -1,0 +1,651 @@
+using OfficeOpenXml;
+using ScottPlot;
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        private int FillSeriesPair(double[] xValues, double[] yValues, int valid, ref CycleRecord record, ref CycleRef cycle)
+        {
+            if (ComboBoxRp.Text == ResourceStrings.acs(30126))
+            {
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = ValueData[record.Index][cycle.Offset][i]; }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30112))
+            {
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = AverageSeries[record.Index][cycle.Offset][i]; }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30140))
+            {
+                if (ComboBoxSt.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (PeakSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30157))
+            {
+                if (ComboBoxSt.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (MinSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30155))
+            {
+                if (ComboBoxSt.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (MaxSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30147))
+            {
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = SumData[record.Index][cycle.Offset][i]; }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30175))
+            {
+                if (ComboBoxSt.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (RangeSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30170))
+            {
+                if (ComboBoxSt.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (PeakData[record.Index][cycle.Offset][i] > 0) { xValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRp.Text == ResourceStrings.acs(30161))
+            {
+                if (ComboBoxSt.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (IntegralData[record.Index][cycle.Offset][i] > 0) { xValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+
+
+            if (ComboBoxRo.Text == ResourceStrings.acs(30126))
+            {
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = ValueData[record.Index][cycle.Offset][i]; }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30112))
+            {
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = AverageSeries[record.Index][cycle.Offset][i]; }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30140))
+            {
+                if (ComboBoxSu.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (PeakSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30157))
+            {
+                if (ComboBoxSu.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (MinSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30155))
+            {
+                if (ComboBoxSu.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (MaxSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30147))
+            {
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = SumData[record.Index][cycle.Offset][i]; }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30175))
+            {
+                if (ComboBoxSu.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (RangeSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30170))
+            {
+                if (ComboBoxSu.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (PeakData[record.Index][cycle.Offset][i] > 0) { yValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRo.Text == ResourceStrings.acs(30161))
+            {
+                if (ComboBoxSu.Text != ResourceStrings.acs(30139))
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    {
+                        if (IntegralData[record.Index][cycle.Offset][i] > 0) { yValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                        else
+                        {
+                            i = ValueData[record.Index][cycle.Offset].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+
+            return valid;
+        }
+        private void ExportWorkbook2(int depth, ref ExportState state)
+        {
+            DepthHolder holder;
+            holder.Depth = depth;
+            using (ExcelPackage package = new ExcelPackage(state.File))
+            {
+                CycleCursor cursor;
+                for (cursor.Limit = 0; cursor.Limit < LineIndexes[holder.Depth] + 1; cursor.Limit++)
+                {
+                    if (string.IsNullOrEmpty(CycleNames[holder.Depth]))
+                    {
+                        if (!string.IsNullOrEmpty(CycleNames[20]))
+                        {
+                            double[] xValues;
+                            if (Array.IndexOf(Plot_cycle_N[20], cursor.Limit) != -1)
+                            {
+                                ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(30185)];
+                                sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
+                                sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
+                                sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                                sheet.Cells[31, state.StartColumn * 2 - 1].Value = SubjectBox.Text;
+                                sheet.Cells[31, state.StartColumn * 2].Value = TextBoxQl.Text;
+                                sheet.Cells[32, state.StartColumn * 2 - 1].Value = ResourceStrings.acs(30205);
+                                sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
+                                sheet.Cells[33, state.StartColumn * 2 - 1].Value = ResourceStrings.acs(30197);
+                                sheet.Cells[33, state.StartColumn * 2].Value = ValueData[holder.Depth][cursor.Limit].Length;
+                                double[] yValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                                xValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+
+                                int valid = 1;
+
+                                valid = FillSeriesPairForSheet(xValues, yValues, valid, ref holder, ref cursor);
+
+
+                                if (valid == 1)
+                                {
+                                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                                    {
+                                        sheet.Cells[i + 34, state.StartColumn * 2 - 1].Value = xValues[i];
+                                        sheet.Cells[i + 34, state.StartColumn * 2].Value = yValues[i];
+                                    }
+                                }
+                                else { sheet.Cells[33, state.StartColumn * 2].Value = 0; }
+
+                                state.StartColumn += 1;
+                            }
+                        }
+                        else
+                        {
+                            ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(30185)];
+                            sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
+                            sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
+                            sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = SubjectBox.Text;
+                            sheet.Cells[31, state.StartColumn * 2].Value = TextBoxQl.Text;
+                            sheet.Cells[32, state.StartColumn * 2 - 1].Value = ResourceStrings.acs(30205);
+                            sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
+                            sheet.Cells[33, state.StartColumn * 2 - 1].Value = ResourceStrings.acs(30197);
+                            sheet.Cells[33, state.StartColumn * 2].Value = ValueData[holder.Depth][cursor.Limit].Length;
+                            double[] yValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                            double[] xValues;
+                            xValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+
+                            int valid = 1;
+
+                            valid = FillSeriesPairForSheet(xValues, yValues, valid, ref holder, ref cursor);
+
+
+                            if (valid == 1)
+                            {
+                                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                                {
+                                    sheet.Cells[i + 34, state.StartColumn * 2 - 1].Value = xValues[i];
+                                    sheet.Cells[i + 34, state.StartColumn * 2].Value = yValues[i];
+                                }
+                            }
+                            else { sheet.Cells[33, state.StartColumn * 2].Value = 0; }
+
+                            state.StartColumn += 1;
+                        }
+                    }
+                    else
+                    {
+                        if (Array.IndexOf(Plot_cycle_N[holder.Depth], cursor.Limit) != -1)
+                        {
+                            ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(30185)];
+                            sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
+                            sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
+                            sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = SubjectBox.Text;
+                            sheet.Cells[31, state.StartColumn * 2].Value = TextBoxQl.Text;
+                            sheet.Cells[32, state.StartColumn * 2 - 1].Value = ResourceStrings.acs(30205);
+                            sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
+                            sheet.Cells[33, state.StartColumn * 2 - 1].Value = ResourceStrings.acs(30197);
+                            sheet.Cells[33, state.StartColumn * 2].Value = ValueData[holder.Depth][cursor.Limit].Length;
+                            double[] yValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                            double[] xValues;
+                            xValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+
+                            int valid = 1;
+
+                            valid = FillSeriesPairForSheet(xValues, yValues, valid, ref holder, ref cursor);
+
+
+                            if (valid == 1)
+                            {
+                                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                                {
+                                    sheet.Cells[i + 34, state.StartColumn * 2 - 1].Value = xValues[i];
+                                    sheet.Cells[i + 34, state.StartColumn * 2].Value = yValues[i];
+                                }
+                            }
+                            else { sheet.Cells[33, state.StartColumn * 2].Value = 0; }
+
+                            state.StartColumn += 1;
+                        }
+                    }
+                }
+                package.Save();
+            }
+        }
+        private int FillSeriesPairForSheet(double[] xValues, double[] yValues, int valid, ref DepthHolder holder, ref CycleCursor cursor)
+        {
+            if (ComboBoxSa.Text == ResourceStrings.acs(29711))
+            {
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = ValueData[holder.Depth][cursor.Limit][i]; }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29697))
+            {
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = AverageSeries[holder.Depth][cursor.Limit][i]; }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29725))
+            {
+                if (ComboBoxSw.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (PeakSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29714))
+            {
+                if (ComboBoxSw.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (MinSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29736))
+            {
+                if (ComboBoxSw.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (MaxSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29728))
+            {
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = SumData[holder.Depth][cursor.Limit][i]; }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29756))
+            {
+                if (ComboBoxSw.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (RangeSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29755))
+            {
+                if (ComboBoxSw.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (PeakData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxSa.Text == ResourceStrings.acs(29750))
+            {
+                if (ComboBoxSw.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (IntegralData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+
+
+            if (ComboBoxRz.Text == ResourceStrings.acs(29711))
+            {
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = ValueData[holder.Depth][cursor.Limit][i]; }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29697))
+            {
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = AverageSeries[holder.Depth][cursor.Limit][i]; }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29725))
+            {
+                if (ComboBoxSv.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (PeakSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29714))
+            {
+                if (ComboBoxSv.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (MinSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29736))
+            {
+                if (ComboBoxSv.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (MaxSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29728))
+            {
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = SumData[holder.Depth][cursor.Limit][i]; }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29756))
+            {
+                if (ComboBoxSv.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (RangeSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29755))
+            {
+                if (ComboBoxSv.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (PeakData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+            else if (ComboBoxRz.Text == ResourceStrings.acs(29750))
+            {
+                if (ComboBoxSv.Text != ResourceStrings.acs(29720))
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                }
+                else
+                {
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    {
+                        if (IntegralData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                        else
+                        {
+                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            valid = 0;
+                        }
+                    }
+                }
+            }
+
+            return valid;
+        }
+    }
+}

@@ -1,0 +1,215 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ScottPlot;
+using System.Security.Cryptography.X509Certificates;
+using Microsoft.VisualBasic.Devices;
+using System.Data.Common;
+using System.Drawing.Drawing2D;
+using static System.Windows.Forms.VisualStyles.VisualStyleElement;
+using System.Diagnostics.Eventing.Reader;
+using OfficeOpenXml;
+using OfficeOpenXml.Style;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+        private void PlotSeries(ref PlotState state, ref PointCursor2 cursor, ref SeriesStyle style)
+        {
+            int set = state.Index;
+            int cycle = cursor.Count;
+            int length = ValueData[set][cycle].Length;
+            state.Values = new double[length];
+            state.Buffer = new double[length];
+            int valid = 1;
+
+            bool CopySelected(string item, string scale, double[] target)
+            {
+                bool logScale = scale == ResourceStrings.acs(29999);
+                double[][][] source;
+                bool positiveOnly;
+                if (item == ResourceStrings.acs(29954)) { source = ValueData; positiveOnly = false; }
+                else if (item == ResourceStrings.acs(29972)) { source = AverageSeries; positiveOnly = false; }
+                else if (item == ResourceStrings.acs(29968)) { source = PeakSeries; positiveOnly = logScale; }
+                else if (item == ResourceStrings.acs(29985)) { source = MinSeries; positiveOnly = logScale; }
+                else if (item == ResourceStrings.acs(30015)) { source = MaxSeries; positiveOnly = logScale; }
+                else if (item == ResourceStrings.acs(30007)) { source = SumData; positiveOnly = false; }
+                else if (item == ResourceStrings.acs(30003)) { source = RangeSeries; positiveOnly = logScale; }
+                else if (item == ResourceStrings.acs(30030)) { source = PeakData; positiveOnly = logScale; }
+                else if (item == ResourceStrings.acs(30021)) { source = IntegralData; positiveOnly = logScale; }
+                else return true;
+
+                for (int i = 0; i < target.Length; i++)
+                {
+                    double value = source[set][cycle][i];
+                    if (positiveOnly && !(value > 0d))
+                    {
+                        return false;
+                    }
+                    target[i] = value;
+                }
+                return true;
+            }
+
+            if (!CopySelected(ComboBoxSf.Text, ComboBoxSy.Text, state.Buffer))
+            {
+                valid = 0;
+            }
+            if (!CopySelected(ComboBoxSe.Text, ComboBoxSx.Text, state.Values))
+            {
+                valid = 0;
+            }
+
+            if (ComboBoxSy.Text == ResourceStrings.acs(29999))
+            {
+                state.Buffer = state.Buffer.Select(value => Math.Log10(value)).ToArray();
+            }
+            if (ComboBoxSx.Text == ResourceStrings.acs(29999))
+            {
+                state.Values = state.Values.Select(value => Math.Log10(value)).ToArray();
+            }
+            if (ComboBoxSy.Text == ResourceStrings.acs(30045))
+            {
+                for (int i = 0; i < state.Buffer.Length; i++)
+                {
+                    state.Buffer[i] = state.Buffer[i] * -1d;
+                }
+            }
+            if (ComboBoxSx.Text == ResourceStrings.acs(30045))
+            {
+                for (int i = 0; i < state.Values.Length; i++)
+                {
+                    state.Values[i] = state.Values[i] * -1d;
+                }
+            }
+
+            if (valid != 0)
+            {
+                float lineWidth = int.Parse(ComboBoxMi.Text);
+                float markerSize = int.Parse(ComboBoxRx.Text);
+                plotTwo.Plot.AddScatter(state.Buffer, state.Values, style.Shade, lineWidth, markerSize, markerShape, lineStyle, style.Caption);
+                state.Cursor++;
+            }
+        }
+
+        internal static string FormatPowerOfTenLabel(double exponent)
+        {
+            return Math.Pow(10d, exponent).ToString(ResourceStrings.acs(30037));
+        }
+
+        internal static string FormatPowerOfTenValue(double set_Y_range)
+        {
+            return Math.Pow(10, set_Y_range).ToString("0");
+        }
+
+        private void WriteCycleSheet(int set, ref ExportState export)
+        {
+            using (ExcelPackage package = new ExcelPackage(export.File))
+            {
+                for (int cycle = 0; cycle < LineIndexes[set] + 1; cycle++)
+                {
+                    bool selected;
+                    if (!string.IsNullOrEmpty(CycleNames[set]))
+                    {
+                        selected = Array.IndexOf(Plot_cycle_N[set], cycle) != -1;
+                    }
+                    else if (!string.IsNullOrEmpty(CycleNames[20]))
+                    {
+                        selected = Array.IndexOf(Plot_cycle_N[20], cycle) != -1;
+                    }
+                    else
+                    {
+                        selected = true;
+                    }
+                    if (!selected)
+                    {
+                        continue;
+                    }
+
+                    ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(30057)];
+                    int column = export.StartRow * 2 - 1;
+                    sheet.Cells[30, column, 30, column + 1].Merge = true;
+                    sheet.Cells[30, column].Value = Data_name[set];
+                    sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                    sheet.Cells[31, column].Value = SubjectBox.Text;
+                    sheet.Cells[31, column + 1].Value = TextBoxQl.Text;
+                    sheet.Cells[32, column].Value = ResourceStrings.acs(30078);
+                    sheet.Cells[32, column + 1].Value = cycle + 1;
+                    sheet.Cells[33, column].Value = ResourceStrings.acs(30070);
+                    sheet.Cells[33, column + 1].Value = ValueData[set][cycle].Length;
+                    for (int i = 0; i < ValueData[set][cycle].Length; i++)
+                    {
+                        sheet.Cells[i + 34, column].Value = PeakSeries[set][cycle][i];
+                        sheet.Cells[i + 34, column + 1].Value = MinSeries[set][cycle][i];
+                    }
+                    export.StartRow++;
+                }
+                package.Save();
+            }
+        }
+
+        private void WriteStatisticsSheet(int set, ref ExportState export)
+        {
+            CycleRecord record = default;
+            record.Index = set;
+            using (ExcelPackage package = new ExcelPackage(export.File))
+            {
+                CycleRef cycle = default;
+                for (cycle.Offset = 0; cycle.Offset < LineIndexes[record.Index] + 1; cycle.Offset++)
+                {
+                    bool selected;
+                    if (!string.IsNullOrEmpty(CycleNames[record.Index]))
+                    {
+                        selected = Array.IndexOf(Plot_cycle_N[record.Index], cycle.Offset) != -1;
+                    }
+                    else if (!string.IsNullOrEmpty(CycleNames[20]))
+                    {
+                        selected = Array.IndexOf(Plot_cycle_N[20], cycle.Offset) != -1;
+                    }
+                    else
+                    {
+                        selected = true;
+                    }
+                    if (!selected)
+                    {
+                        continue;
+                    }
+
+                    ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(30088)];
+                    int column = export.EndRow * 2 - 1;
+                    int length = ValueData[record.Index][cycle.Offset].Length;
+                    sheet.Cells[30, column, 30, column + 1].Merge = true;
+                    sheet.Cells[30, column].Value = Data_name[record.Index];
+                    sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                    sheet.Cells[31, column].Value = SubjectBox.Text;
+                    sheet.Cells[31, column + 1].Value = TextBoxQl.Text;
+                    sheet.Cells[32, column].Value = ResourceStrings.acs(30108);
+                    sheet.Cells[32, column + 1].Value = cycle.Offset + 1;
+                    sheet.Cells[33, column].Value = ResourceStrings.acs(30100);
+                    sheet.Cells[33, column + 1].Value = length;
+
+                    double[] yValues = new double[length];
+                    double[] xValues = new double[length];
+                    int valid = FillSeriesPair(xValues, yValues, 1, ref record, ref cycle);
+                    if (valid == 1)
+                    {
+                        for (int i = 0; i < length; i++)
+                        {
+                            sheet.Cells[i + 34, column].Value = xValues[i];
+                            sheet.Cells[i + 34, column + 1].Value = yValues[i];
+                        }
+                    }
+                    else
+                    {
+                        sheet.Cells[33, column + 1].Value = 0;
+                    }
+                    export.EndRow++;
+                }
+                package.Save();
+            }
+        }
+    }
+}

@@ -1,0 +1,407 @@
+using OfficeOpenXml;
+using OfficeOpenXml.Drawing.Chart;
+
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace ChaDiPlo_Imp
+{
+    public partial class Form1 : Form
+    {
+
+        private void WriteFirstChart(ref ExportState state)
+        {
+
+            using (ExcelPackage excelPackage = new ExcelPackage(state.File))
+            {
+
+                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Scatter_ChaNaP1"];
+
+
+                var chart = worksheet2.Drawings.AddScatterChart("Scatter_ChaNaP1", eScatterChartType.XYScatterLines);
+
+                int P = 1;
+                for (int o = 1; o < state.StartRow + 1; o++)
+                {
+
+
+                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 32, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+
+
+                    if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
+
+                    if (Plot_mode_M_rbt.Checked == true)
+                    {
+                        if (o > 1) { chart.Legend.Entries[o - 1].Deleted = true; }
+                        if (o > 1 && (worksheet2.Cells[30, o * 2 - 1].Value).ToString() != worksheet2.Cells[30, o * 2 - 3].Value.ToString()) { P = P + 1; chart.Legend.Entries[o - 1].Deleted = false; }
+
+                    }
+
+
+                    // Find line Color
+
+
+
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet2.Cells[32, o * 2].Value.ToString() + " 섭씨온도"; }
+                    else { series.HeaderAddress = worksheet2.Cells[30, o * 2 - 1]; }
+
+
+
+                    if (Plot_mode_S_rbt.Checked == true)
+                    {
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                    }
+                    else
+                    {
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                    }
+
+
+
+                    series.Border.LineStyle = ParseLineStyle(ComboBoxNx.Text);
+                    series.Border.Width = 2;
+
+
+
+
+                    series.Marker.Size = 4;
+                    series.Marker.Style = ParseMarkerStyle(ComboBoxNw.Text);
+
+
+                }
+
+
+                chart.Title.Text = TextBoxPm.Text;
+                chart.XAxis.Title.Text = TextBoxOv.Text;
+                chart.YAxis.Title.Text = TextBoxOx.Text;
+
+                if (!string.IsNullOrEmpty(TextBoxOl.Text)) { chart.XAxis.MinValue = Double.Parse(TextBoxOl.Text); }
+                if (!string.IsNullOrEmpty(TextBoxOh.Text)) { chart.XAxis.MaxValue = Double.Parse(TextBoxOh.Text); }
+                ; if (!string.IsNullOrEmpty(TextBoxOj.Text)) { chart.YAxis.MinValue = Double.Parse(TextBoxOj.Text); }
+                if (!string.IsNullOrEmpty(TextBoxOe.Text)) { chart.YAxis.MaxValue = Double.Parse(TextBoxOe.Text); }
+
+
+                chart.Font.SetFromFont("Arial", 10);
+                chart.Title.Font.SetFromFont("Arial", 10);
+                chart.XAxis.Title.Font.SetFromFont("Arial", 10);
+                chart.YAxis.Title.Font.SetFromFont("Arial", 10);
+
+
+                chart.YAxis.Title.Rotation = 270;
+
+                chart.XAxis.Title.Font.Bold = false;
+                chart.YAxis.Title.Font.Bold = false;
+
+
+                chart.PlotArea.Border.Fill.Color = System.Drawing.Color.Black;
+                chart.SetPosition(1, 0, 1, 0);
+                chart.SetSize(800, 500);
+
+
+
+
+
+                if (ComboBoxSt.Text == "Log Scale")
+                {
+                    chart.XAxis.LogBase = 10;
+                }
+
+                if (ComboBoxSu.Text == "Log Scale")
+                {
+                    chart.YAxis.LogBase = 10;
+                }
+
+
+                if (ComboBoxSt.Text == "Minimum Baseline is Zero")
+                {
+                    chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
+                }
+                else
+                {
+                    chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
+                }
+                if (ComboBoxSu.Text == "Minimum Baseline is Zero")
+                {
+                    chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
+                }
+                else
+                {
+                    chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
+                }
+
+                excelPackage.Save();
+            }
+        }
+
+        private void WriteSecondChart(ref ExportState state)
+        {
+
+
+            using (ExcelPackage excelPackage = new ExcelPackage(state.File))
+            {
+
+
+                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Scatter_PA_Cq"];
+
+
+                var chart = worksheet2.Drawings.AddScatterChart("Scatter_PA_Cq", eScatterChartType.XYScatterLines);
+
+                int P = 1;
+                for (int o = 1; o < state.StartRow + 1; o++)
+                {
+
+
+                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 32, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+
+
+                    if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
+
+                    if (Plot_mode_M_rbt.Checked == true)
+                    {
+                        if (o > 1) { chart.Legend.Entries[o - 1].Deleted = true; }
+                        if (o > 1 && (worksheet2.Cells[30, o * 2 - 1].Value).ToString() != worksheet2.Cells[30, o * 2 - 3].Value.ToString()) { P = P + 1; chart.Legend.Entries[o - 1].Deleted = false; }
+
+                    }
+
+
+                    // Find line Color
+
+
+
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet2.Cells[32, o * 2].Value.ToString() + " Cq value"; }
+                    else { series.HeaderAddress = worksheet2.Cells[30, o * 2 - 1]; }
+
+
+
+                    if (Plot_mode_S_rbt.Checked == true)
+                    {
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                    }
+                    else
+                    {
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                    }
+
+
+
+                    series.Border.LineStyle = ParseLineStyle(ComboBoxKn.Text);
+                    series.Border.Width = 2;
+
+
+
+
+                    series.Marker.Size = 4;
+                    series.Marker.Style = ParseMarkerStyle(ComboBoxRs.Text);
+
+                }
+
+
+                chart.Title.Text = TextBoxLw.Text;
+                chart.XAxis.Title.Text = TextBoxLf.Text;
+                chart.YAxis.Title.Text = TextBoxLj.Text;
+
+
+
+                if (!string.IsNullOrEmpty(TextBoxKy.Text)) { chart.XAxis.MinValue = Double.Parse(TextBoxKy.Text); }
+                if (!string.IsNullOrEmpty(TextBoxKu.Text)) { chart.XAxis.MaxValue = Double.Parse(TextBoxKu.Text); }
+                ; if (!string.IsNullOrEmpty(TextBoxKv.Text)) { chart.YAxis.MinValue = Double.Parse(TextBoxKv.Text); }
+                if (!string.IsNullOrEmpty(TextBoxKw.Text)) { chart.YAxis.MaxValue = Double.Parse(TextBoxKw.Text); }
+
+
+                chart.Font.SetFromFont("굴림", 10);
+                chart.Title.Font.SetFromFont("굴림", 10);
+                chart.XAxis.Title.Font.SetFromFont("굴림", 10);
+                chart.YAxis.Title.Font.SetFromFont("굴림", 10);
+
+
+                chart.YAxis.Title.Rotation = 270;
+
+                chart.XAxis.Title.Font.Bold = false;
+                chart.YAxis.Title.Font.Bold = false;
+
+
+                chart.PlotArea.Border.Fill.Color = System.Drawing.Color.Black;
+                chart.SetPosition(1, 0, 1, 0);
+                chart.SetSize(800, 500);
+
+
+
+
+
+                if (ComboBoxSw.Text == "대수표시")
+                {
+                    chart.XAxis.LogBase = 10;
+                }
+
+                if (ComboBoxSv.Text == "대수표시")
+                {
+                    chart.YAxis.LogBase = 10;
+                }
+
+
+
+                if (ComboBoxSw.Text == "0을 하단에")
+                {
+                    chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
+                }
+                else
+                {
+                    chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
+                }
+
+                if (ComboBoxSv.Text == "0을 하단에")
+                {
+                    chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
+                }
+                else
+                {
+                    chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
+                }
+
+                excelPackage.Save();
+
+            }
+        }
+
+        private void WriteThirdChart(ref ExportState state)
+        {
+
+
+
+            using (ExcelPackage excelPackage = new ExcelPackage(state.File))
+            {
+
+                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["DeltaQ_Tm_Chart"];
+
+
+
+                var chart = worksheet2.Drawings.AddScatterChart("DeltaQ_Tm_Chart", eScatterChartType.XYScatterLines);
+
+                int P = 1;
+                for (int o = 1; o < state.StartRow + 1; o++)
+                {
+
+
+                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 32, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+
+
+
+                    if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
+
+                    if (Plot_mode_M_rbt.Checked == true)
+                    {
+                        if (o > 1) { chart.Legend.Entries[o - 1].Deleted = true; }
+                        if (o > 1 && (worksheet2.Cells[30, o * 2 - 1].Value).ToString() != worksheet2.Cells[30, o * 2 - 3].Value.ToString()) { P = P + 1; chart.Legend.Entries[o - 1].Deleted = false; }
+
+                    }
+
+
+                    // Find line Color
+
+
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet2.Cells[32, o * 2].Value.ToString() + " 섭씨온도"; }
+                    else { series.HeaderAddress = worksheet2.Cells[30, o * 2 - 1]; }
+
+
+                    if (Plot_mode_S_rbt.Checked == true)
+                    {
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                    }
+                    else
+                    {
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                    }
+
+
+
+                    series.Border.LineStyle = ParseLineStyle(ComboBoxMg.Text);
+                    series.Border.Width = 2;
+
+
+                    series.Marker.Size = 4;
+                    series.Marker.Style = ParseMarkerStyle(ComboBoxRv.Text);
+
+
+                }
+
+
+                chart.Title.Text = TextBoxNp.Text;
+                chart.XAxis.Title.Text = TextBoxNb.Text;
+                chart.YAxis.Title.Text = TextBoxMz.Text;
+
+                if (!string.IsNullOrEmpty(TextBoxMn.Text)) { chart.XAxis.MinValue = Double.Parse(TextBoxMn.Text); }
+                if (!string.IsNullOrEmpty(TextBoxMp.Text)) { chart.XAxis.MaxValue = Double.Parse(TextBoxMp.Text); }
+                ; if (!string.IsNullOrEmpty(TextBoxMm.Text)) { chart.YAxis.MinValue = Double.Parse(TextBoxMm.Text); }
+                if (!string.IsNullOrEmpty(TextBoxMq.Text)) { chart.YAxis.MaxValue = Double.Parse(TextBoxMq.Text); }
+
+
+                chart.Font.SetFromFont("굴림", 10);
+                chart.Title.Font.SetFromFont("굴림", 10);
+                chart.XAxis.Title.Font.SetFromFont("굴림", 10);
+                chart.YAxis.Title.Font.SetFromFont("굴림", 10);
+
+
+                chart.YAxis.Title.Rotation = 270;
+
+                chart.XAxis.Title.Font.Bold = false;
+                chart.YAxis.Title.Font.Bold = false;
+
+
+                chart.PlotArea.Border.Fill.Color = System.Drawing.Color.Black;
+                chart.SetPosition(1, 0, 1, 0);
+                chart.SetSize(800, 500);
+
+
+
+
+
+
+
+                if (ComboBoxSy.Text == "대수표시")
+                {
+                    chart.XAxis.LogBase = 10;
+                }
+
+                if (ComboBoxSx.Text == "대수표시")
+                {
+                    chart.YAxis.LogBase = 10;
+                }
+
+
+
+                if (ComboBoxSy.Text == "0을 하단에")
+                {
+                    chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
+                }
+                else
+                {
+                    chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
+                }
+
+                if (ComboBoxSx.Text == "0을 하단에")
+                {
+                    chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
+                }
+                else
+                {
+                    chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
+                }
+
+
+                excelPackage.Save();
+
+
+            }
+
+
+        }
+    }
+}
