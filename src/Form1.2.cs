@@ -223,12 +223,12 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            int color_N = CountSeriesOfKind(FN_temp, "color_N");
+            int color_N = CountSeriesOfKind(FN_temp, "Cp'");
             if (color_N < 1)
             {
                 return;
             }
-            int color_N_Single = CountSeriesOfKind(FN_temp, "color_N_single");
+            int color_N_Single = CountSeriesOfKind(FN_temp, "-Cp''");
             if (color_N_Single < 1)
             {
                 return;

@@ -8,7 +8,6 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        public RadioButton Plot_mode_S_rbt;
         private void RebuildPlot(int Data_index_)
         {
             if (LineIndexes[Data_index_] < 0)
@@ -204,43 +203,5 @@ namespace ChaDiPlo_Imp
             }
             PlotControl.Render();
         }
-        // ---------------------------------- 資料相關設定parameter
-        private ScottPlot.Alignment legendAlignment;
-        private double[][][] ValueData;
-        private int[] LineIndexes;
-        public string[] Data_name;
-        private string[] CycleNames;
-        // ---------------------------------- Plot cycle
-        private int[][] Plot_cycle_N;
-
-        public string[] Assigned_Color_string, Assigned_Color_Single_string;
-
-        // ---------------------------------- 物件宣告
-        private ComboBox ComboBoxSa;
-        private ComboBox ComboBoxRz;
-        private TextBox TextBoxKy;
-        private TextBox TextBoxKu;
-        private TextBox TextBoxKv;
-        private TextBox TextBoxKw;
-        private ComboBox LegendFontSizeBox;
-        private ComboBox ComboBoxKl;
-        private TextBox TextBoxLf;
-        private ComboBox ComboBoxLd;
-        private TextBox TextBoxLj;
-        private ComboBox ComboBoxLi;
-        private ComboBox ComboBoxLg;
-        private ComboBox ComboBoxLe;
-        private CheckBox CheckBoxLq;
-        private CheckBox CheckBoxLp;
-        private CheckBox CheckBoxLo;
-        private CheckBox CheckBoxLn;
-        private ComboBox ComboBoxLu;
-        private ComboBox ComboBoxLr;
-        private TextBox TextBoxLw;
-        private FormsPlot PlotControl;
-        private ComboBox ComboBoxKn;
-        private ComboBox ComboBoxRs;
-        private ComboBox ComboBoxSw;
-        private ComboBox ComboBoxSv;
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
-using ScottPlot.Plottables;
 using ScottPlot;
 using OfficeOpenXml;
 using System.Drawing.Drawing2D;

@@ -17,17 +17,17 @@ namespace ChaDiPlo_Imp
             using (ExcelPackage excelPackage = new ExcelPackage(state.File))
             {
 
-                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Scatter_ChaNaP1"];
+                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Data_summary"];
 
 
                 var chart = worksheet2.Drawings.AddScatterChart("Scatter_ChaNaP1", eScatterChartType.XYScatterLines);
 
                 int P = 1;
-                for (int o = 1; o < state.StartRow + 1; o++)
+                for (int o = 1; o < state.EndRow + 1; o++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 32, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
 
 
                     if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
@@ -105,18 +105,18 @@ namespace ChaDiPlo_Imp
 
 
 
-                if (ComboBoxSt.Text == "Log Scale")
+                if (ComboBoxSt.Text == "logaritmic")
                 {
                     chart.XAxis.LogBase = 10;
                 }
 
-                if (ComboBoxSu.Text == "Log Scale")
+                if (ComboBoxSu.Text == "logaritmic")
                 {
                     chart.YAxis.LogBase = 10;
                 }
 
 
-                if (ComboBoxSt.Text == "Minimum Baseline is Zero")
+                if (ComboBoxSt.Text != "Logaritmic -")
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -124,7 +124,7 @@ namespace ChaDiPlo_Imp
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
                 }
-                if (ComboBoxSu.Text == "Minimum Baseline is Zero")
+                if (ComboBoxSu.Text != "Logaritmic -")
                 {
                     chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -145,17 +145,17 @@ namespace ChaDiPlo_Imp
             {
 
 
-                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Scatter_PA_Cq"];
+                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Summary_data"];
 
 
                 var chart = worksheet2.Drawings.AddScatterChart("Scatter_PA_Cq", eScatterChartType.XYScatterLines);
 
                 int P = 1;
-                for (int o = 1; o < state.StartRow + 1; o++)
+                for (int o = 1; o < state.StartColumn + 1; o++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 32, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
 
 
                     if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
@@ -234,19 +234,19 @@ namespace ChaDiPlo_Imp
 
 
 
-                if (ComboBoxSw.Text == "대수표시")
+                if (ComboBoxSw.Text == "logaritmic")
                 {
                     chart.XAxis.LogBase = 10;
                 }
 
-                if (ComboBoxSv.Text == "대수표시")
+                if (ComboBoxSv.Text == "logaritmic")
                 {
                     chart.YAxis.LogBase = 10;
                 }
 
 
 
-                if (ComboBoxSw.Text == "0을 하단에")
+                if (ComboBoxSw.Text != "Logaritmic -")
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -255,7 +255,7 @@ namespace ChaDiPlo_Imp
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
                 }
 
-                if (ComboBoxSv.Text == "0을 하단에")
+                if (ComboBoxSv.Text != "Logaritmic -")
                 {
                     chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -277,18 +277,18 @@ namespace ChaDiPlo_Imp
             using (ExcelPackage excelPackage = new ExcelPackage(state.File))
             {
 
-                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["DeltaQ_Tm_Chart"];
+                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Log_file"];
 
 
 
                 var chart = worksheet2.Drawings.AddScatterChart("DeltaQ_Tm_Chart", eScatterChartType.XYScatterLines);
 
                 int P = 1;
-                for (int o = 1; o < state.StartRow + 1; o++)
+                for (int o = 1; o < state.EndColumn + 1; o++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 32, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
 
 
 
@@ -365,19 +365,19 @@ namespace ChaDiPlo_Imp
 
 
 
-                if (ComboBoxSy.Text == "대수표시")
+                if (ComboBoxSy.Text == "logaritmic")
                 {
                     chart.XAxis.LogBase = 10;
                 }
 
-                if (ComboBoxSx.Text == "대수표시")
+                if (ComboBoxSx.Text == "logaritmic")
                 {
                     chart.YAxis.LogBase = 10;
                 }
 
 
 
-                if (ComboBoxSy.Text == "0을 하단에")
+                if (ComboBoxSy.Text != "Logaritmic -")
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -386,7 +386,7 @@ namespace ChaDiPlo_Imp
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
                 }
 
-                if (ComboBoxSx.Text == "0을 하단에")
+                if (ComboBoxSx.Text != "Logaritmic -")
                 {
                     chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }

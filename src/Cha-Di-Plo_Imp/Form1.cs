@@ -274,7 +274,7 @@ namespace ChaDiPlo_Imp
             Assigned_cl_20_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[19]);
             Assigned_cl_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[Convert.ToInt32(Data_N_cmbx.Text) - 1]);
 
-            if (selectedFiles != null) { System.Array.Clear(selectedFiles); }
+            if (selectedFiles != null) { System.Array.Clear(selectedFiles, 0, selectedFiles.Length); }
             if (ValueData != null) { System.Array.Clear(ValueData, 0, ValueData.Length); }
             if (PeakSeries != null) { System.Array.Clear(PeakSeries, 0, PeakSeries.Length); }
             if (MinSeries != null) { System.Array.Clear(MinSeries, 0, MinSeries.Length); }

@@ -11,6 +11,15 @@ namespace ChaDiPlo_Imp
     public partial class Form1 : Form
     {
 
+        private void AddFirstScatter(int channel, int total, string label, System.Drawing.Color tint, ref int cursor)
+        {
+            ChannelContext jre = new ChannelContext { Channel = channel, Cursor = cursor };
+            FirstIndex kre = new FirstIndex { Total = total };
+            FirstStyle lre = new FirstStyle { Tint = tint, Label = label };
+            AddFirstScatter(ref jre, ref kre, ref lre);
+            cursor = jre.Cursor;
+        }
+
         private void AddFirstScatter(ref ChannelContext jre, ref FirstIndex kre, ref FirstStyle lre)
         {
             jre.Values = new double[ValueData[jre.Channel][kre.Total].Length];
@@ -422,6 +431,15 @@ namespace ChaDiPlo_Imp
             return Math.Pow(10, n).ToString("0.###E+0");
         }
 
+        private void AddSecondScatter(ref int index, ref int cursor, ref int rank, ref string caption, ref System.Drawing.Color shade)
+        {
+            PlotContext mre = new PlotContext { Index = index, Cursor = cursor };
+            PointCursor nre = new PointCursor { Rank = rank };
+            LabeledColorCopy ore = new LabeledColorCopy { Shade = shade, Caption = caption };
+            AddSecondScatter(ref mre, ref nre, ref ore);
+            cursor = mre.Cursor;
+        }
+
         private void AddSecondScatter(ref PlotContext mre, ref PointCursor nre, ref LabeledColorCopy ore)
         {
             mre.Values = new double[ValueData[mre.Index][nre.Rank].Length];
@@ -445,7 +463,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxSa.Text == "Cp'")
             {
-                if (ComboBoxSw.Text != "-")
+                if (ComboBoxSw.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
@@ -472,7 +490,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxSa.Text == "-Cp''")
             {
-                if (ComboBoxSw.Text != "-")
+                if (ComboBoxSw.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -498,7 +516,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxSa.Text == "-θp''")
             {
-                if (ComboBoxSw.Text != "-")
+                if (ComboBoxSw.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -532,7 +550,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxSa.Text == "p'")
             {
-                if (ComboBoxSw.Text != "-")
+                if (ComboBoxSw.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -559,7 +577,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxSa.Text == "p''")
             {
-                if (ComboBoxSw.Text != "-")
+                if (ComboBoxSw.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -586,7 +604,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxSa.Text == "θp''")
             {
-                if (ComboBoxSw.Text != "-")
+                if (ComboBoxSw.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -628,7 +646,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxRz.Text == "Cp'")
             {
-                if (ComboBoxSv.Text != "-")
+                if (ComboBoxSv.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
@@ -655,7 +673,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxRz.Text == "-Cp''")
             {
-                if (ComboBoxSv.Text != "-")
+                if (ComboBoxSv.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -682,7 +700,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxRz.Text == "-θp''")
             {
-                if (ComboBoxSv.Text != "-")
+                if (ComboBoxSv.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -716,7 +734,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxRz.Text == "p'")
             {
-                if (ComboBoxSv.Text != "-")
+                if (ComboBoxSv.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -743,7 +761,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxRz.Text == "p''")
             {
-                if (ComboBoxSv.Text != "-")
+                if (ComboBoxSv.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -770,7 +788,7 @@ namespace ChaDiPlo_Imp
             }
             else if (ComboBoxRz.Text == "θp''")
             {
-                if (ComboBoxSv.Text != "-")
+                if (ComboBoxSv.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -796,16 +814,16 @@ namespace ChaDiPlo_Imp
                 }
             }
 
-            if (ComboBoxSw.Text == "-")
+            if (ComboBoxSw.Text == "logaritmic")
             {
                 mre.Buffer = mre.Buffer.Select(x => Math.Log10(x)).ToArray();
             }
 
-            if (ComboBoxSv.Text == "-")
+            if (ComboBoxSv.Text == "logaritmic")
             {
                 mre.Values = mre.Values.Select(y => Math.Log10(y)).ToArray();
             }
-            if (ComboBoxSw.Text == "logaritmic -")
+            if (ComboBoxSw.Text == "Logaritmic -")
             {
                 for (int i = 0; i < mre.Buffer.Length; i++)
                 {
@@ -813,7 +831,7 @@ namespace ChaDiPlo_Imp
                 }
 
             }
-            if (ComboBoxSv.Text == "logaritmic -")
+            if (ComboBoxSv.Text == "Logaritmic -")
             {
                 for (int i = 0; i < mre.Values.Length; i++)
                 {

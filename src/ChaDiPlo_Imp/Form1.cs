@@ -510,6 +510,36 @@ namespace ChaDiPlo_Imp
             }
         }
 
+        OfficeOpenXml.Drawing.eLineStyle ParseLineStyle(string Radio_Line)      //Excelグラフのライン種別
+        {
+            SetLineStyleFromText(Radio_Line);
+            switch (lineStyle)
+            {
+                case LineStyle.Dot: return OfficeOpenXml.Drawing.eLineStyle.SystemDot;
+                case LineStyle.Dash: return OfficeOpenXml.Drawing.eLineStyle.Dash;
+                case LineStyle.DashDot: return OfficeOpenXml.Drawing.eLineStyle.DashDot;
+                case LineStyle.DashDotDot: return OfficeOpenXml.Drawing.eLineStyle.LongDashDotDot;
+                default: return OfficeOpenXml.Drawing.eLineStyle.Solid;
+            }
+        }
+
+        OfficeOpenXml.Drawing.Chart.eMarkerStyle ParseMarkerStyle(string Radio_Marker)      //Excelグラフのマーカー種別
+        {
+            SetMarkerShapeFromText(Radio_Marker);
+            switch (markerShape)
+            {
+                case MarkerShape.filledCircle: case MarkerShape.openCircle: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.Circle;
+                case MarkerShape.filledSquare: case MarkerShape.openSquare: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.Square;
+                case MarkerShape.filledDiamond: case MarkerShape.openDiamond: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.Diamond;
+                case MarkerShape.triUp: case MarkerShape.triDown: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.Triangle;
+                case MarkerShape.asterisk: case MarkerShape.hashTag: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.Star;
+                case MarkerShape.cross: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.Plus;
+                case MarkerShape.eks: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.X;
+                case MarkerShape.verticalBar: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.Dash;
+                default: return OfficeOpenXml.Drawing.Chart.eMarkerStyle.None;
+            }
+        }
+
         void SetAlignmentFromText(string Plot_legend_direct)     //凡例位置
         {
             if (Plot_legend_direct == StringTable.GetString(8690))

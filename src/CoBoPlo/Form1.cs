@@ -5,7 +5,6 @@ using System.Configuration;        // 讀取組態檔用 寫入組態檔用
 using System.Windows.Forms;        // Windows Forms
 
 using ScottPlot;                   // 繪製圖表
-using ScottPlot.WinForms;
 using System.Linq;                 // IEnumerable
 using OfficeOpenXml.Drawing.Chart;
 using OfficeOpenXml.Style;

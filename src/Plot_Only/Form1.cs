@@ -17,6 +17,15 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
+        private void PlotSeries(int index, ref int plotted, int count, string caption, System.Drawing.Color shade)
+        {
+            PlotState state = new PlotState { Index = index, Cursor = plotted };
+            PointCursor2 cursor = new PointCursor2 { Count = count };
+            SeriesStyle style = new SeriesStyle { Shade = shade, Caption = caption };
+            PlotSeries(ref state, ref cursor, ref style);
+            plotted = state.Cursor;
+        }
+
         private void PlotSeries(ref PlotState state, ref PointCursor2 cursor, ref SeriesStyle style)
         {
             int set = state.Index;

@@ -167,7 +167,7 @@ namespace ChaDiPlo_Imp
                                 line = line.Trim();
                                 if (line.Length > 3)
                                 {
-                                    lineHead = line[..4];
+                                    lineHead = line.Substring(0, 4);
                                 }
                             }
                             else

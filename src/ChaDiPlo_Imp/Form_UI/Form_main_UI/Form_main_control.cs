@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing.Chart;
-using ScottPlot.AxisRules;
 using ScottPlot;
 
 namespace ChaDiPlo_Imp
@@ -18,14 +17,14 @@ namespace ChaDiPlo_Imp
         private void ClearPlotTextBoxes(object sender, EventArgs e)
         {
             TitleTextBox.Clear();
-            Array.Clear(Plot_cycle_N);
+            Array.Clear(Plot_cycle_N, 0, Plot_cycle_N.Length);
             ResultTextBox.Clear();
         }
 
         private void ClearResultBoxes(object sender, EventArgs e)
         {
             ResultTextBox.Clear();
-            Array.Clear(CycleNames);
+            Array.Clear(CycleNames, 0, CycleNames.Length);
         }
 
         private void PlotAllGraphs(object sender, EventArgs e)
@@ -417,7 +416,7 @@ namespace ChaDiPlo_Imp
                     int a = int.Parse(Single_Plot_N_cmbx.Text) - 1;
                     if (a < Loaded_FN + 1)
                     {
-                        if (CountSeriesOfKind(a, "variable_8") > 0 & CountSeriesOfKind(a, "variable_7") > 0)
+                        if (CountSeriesOfKind(a, "Cp'") > 0 & CountSeriesOfKind(a, "-Cp''") > 0)
                         {
                             WriteCycleSheet(a, ref state);
                         }
@@ -440,7 +439,7 @@ namespace ChaDiPlo_Imp
 
                         if (Plot_this_data[i] > 0)
                         {
-                            if (CountSeriesOfKind(i, "variable_8") > 0 & CountSeriesOfKind(i, "variable_7") > 0)
+                            if (CountSeriesOfKind(i, "Cp'") > 0 & CountSeriesOfKind(i, "-Cp''") > 0)
                             {
                                 WriteCycleSheet(i, ref state);
                             }

@@ -186,7 +186,7 @@ namespace ChaDiPlo_Imp
 
         private void RangeOptionOneChanged(object sender, EventArgs e)
         {
-            if (ComboBoxRl.Text == "Only Graph")
+            if (ComboBoxRl.Text == "Y axis")
             {
                 ComputeAxisOriginValue();
             }
@@ -194,7 +194,7 @@ namespace ChaDiPlo_Imp
 
         private void RangeOptionTwoChanged(object sender, EventArgs e)
         {
-            if (ComboBoxRl.Text == "Use Dt Model Graph")
+            if (ComboBoxRl.Text == "X axis")
             {
                 ComputeAxisLimitValue();
             }
@@ -346,7 +346,7 @@ namespace ChaDiPlo_Imp
             {
                 return "Strain energy fraction(-)";
             }
-            return "LOAD";
+            return _s;
         }
 
 
