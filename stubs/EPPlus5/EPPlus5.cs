@@ -36,11 +36,7 @@ namespace OfficeOpenXml.Drawing.Chart
     {
         private readonly XmlNode legend;
         private readonly XmlNamespaceManager ns;
-
-        internal ExcelChartLegendEntry(XmlNode legend, XmlNamespaceManager ns, int index)
-        {
-            this.legend = legend; this.ns = ns; Index = index;
-        }
+        internal ExcelChartLegendEntry(XmlNode legend, XmlNamespaceManager ns, int index) { this.legend = legend; this.ns = ns; Index = index; }
 
         public int Index { get; }
 
@@ -66,7 +62,6 @@ namespace OfficeOpenXml.Drawing.Chart
     public class ExcelChartMarker
     {
         private readonly ExcelScatterChartSerie serie;
-
         internal ExcelChartMarker(ExcelScatterChartSerie serie) { this.serie = serie; Fill = new ExcelChartMarkerFill(serie); }
 
         public ExcelChartMarkerFill Fill { get; }
@@ -74,13 +69,19 @@ namespace OfficeOpenXml.Drawing.Chart
         public int Size { get => serie.MarkerSize; set { serie.MarkerSize = value; Order(serie); } }
 
         // 4.5.3.3 appends each new child of c:marker; the schema wants symbol, size, spPr.
-        internal static void Order(ExcelScatterChartSerie serie) => EPPlus5ChartExtensions.OrderMarker(serie);
+        internal static void Order(ExcelScatterChartSerie serie)
+        {
+            XmlNode node = (XmlNode)EPPlus5ChartExtensions.TopNode.GetValue(serie);
+            XmlNamespaceManager ns = EPPlus5ChartExtensions.Namespaces(node.OwnerDocument);
+            XmlNode marker = node.SelectSingleNode("c:marker", ns);
+            foreach (string name in new[] { "c:symbol", "c:size", "c:spPr" })
+                if (marker?.SelectSingleNode(name, ns) is XmlNode child) marker.AppendChild(child);
+        }
     }
 
     public class ExcelChartMarkerFill
     {
         private readonly ExcelScatterChartSerie serie;
-
         internal ExcelChartMarkerFill(ExcelScatterChartSerie serie) { this.serie = serie; }
 
         public Color Color { get => serie.MarkerColor; set { serie.MarkerColor = value; ExcelChartMarker.Order(serie); } }
@@ -92,13 +93,13 @@ namespace OfficeOpenXml.Drawing.Chart
         private const string DrawingNs = "http://schemas.openxmlformats.org/drawingml/2006/main";
 
         // 4.5.3.3 keeps these internal: an object's XML node and ExcelTextFont's constructor.
-        private static readonly PropertyInfo TopNode =
+        internal static readonly PropertyInfo TopNode =
             typeof(XmlHelper).GetProperty("TopNode", BindingFlags.Instance | BindingFlags.NonPublic);
         private static readonly ConstructorInfo TextFontCtor = typeof(ExcelTextFont).GetConstructor(
             BindingFlags.Instance | BindingFlags.NonPublic, null,
             new[] { typeof(XmlNamespaceManager), typeof(XmlNode), typeof(string), typeof(string[]) }, null);
 
-        private static XmlNamespaceManager Namespaces(XmlDocument doc)
+        internal static XmlNamespaceManager Namespaces(XmlDocument doc)
         {
             var ns = new XmlNamespaceManager(doc.NameTable);
             ns.AddNamespace("c", ChartNs);
@@ -111,19 +112,6 @@ namespace OfficeOpenXml.Drawing.Chart
             XmlElement element = doc.CreateElement("c", name, ChartNs);
             if (val != null) element.SetAttribute("val", val);
             return element;
-        }
-
-        // 4.5.3.3 appends each new child of c:marker; the schema wants symbol, size, spPr.
-        internal static void OrderMarker(ExcelChartSerie serie)
-        {
-            XmlNode node = (XmlNode)TopNode.GetValue(serie);
-            XmlNamespaceManager ns = Namespaces(node.OwnerDocument);
-            XmlNode marker = node.SelectSingleNode("c:marker", ns);
-            foreach (string name in new[] { "c:symbol", "c:size", "c:spPr" })
-            {
-                XmlNode child = marker?.SelectSingleNode(name, ns);
-                if (child != null) marker.AppendChild(child);
-            }
         }
 
         extension(ExcelDrawings drawings)
@@ -139,8 +127,7 @@ namespace OfficeOpenXml.Drawing.Chart
             {
                 get
                 {
-                    XmlNode node = (XmlNode)TopNode.GetValue(legend)
-                        ?? throw new InvalidOperationException("The chart has no legend.");
+                    XmlNode node = (XmlNode)TopNode.GetValue(legend) ?? throw new InvalidOperationException("The chart has no legend.");
                     XmlNamespaceManager ns = Namespaces(node.OwnerDocument);
                     int count = node.ParentNode.SelectNodes("c:plotArea/*/c:ser", ns).Count;
                     return Enumerable.Range(0, count).Select(i => new ExcelChartLegendEntry(node, ns, i)).ToList();
@@ -180,8 +167,7 @@ namespace OfficeOpenXml.Drawing.Chart
 
         extension(ExcelTextFont font)
         {
-            public void SetFromFont(string name, float size, bool bold = false, bool italic = false,
-                                    bool underline = false, bool strikeout = false)
+            public void SetFromFont(string name, float size, bool bold = false, bool italic = false, bool underline = false, bool strikeout = false)
             {
                 font.LatinFont = name;
                 font.ComplexFont = name;

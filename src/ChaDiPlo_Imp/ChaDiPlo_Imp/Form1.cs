@@ -150,6 +150,7 @@ namespace ChaDiPlo_Imp
                             if (srIn.EndOfStream)
                             {
                                 MessageBox.Show(StringTable.acs(15414));
+                                Loaded_FN--;
                                 return;
                             }
                         }
@@ -173,6 +174,7 @@ namespace ChaDiPlo_Imp
                             else
                             {
                                 MessageBox.Show(StringTable.acs(15414));
+                                Loaded_FN--;
                                 return;
                             }
                         }
@@ -187,6 +189,7 @@ namespace ChaDiPlo_Imp
                             if (srIn.EndOfStream)
                             {
                                 MessageBox.Show(StringTable.acs(15414));
+                                Loaded_FN--;
                                 return;
                             }
                         }
