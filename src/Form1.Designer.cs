@@ -525,9 +525,9 @@ namespace ChaDiPlo_Imp
             this.RadioOptionOne.AutoSize = true;
             this.RadioOptionOne.Location = new System.Drawing.Point(10, 20);
             this.RadioOptionOne.Name = "RadioOptionOne";
-            this.RadioOptionOne.Size = new System.Drawing.Size(210, 17);
+            this.RadioOptionOne.Size = new System.Drawing.Size(90, 17);
             this.RadioOptionOne.TabIndex = 0;
-            this.RadioOptionOne.Text = "Left column (main plot, plot 3)";
+            this.RadioOptionOne.Text = "Left column";
             this.RadioOptionOne.UseVisualStyleBackColor = true;
             this.RadioOptionOne.CheckedChanged += new System.EventHandler(this.ApplySingleColumnLayout);
             // 
@@ -536,9 +536,9 @@ namespace ChaDiPlo_Imp
             this.RadioOptionTwo.AutoSize = true;
             this.RadioOptionTwo.Location = new System.Drawing.Point(10, 44);
             this.RadioOptionTwo.Name = "RadioOptionTwo";
-            this.RadioOptionTwo.Size = new System.Drawing.Size(186, 17);
+            this.RadioOptionTwo.Size = new System.Drawing.Size(66, 17);
             this.RadioOptionTwo.TabIndex = 1;
-            this.RadioOptionTwo.Text = "Top row (main plot, plot 2)";
+            this.RadioOptionTwo.Text = "Top row";
             this.RadioOptionTwo.UseVisualStyleBackColor = true;
             this.RadioOptionTwo.CheckedChanged += new System.EventHandler(this.ApplyWideLayout);
             // 
@@ -560,9 +560,9 @@ namespace ChaDiPlo_Imp
             this.RadioOptionFour.AutoSize = true;
             this.RadioOptionFour.Location = new System.Drawing.Point(10, 92);
             this.RadioOptionFour.Name = "RadioOptionFour";
-            this.RadioOptionFour.Size = new System.Drawing.Size(162, 17);
+            this.RadioOptionFour.Size = new System.Drawing.Size(108, 17);
             this.RadioOptionFour.TabIndex = 3;
-            this.RadioOptionFour.Text = "Top right only (plot 2)";
+            this.RadioOptionFour.Text = "Top right only";
             this.RadioOptionFour.UseVisualStyleBackColor = true;
             this.RadioOptionFour.CheckedChanged += new System.EventHandler(this.OnLayoutOneChecked);
             // 
@@ -582,9 +582,9 @@ namespace ChaDiPlo_Imp
             this.RadioOptionSix.AutoSize = true;
             this.RadioOptionSix.Location = new System.Drawing.Point(10, 140);
             this.RadioOptionSix.Name = "RadioOptionSix";
-            this.RadioOptionSix.Size = new System.Drawing.Size(198, 17);
+            this.RadioOptionSix.Size = new System.Drawing.Size(96, 17);
             this.RadioOptionSix.TabIndex = 5;
-            this.RadioOptionSix.Text = "Right column (plot 2, plot 4)";
+            this.RadioOptionSix.Text = "Right column";
             this.RadioOptionSix.UseVisualStyleBackColor = true;
             this.RadioOptionSix.CheckedChanged += new System.EventHandler(this.OnLayoutThreeChecked);
             // 
@@ -593,9 +593,9 @@ namespace ChaDiPlo_Imp
             this.RadioOptionSeven.AutoSize = true;
             this.RadioOptionSeven.Location = new System.Drawing.Point(10, 164);
             this.RadioOptionSeven.Name = "RadioOptionSeven";
-            this.RadioOptionSeven.Size = new System.Drawing.Size(186, 17);
+            this.RadioOptionSeven.Size = new System.Drawing.Size(84, 17);
             this.RadioOptionSeven.TabIndex = 6;
-            this.RadioOptionSeven.Text = "Bottom row (plot 3, plot 4)";
+            this.RadioOptionSeven.Text = "Bottom row";
             this.RadioOptionSeven.UseVisualStyleBackColor = true;
             this.RadioOptionSeven.CheckedChanged += new System.EventHandler(this.ApplyCompactLayout);
             // 
@@ -1830,6 +1830,7 @@ namespace ChaDiPlo_Imp
             // 
             // TextBoxQb
             // 
+            this.TextBoxQb.Enabled = false;
             this.TextBoxQb.Location = new System.Drawing.Point(50, 4);
             this.TextBoxQb.Name = "TextBoxQb";
             this.TextBoxQb.Size = new System.Drawing.Size(70, 20);
@@ -1847,6 +1848,7 @@ namespace ChaDiPlo_Imp
             // 
             // TextBoxQi
             // 
+            this.TextBoxQi.Enabled = false;
             this.TextBoxQi.Location = new System.Drawing.Point(172, 4);
             this.TextBoxQi.Name = "TextBoxQi";
             this.TextBoxQi.Size = new System.Drawing.Size(70, 20);
@@ -1864,6 +1866,7 @@ namespace ChaDiPlo_Imp
             // 
             // TextBoxQc
             // 
+            this.TextBoxQc.Enabled = false;
             this.TextBoxQc.Location = new System.Drawing.Point(50, 30);
             this.TextBoxQc.Name = "TextBoxQc";
             this.TextBoxQc.Size = new System.Drawing.Size(70, 20);
@@ -1881,6 +1884,7 @@ namespace ChaDiPlo_Imp
             // 
             // TextBoxQe
             // 
+            this.TextBoxQe.Enabled = false;
             this.TextBoxQe.Location = new System.Drawing.Point(172, 30);
             this.TextBoxQe.Name = "TextBoxQe";
             this.TextBoxQe.Size = new System.Drawing.Size(70, 20);
@@ -1910,6 +1914,8 @@ namespace ChaDiPlo_Imp
             // CheckBoxRk
             // 
             this.CheckBoxRk.AutoSize = true;
+            this.CheckBoxRk.Checked = true;
+            this.CheckBoxRk.CheckState = System.Windows.Forms.CheckState.Checked;
             this.CheckBoxRk.Location = new System.Drawing.Point(4, 58);
             this.CheckBoxRk.Name = "CheckBoxRk";
             this.CheckBoxRk.Size = new System.Drawing.Size(162, 17);

@@ -517,7 +517,7 @@ namespace ChaDiPlo_Imp {
             { 15398, "_01_" },
             { 15402, "Text" },
             { 15407, ".TXT" },
-            { 15412, "\\" },
+            { 15412, Path.DirectorySeparatorChar.ToString() },
             { 15414, "The header line was not found in the file." },
             { 15418, "_" },
             { 15421, "{0:D2}" },

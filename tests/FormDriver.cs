@@ -11,7 +11,7 @@ namespace ChaDiPlo_Imp.Tests
 
         public static string Data(string name)
         {
-            return Path.Combine(Path.GetDirectoryName(typeof(FormDriver).Assembly.Location), "data", name);
+            return Path.Combine(Path.GetDirectoryName(new Uri(typeof(FormDriver).Assembly.CodeBase).LocalPath), "data", name);
         }
 
         public static T Get<T>(object target, string name)
@@ -66,7 +66,7 @@ namespace ChaDiPlo_Imp.Tests
                     if (open is Form1 || !open.Visible) continue;
                     Button button = picker?.Invoke(open) ?? open.AcceptButton as Button;
                     if (button == null) continue;
-                    seen.Add(open.GetType().Name + ":" + open.Text + ":" + string.Join("|", open.Controls.Cast<Control>().Select(c => c.Text)));
+                    seen.Add(open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(open) as string ?? open.GetType().Name);
                     button.PerformClick();
                 }
             };
