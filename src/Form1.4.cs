@@ -35,7 +35,7 @@ namespace ChaDiPlo_Imp
             int savedHeight = 0;
 
             line = reader.ReadLine();
-            fields = line.Split(',');
+            fields = (line ?? string.Empty).Split(',');
             if (fields[0] != ResourceStrings.acs(4414))
             {
                 reader.Close();
@@ -48,14 +48,15 @@ namespace ChaDiPlo_Imp
 
             while ((line = reader.ReadLine()) != null)
             {
-                fields = line.Split(',');
+                fields = line.Split(new[] { ',' }, 2);     // key, then the whole value: cycle lists, labels and titles may hold commas
                 if (fields.Length > 1)
                 {
                     string key = fields[0];
                     if (key == ResourceStrings.acs(4416))
                     {
-                        savedWidth = int.Parse(fields[1]);
-                        savedHeight = int.Parse(fields[2]);
+                        string[] size = fields[1].Split(',');
+                        savedWidth = int.Parse(size[0]);
+                        savedHeight = int.Parse(size[1]);
                     }
                     else if (key == ResourceStrings.acs(4436))
                     {

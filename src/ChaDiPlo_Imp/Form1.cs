@@ -586,6 +586,7 @@ namespace ChaDiPlo_Imp
 
         void ComputeAxisFromScale()     //ステップ充放電手動スケール設定、縦横比を保ってもう一方の最大値を取得
         {
+            if (Loaded_FN < 0) { return; }    // no data, or a settings file being read: no plotted ratio to keep
             double span = savedXMax - savedXMin;
             double dis = savedYMax - savedYMin;
             double Span_ratio = span / dis;
@@ -639,6 +640,7 @@ namespace ChaDiPlo_Imp
 
         void ComputeAxisFromScaleChecked()      //ステップ充放電手動スケール設定、縦横比を保ってもう一方の最大値を取得
         {
+            if (Loaded_FN < 0) { return; }    // no data, or a settings file being read: no plotted ratio to keep
             double span = savedXMax - savedXMin;
             double dis = savedYMax - savedYMin;
             double Span_ratio = span / dis;
@@ -693,6 +695,7 @@ namespace ChaDiPlo_Imp
 
         void ComputeAxisOriginValue()      //ステップ充放電手動スケール設定、縦横比を保ってX最大値を取得
         {
+            if (Loaded_FN < 0) { return; }    // no data, or a settings file being read: no plotted ratio to keep
             double span = savedXMax - savedXMin;
             double dis = savedYMax - savedYMin;
             double Span_ratio = span / dis;
@@ -732,6 +735,7 @@ namespace ChaDiPlo_Imp
 
         void ComputeAxisLimitValue()      //ステップ充放電手動スケール設定、縦横比を保ってY最大値を取得
         {
+            if (Loaded_FN < 0) { return; }    // no data, or a settings file being read: no plotted ratio to keep
             double span = savedXMax - savedXMin;
             double dis = savedYMax - savedYMin;
             double Span_ratio = span / dis;
