@@ -197,10 +197,10 @@ namespace ChaDiPlo_Imp
 
             Loaded_FN = -1;
 
+            Data_N_cmbx.Text = ResourceStrings.Get(11703);     // before the boxes are emptied: LoadSelectedEntry fills them from the old entry
+
             statusTextBox1.ResetText();
             statusTextBox2.ResetText();
-
-            Data_N_cmbx.Text = ResourceStrings.Get(11703);
 
 
             // clear : 원래 있던 색 리스트도 클리어...
