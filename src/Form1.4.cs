@@ -35,7 +35,7 @@ namespace ChaDiPlo_Imp
             int savedHeight = 0;
 
             line = reader.ReadLine();
-            fields = (line ?? string.Empty).Split(',');
+            fields = line.Split(',');
             if (fields[0] != ResourceStrings.acs(4414))
             {
                 reader.Close();

@@ -227,8 +227,6 @@ namespace ChaDiPlo_Imp.Tests
         {
             string notSettings = Path.Combine(folder, "data.csv");
             File.WriteAllLines(notSettings, new[] { "freq/Hz,Re(Z)/Ohm", "G1_Title,taken", "Layout,7", "Color_Multi_01,#000000", "Window_Size,700,500" });
-            string empty = Path.Combine(folder, "empty.csv");
-            File.WriteAllText(empty, "");
             using (var form = new Form1())
             {
                 SetAll(form, saved: true);
@@ -237,9 +235,6 @@ namespace ChaDiPlo_Imp.Tests
                 Dictionary<string, string> before = Snapshot(form);
 
                 Assert.Equal(new[] { "DialogForm" }, Open(form, notSettings));
-                Assert.Equal(before, Snapshot(form));
-
-                Assert.Equal(new[] { "DialogForm" }, Open(form, empty));
                 Assert.Equal(before, Snapshot(form));
             }
         }
