@@ -1,0 +1,72 @@
+using ScottPlot;
+using Xunit;
+using static ChaDiPlo_Imp.Tests.FormDriver;
+
+namespace ChaDiPlo_Imp.Tests
+{
+    public class ItemPlotTests
+    {
+        // One plot per row: the plot, its X / Y kind combos, X / Y scale combos, X / Y tick density combos and its save handler.
+        [Theory]
+        [InlineData("firstPlot", "ComboBoxRp", "ComboBoxRo", "ComboBoxSt", "ComboBoxSu", "ComboBoxPi", "ComboBoxPf", "PlotFourSaveClicked")]
+        [InlineData("PlotControl", "ComboBoxSa", "ComboBoxRz", "ComboBoxSw", "ComboBoxSv", "ComboBoxLu", "ComboBoxLr", "PlotThreeSaveClicked")]
+        [InlineData("plotTwo", "ComboBoxSf", "ComboBoxSe", "ComboBoxSy", "ComboBoxSx", "ComboBoxNn", "ComboBoxNk", "PlotTwoSaveClicked")]
+        public void ItemPlotDrawsTheChosenKindsOfEachCycleOnItsScalesAndSavesAPng(string name, string xKind, string yKind, string xScale, string yScale, string xDensity, string yDensity, string save)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string start = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                using (var form = new Form1())
+                {
+                    Load(form, Data("cellC.txt"));
+                    Plot plot = Get<FormsPlot>(form, name).Plot;
+                    double[][] xs = Get<double[][][]>(form, "MinSeries")[0], ys = Get<double[][][]>(form, "PeakSeries")[0];
+
+                    // Choosing a kind (its SelectedIndexChanged handler) fills the axis label and redraws: one series per cycle.
+                    Get<ComboBox>(form, xKind).Text = "-Cp''";
+                    Get<ComboBox>(form, yKind).Text = "Cp'";
+                    Assert.Equal("-Cp''", plot.XAxis.LabelText);
+                    Assert.Equal("Cp'", plot.YAxis.LabelText);
+                    Assert.Equal(2, plot.GetPlottables().Count);
+                    for (int cycle = 0; cycle < 2; cycle++)
+                    {
+                        Assert.Equal(xs[cycle], plot.GetPlottables()[cycle].Xs);
+                        Assert.Equal(ys[cycle], plot.GetPlottables()[cycle].Ys);
+                    }
+
+                    // The save button writes the plot to its preset name, .\Graph\<X kind>_<Y kind>_<data name>.
+                    // Mono's file dialog opens in the last folder of ~/.mono/mwf_config (shared by every process), not in the current one.
+                    typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", folder });
+                    Answering(() => Click(form, save));
+                    string image = Directory.GetFiles(folder).Single();
+                    Assert.StartsWith(@".\Graph\-Cp''_Cp'_cellC", Path.GetFileName(image));
+                    Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(image).Take(4));
+
+                    // Inverted X negates every value; log Y takes log10 and leaves out the cycle with a value that is not positive.
+                    ys[1][5] = 0;
+                    Get<ComboBox>(form, xScale).Text = "Logaritmic -";
+                    Get<ComboBox>(form, yScale).Text = "logaritmic";
+                    Assert.Equal("1", Get<ComboBox>(form, xDensity).Text);
+                    Assert.Equal("10", Get<ComboBox>(form, yDensity).Text);
+                    Assert.True(plot.XAxis.InvertSign);
+                    Assert.Equal(100, double.Parse(plot.YAxis.TickFormatter(2)));
+                    ScatterPlot only = plot.GetPlottables().Single();
+                    Assert.Equal(xs[0].Select(x => -x), only.Xs);
+                    Assert.Equal(ys[0].Select(Math.Log10), only.Ys);
+
+                    // "None" draws nothing.
+                    Get<ComboBox>(form, yKind).Text = "None";
+                    Assert.Empty(plot.GetPlottables());
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = start;
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
