@@ -68,7 +68,7 @@ namespace ChaDiPlo_Imp
             }
 
             //マイナス圏のサイクルはないか
-            if (int_List[0] < 0)
+            if (int_List.Count > 0 && int_List[0] < 0)
             {
                 MessageBox.Show(StringTable.GetString(8845));
                 return;
