@@ -1,0 +1,122 @@
+using Xunit;
+using static ChaDiPlo_Imp.Tests.FormDriver;
+
+namespace ChaDiPlo_Imp.Tests
+{
+    public class LoadTests
+    {
+        static double[][] Of(Form1 form, string array, int set)
+        {
+            return Get<double[][][]>(form, array)[set];
+        }
+
+        [Fact]
+        public void EachFormatLoadsItsColumnsCyclesAndSignsAndIsListedTickedAndPlotted()
+        {
+            using (var form = new Form1())
+            {
+                Assert.Empty(Answering(() => Load(form, Data("cellA_01_PEIS_C01.mpt"), Data("cellB.DTA"), Data("cellC.txt"))));
+
+                Assert.Equal(2, form.Loaded_FN);
+                // The split pair is one data set: two cycles from _01_, the third from _02_.
+                Assert.Equal(new[] { 13, 13, 13 }, Of(form, "ValueData", 0).Select(c => c.Length));
+                Assert.Equal(new[] { 13 }, Of(form, "ValueData", 1).Select(c => c.Length));
+                Assert.Equal(new[] { 13, 13 }, Of(form, "ValueData", 2).Select(c => c.Length));
+
+                // EC-Lab, 2nd row of cycle 3 (file _02_): every column as written, -Im(Z) kept positive.
+                var ecLab = new Dictionary<string, double> {
+                    { "ValueData", 4.641589E+04 }, { "PeakSeries", 1.000118E+01 }, { "MinSeries", 3.428849E-01 },
+                    { "AverageSeries", 1.000705E+01 }, { "MaxSeries", -1.963586 }, { "RangeSeries", 9.987085E-02 },
+                    { "PeakData", 3.424018E-03 }, { "SumData", 9.992953E-02 }, { "IntegralData", 1.963586 } };
+                foreach (var column in ecLab)
+                {
+                    Assert.Equal(column.Value, Of(form, column.Key, 0)[2][1]);
+                }
+
+                // Gamry: Zimag turned positive, Zmod and Zphz as written, no admittance columns.
+                Assert.Equal(46415.88833612779, Of(form, "ValueData", 1)[0][1]);
+                Assert.Equal(10.0011757143633, Of(form, "PeakSeries", 1)[0][1]);
+                Assert.Equal(0.3428848990928237, Of(form, "MinSeries", 1)[0][1]);
+                Assert.Equal(10.007051799785797, Of(form, "AverageSeries", 1)[0][1]);
+                Assert.Equal(-1.9635856979928963, Of(form, "MaxSeries", 1)[0][1]);
+                Assert.All(new[] { "RangeSeries", "PeakData", "SumData", "IntegralData" }, a => Assert.Null(Of(form, a, 1)));
+
+                // Text, 2nd row of cycle 2: Z'' turned positive, magnitude and phase computed from Z' and Z''.
+                double x = 10.000783814695213, y = -0.34288713874467935;
+                Assert.Equal(x, Of(form, "PeakSeries", 2)[1][1]);
+                Assert.Equal(-y, Of(form, "MinSeries", 2)[1][1]);
+                Assert.Equal(Math.Sqrt(x * x + y * y), Of(form, "AverageSeries", 2)[1][1], 12);
+                Assert.Equal(Math.Atan2(y, x) * 180 / Math.PI, Of(form, "MaxSeries", 2)[1][1], 12);
+
+                Assert.Equal("cellC", Get<TextBox>(form, "SelectedDataNameTextBox").Text);
+                Assert.Equal(new[] { "cellA_01_PEIS_C01", "cellB", "cellC", "" },
+                    Enumerable.Range(0, 4).Select(i => Get<TextBox>(form, "DataNameTextBox" + i).Text));
+                Assert.Equal(new[] { true, true, true, false },
+                    new[] { form.Plot_01_cbx, form.Plot_02_cbx, form.Plot_03_cbx, form.Plot_04_cbx }.Select(c => c.Checked));
+                Assert.Equal("3", form.Single_Plot_N_cmbx.Text);
+                // Multi mode: each set is drawn on the main plot as it loads, one curve per cycle.
+                Assert.Equal(6, Get<ScottPlot.FormsPlot>(form, "mainPlot").Plot.GetPlottables().Count);
+            }
+        }
+
+        [Fact]
+        public void OpenButtonAndDropLoadFilesAsAUserWould()
+        {
+            using (var form = new Form1())
+            {
+                // A full path takes the dialog to the data folder (Mono's dialogs otherwise open in the last folder
+                // any of them used, kept in ~/.mono/mwf_config); then two files of that folder are chosen at once.
+                var dialog = Get<OpenFileDialog>(form, "openFileDialog");
+                dialog.FileName = Data("cellB.DTA");
+                Assert.Single(Answering(() => Click(form, "OpenDataFiles")));
+                dialog.FileName = "\"cellC.txt\" \"cellA_01_PEIS_C01.mpt\"";
+                Assert.Single(Answering(() => Click(form, "OpenDataFiles")));
+                Assert.True(dialog.Multiselect);
+                Assert.Equal(2, form.Loaded_FN);
+                Assert.Equal(new[] { "cellB", "cellC", "cellA_01_PEIS_C01" }, form.Data_name.Take(3));
+                Assert.Equal(3, Of(form, "ValueData", 2).Length);
+
+                var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { Data("cellB.DTA"), Data("cellC.txt") }),
+                    0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+                Call(form, "AllowFileDrop", form, drop);
+                Assert.Equal(DragDropEffects.Copy, drop.Effect);
+                var text = new DragEventArgs(new DataObject(DataFormats.Text, "cellC"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                Call(form, "AllowFileDrop", form, text);
+                Assert.Equal(DragDropEffects.None, text.Effect);
+
+                Assert.Empty(Answering(() => Call(form, "LoadDroppedFiles", form, drop)));
+                Assert.Equal(4, form.Loaded_FN);
+                Assert.Equal(new[] { "cellB", "cellC" }, form.Data_name.Skip(3).Take(2));
+                Assert.Equal(2, Of(form, "ValueData", 4).Length);
+            }
+        }
+
+        [Fact]
+        public void FilesItCannotOpenOrReadAndThe21stAreRefusedWithTheirMessages()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "LoadTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string noHeader = Path.Combine(folder, "noheader.txt");
+            File.WriteAllText(noHeader, "Exported data\n0\t100000.0\t10.0\t-0.1\n1\t46415.9\t10.0\t-0.3\n");
+            try
+            {
+                using (var form = new Form1())
+                {
+                    // A missing file is skipped; a file without a header line stops the load and is not counted.
+                    List<string> seen = Answering(() => Load(form, Path.Combine(folder, "missing.txt"), Data("cellC.txt"), noHeader));
+                    Assert.Equal(new[] { StringTable.acs(16276), StringTable.acs(15414) }, seen);
+                    Assert.Equal(0, form.Loaded_FN);
+                    Assert.Null(Of(form, "ValueData", 1));
+
+                    seen = Answering(() => Load(form, Enumerable.Repeat(Data("cellB.DTA"), 20).ToArray()));
+                    Assert.Equal(new[] { StringTable.acs(15729) }, seen);
+                    Assert.Equal(19, form.Loaded_FN);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
