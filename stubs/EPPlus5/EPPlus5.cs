@@ -69,6 +69,7 @@ namespace OfficeOpenXml.Drawing.Chart
         public int Size { get => serie.MarkerSize; set { serie.MarkerSize = value; Order(serie); } }
 
         // 4.5.3.3 appends each new child of c:marker; the schema wants symbol, size, spPr.
+        // Called after the serie's Border at every call site, so it also puts the serie's c:spPr in place.
         internal static void Order(ExcelScatterChartSerie serie)
         {
             XmlNode node = (XmlNode)EPPlus5ChartExtensions.TopNode.GetValue(serie);
@@ -76,6 +77,9 @@ namespace OfficeOpenXml.Drawing.Chart
             XmlNode marker = node.SelectSingleNode("c:marker", ns);
             foreach (string name in new[] { "c:symbol", "c:size", "c:spPr" })
                 if (marker?.SelectSingleNode(name, ns) is XmlNode child) marker.AppendChild(child);
+            // 4.5.3.3 appends the serie's c:spPr (Border) after c:smooth; the schema wants it right after c:tx.
+            if (node.SelectSingleNode("c:spPr", ns) is XmlNode spPr)
+                node.InsertAfter(spPr, node.SelectSingleNode("(c:idx|c:order|c:tx)[last()]", ns));
         }
     }
 
