@@ -57,6 +57,8 @@ namespace ChaDiPlo_Imp.Tests
         // file dialogs, colour pads) with its AcceptButton, or with the button the picker returns.
         public static List<string> Answering(Action action, Func<Form, Button> picker = null)
         {
+            // Mono's file dialogs open in the last folder any of them used (kept in ~/.mono/mwf_config): start them in the current one.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Environment.CurrentDirectory });
             var seen = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>

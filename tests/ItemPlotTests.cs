@@ -38,8 +38,6 @@ namespace ChaDiPlo_Imp.Tests
                     }
 
                     // The save button writes the plot to its preset name, .\Graph\<X kind>_<Y kind>_<data name>.
-                    // Mono's file dialog opens in the last folder of ~/.mono/mwf_config (shared by every process), not in the current one.
-                    typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", folder });
                     Answering(() => Click(form, save));
                     string image = Directory.GetFiles(folder).Single();
                     Assert.StartsWith(@".\Graph\-Cp''_Cp'_cellC", Path.GetFileName(image));

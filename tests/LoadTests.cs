@@ -62,10 +62,11 @@ namespace ChaDiPlo_Imp.Tests
         [Fact]
         public void OpenButtonAndDropLoadFilesAsAUserWould()
         {
+            string previous = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetDirectoryName(Data("cellC.txt"));
             using (var form = new Form1())
             {
-                // A full path takes the dialog to the data folder (Mono's dialogs otherwise open in the last folder
-                // any of them used, kept in ~/.mono/mwf_config); then two files of that folder are chosen at once.
+                // One file by its full path, then two files of the current folder chosen at once.
                 var dialog = Get<OpenFileDialog>(form, "openFileDialog");
                 dialog.FileName = Data("cellB.DTA");
                 Assert.Single(Answering(() => Click(form, "OpenDataFiles")));
@@ -89,6 +90,7 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.Equal(new[] { "cellB", "cellC" }, form.Data_name.Skip(3).Take(2));
                 Assert.Equal(2, Of(form, "ValueData", 4).Length);
             }
+            Environment.CurrentDirectory = previous;
         }
 
         [Fact]

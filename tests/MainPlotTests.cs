@@ -197,13 +197,10 @@ namespace ChaDiPlo_Imp.Tests
             string previous = Environment.CurrentDirectory;
             try
             {
-                File.Copy(Data("cellC.txt"), Path.Combine(folder, "cellC.txt"));
                 Environment.CurrentDirectory = folder;
                 using (var form = new Form1())
                 {
-                    // Opening a file from the folder makes Mono's file dialogs start there (it keeps the last folder).
-                    Get<OpenFileDialog>(form, "openFileDialog").FileName = Path.Combine(folder, "cellC.txt");
-                    Answering(() => Click(form, "OpenDataFiles"));
+                    Load(form, Data("cellC.txt"));
                     Assert.Single(Answering(() => Click(form, "PlotOneSaveClicked")));
                 }
                 // The preset name .\Graph\cellC is one file name on Linux.
