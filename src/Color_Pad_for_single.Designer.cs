@@ -36,16 +36,6 @@ namespace ChaDiPlo_Imp
             this.Pad_cl_18_btn = new System.Windows.Forms.Button();
             this.Pad_cl_19_btn = new System.Windows.Forms.Button();
             this.Pad_cl_20_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_21_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_22_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_23_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_24_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_25_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_26_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_27_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_28_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_29_btn = new System.Windows.Forms.Button();
-            this.Pad_cl_30_btn = new System.Windows.Forms.Button();
             this.Close_btn = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -258,112 +248,12 @@ namespace ChaDiPlo_Imp
             this.Pad_cl_20_btn.UseVisualStyleBackColor = false;
             this.Pad_cl_20_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
             // 
-            // Pad_cl_21_btn
-            // 
-            this.Pad_cl_21_btn.BackColor = System.Drawing.Color.Red;
-            this.Pad_cl_21_btn.Location = new System.Drawing.Point(12, 169);
-            this.Pad_cl_21_btn.Name = "Pad_cl_21_btn";
-            this.Pad_cl_21_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_21_btn.TabIndex = 21;
-            this.Pad_cl_21_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_21_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_22_btn
-            // 
-            this.Pad_cl_22_btn.BackColor = System.Drawing.Color.Orange;
-            this.Pad_cl_22_btn.Location = new System.Drawing.Point(82, 169);
-            this.Pad_cl_22_btn.Name = "Pad_cl_22_btn";
-            this.Pad_cl_22_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_22_btn.TabIndex = 22;
-            this.Pad_cl_22_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_22_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_23_btn
-            // 
-            this.Pad_cl_23_btn.BackColor = System.Drawing.Color.Yellow;
-            this.Pad_cl_23_btn.Location = new System.Drawing.Point(152, 169);
-            this.Pad_cl_23_btn.Name = "Pad_cl_23_btn";
-            this.Pad_cl_23_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_23_btn.TabIndex = 23;
-            this.Pad_cl_23_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_23_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_24_btn
-            // 
-            this.Pad_cl_24_btn.BackColor = System.Drawing.Color.OliveDrab;
-            this.Pad_cl_24_btn.Location = new System.Drawing.Point(222, 169);
-            this.Pad_cl_24_btn.Name = "Pad_cl_24_btn";
-            this.Pad_cl_24_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_24_btn.TabIndex = 24;
-            this.Pad_cl_24_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_24_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_25_btn
-            // 
-            this.Pad_cl_25_btn.BackColor = System.Drawing.Color.Blue;
-            this.Pad_cl_25_btn.Location = new System.Drawing.Point(292, 169);
-            this.Pad_cl_25_btn.Name = "Pad_cl_25_btn";
-            this.Pad_cl_25_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_25_btn.TabIndex = 25;
-            this.Pad_cl_25_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_25_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_26_btn
-            // 
-            this.Pad_cl_26_btn.BackColor = System.Drawing.Color.DodgerBlue;
-            this.Pad_cl_26_btn.Location = new System.Drawing.Point(12, 201);
-            this.Pad_cl_26_btn.Name = "Pad_cl_26_btn";
-            this.Pad_cl_26_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_26_btn.TabIndex = 26;
-            this.Pad_cl_26_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_26_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_27_btn
-            // 
-            this.Pad_cl_27_btn.BackColor = System.Drawing.Color.Indigo;
-            this.Pad_cl_27_btn.Location = new System.Drawing.Point(82, 201);
-            this.Pad_cl_27_btn.Name = "Pad_cl_27_btn";
-            this.Pad_cl_27_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_27_btn.TabIndex = 27;
-            this.Pad_cl_27_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_27_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_28_btn
-            // 
-            this.Pad_cl_28_btn.BackColor = System.Drawing.Color.BlueViolet;
-            this.Pad_cl_28_btn.Location = new System.Drawing.Point(152, 201);
-            this.Pad_cl_28_btn.Name = "Pad_cl_28_btn";
-            this.Pad_cl_28_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_28_btn.TabIndex = 28;
-            this.Pad_cl_28_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_28_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_29_btn
-            // 
-            this.Pad_cl_29_btn.BackColor = System.Drawing.Color.Crimson;
-            this.Pad_cl_29_btn.Location = new System.Drawing.Point(222, 201);
-            this.Pad_cl_29_btn.Name = "Pad_cl_29_btn";
-            this.Pad_cl_29_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_29_btn.TabIndex = 29;
-            this.Pad_cl_29_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_29_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
-            // Pad_cl_30_btn
-            // 
-            this.Pad_cl_30_btn.BackColor = System.Drawing.Color.Fuchsia;
-            this.Pad_cl_30_btn.Location = new System.Drawing.Point(292, 201);
-            this.Pad_cl_30_btn.Name = "Pad_cl_30_btn";
-            this.Pad_cl_30_btn.Size = new System.Drawing.Size(64, 28);
-            this.Pad_cl_30_btn.TabIndex = 30;
-            this.Pad_cl_30_btn.UseVisualStyleBackColor = false;
-            this.Pad_cl_30_btn.Click += new System.EventHandler(this.Pad_cl_btn_Click);
-            // 
             // Close_btn
             // 
-            this.Close_btn.Location = new System.Drawing.Point(137, 241);
+            this.Close_btn.Location = new System.Drawing.Point(137, 177);
             this.Close_btn.Name = "Close_btn";
             this.Close_btn.Size = new System.Drawing.Size(94, 36);
-            this.Close_btn.TabIndex = 31;
+            this.Close_btn.TabIndex = 21;
             this.Close_btn.Text = "Close";
             this.Close_btn.UseVisualStyleBackColor = true;
             this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
@@ -374,18 +264,8 @@ namespace ChaDiPlo_Imp
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.Close_btn;
-            this.ClientSize = new System.Drawing.Size(368, 289);
+            this.ClientSize = new System.Drawing.Size(368, 225);
             this.Controls.Add(this.Close_btn);
-            this.Controls.Add(this.Pad_cl_30_btn);
-            this.Controls.Add(this.Pad_cl_29_btn);
-            this.Controls.Add(this.Pad_cl_28_btn);
-            this.Controls.Add(this.Pad_cl_27_btn);
-            this.Controls.Add(this.Pad_cl_26_btn);
-            this.Controls.Add(this.Pad_cl_25_btn);
-            this.Controls.Add(this.Pad_cl_24_btn);
-            this.Controls.Add(this.Pad_cl_23_btn);
-            this.Controls.Add(this.Pad_cl_22_btn);
-            this.Controls.Add(this.Pad_cl_21_btn);
             this.Controls.Add(this.Pad_cl_20_btn);
             this.Controls.Add(this.Pad_cl_19_btn);
             this.Controls.Add(this.Pad_cl_18_btn);
@@ -439,16 +319,6 @@ namespace ChaDiPlo_Imp
         public System.Windows.Forms.Button Pad_cl_18_btn;
         public System.Windows.Forms.Button Pad_cl_19_btn;
         public System.Windows.Forms.Button Pad_cl_20_btn;
-        public System.Windows.Forms.Button Pad_cl_21_btn;
-        public System.Windows.Forms.Button Pad_cl_22_btn;
-        public System.Windows.Forms.Button Pad_cl_23_btn;
-        public System.Windows.Forms.Button Pad_cl_24_btn;
-        public System.Windows.Forms.Button Pad_cl_25_btn;
-        public System.Windows.Forms.Button Pad_cl_26_btn;
-        public System.Windows.Forms.Button Pad_cl_27_btn;
-        public System.Windows.Forms.Button Pad_cl_28_btn;
-        public System.Windows.Forms.Button Pad_cl_29_btn;
-        public System.Windows.Forms.Button Pad_cl_30_btn;
         public System.Windows.Forms.Button Close_btn;
     }
 }

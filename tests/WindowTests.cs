@@ -151,19 +151,19 @@ namespace ChaDiPlo_Imp.Tests
 
                 // the colour button beside the data number, for the chosen data set
                 form.Data_N_cmbx.Text = "1";
-                Answering(() => Click(form, "OpenColorPadFromCombo"), dialog => (dialog as Color_Pad)?.Pad_cl_21_btn);
-                Assert.Equal(Color.Red.ToArgb(), ColorTranslator.FromHtml(form.Assigned_Color_string[0]).ToArgb());
-                Assert.Equal(Color.Red.ToArgb(), form.Assigned_cl_1_btn.BackColor.ToArgb());
-                Assert.Equal(Color.Red.ToArgb(), form.Assigned_cl_btn.BackColor.ToArgb());
+                Answering(() => Click(form, "OpenColorPadFromCombo"), dialog => (dialog as Color_Pad)?.Pad_cl_1_btn);
+                Assert.Equal("#1F77B4", form.Assigned_Color_string[0]);
+                Assert.Equal(Argb("#1F77B4"), form.Assigned_cl_1_btn.BackColor.ToArgb());
+                Assert.Equal(Argb("#1F77B4"), form.Assigned_cl_btn.BackColor.ToArgb());
 
                 // the Close button changes nothing
                 Answering(() => Click(form, "SelectColorPad1"));
-                Assert.Equal(Color.Red.ToArgb(), ColorTranslator.FromHtml(form.Assigned_Color_string[0]).ToArgb());
+                Assert.Equal("#1F77B4", form.Assigned_Color_string[0]);
 
                 Click(form, "PlotAllGraphs");
                 foreach (string plot in Plots)
                 {
-                    Assert.Equal(new[] { Color.Red.ToArgb(), Argb("#7F7F7F") }, Series(form, plot).Select(s => s.Color.ToArgb()).Distinct());
+                    Assert.Equal(new[] { Argb("#1F77B4"), Argb("#7F7F7F") }, Series(form, plot).Select(s => s.Color.ToArgb()).Distinct());
                 }
             }
         }
@@ -195,13 +195,13 @@ namespace ChaDiPlo_Imp.Tests
                 form.Plot_mode_S_rbt.Checked = true;
                 Assert.Equal(new[] { "Red", "Orange", "Yellow" }, Series(form, "mainPlot").Select(s => ColorTranslator.ToHtml(s.Color)));
 
-                // cycle 2's button, then OliveDrab on the pad: closing the window redraws with it
+                // cycle 2's button, then the pad's green: closing the window redraws with it
                 List<string> seen = Answering(() => Click(form, "ShowSingleColorAssignment"),
-                    AssignSingle(a => a.Cl_S_assign_2_btn, pad => ((Color_Pad_for_single)pad).Pad_cl_24_btn));
+                    AssignSingle(a => a.Cl_S_assign_2_btn, pad => ((Color_Pad_for_single)pad).Pad_cl_3_btn));
                 Assert.Equal(new[] { "Color_Pad_for_single" }, seen);
-                Assert.Equal("OliveDrab", form.Assigned_Color_Single_string[1]);
-                Assert.Equal(new[] { "Red", "OliveDrab", "Yellow" }, Series(form, "mainPlot").Select(s => ColorTranslator.ToHtml(s.Color)));
-                Assert.Equal(Color.OliveDrab.ToArgb(), Series(form, "plotTwo")[1].Color.ToArgb());
+                Assert.Equal("#2CA02C", form.Assigned_Color_Single_string[1]);
+                Assert.Equal(new[] { "Red", "#2CA02C", "Yellow" }, Series(form, "mainPlot").Select(s => ColorTranslator.ToHtml(s.Color)));
+                Assert.Equal(Argb("#2CA02C"), Series(form, "plotTwo")[1].Color.ToArgb());
 
                 // Default, answered Yes: the 20 default colours, used by the next plot
                 Func<Color_Assignment_for_single, Button> defaultButton = a => (Button)a.Controls["Cl_S_assign_default_btn"];
