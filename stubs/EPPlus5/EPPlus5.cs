@@ -131,7 +131,7 @@ namespace OfficeOpenXml.Drawing.Chart
             {
                 get
                 {
-                    XmlNode node = (XmlNode)TopNode.GetValue(legend) ?? throw new InvalidOperationException("The chart has no legend.");
+                    XmlNode node = (XmlNode)TopNode.GetValue(legend);
                     XmlNamespaceManager ns = Namespaces(node.OwnerDocument);
                     int count = node.ParentNode.SelectNodes("c:plotArea/*/c:ser", ns).Count;
                     return Enumerable.Range(0, count).Select(i => new ExcelChartLegendEntry(node, ns, i)).ToList();

@@ -13,14 +13,6 @@ namespace ScottPlot
 {
     public class Plot
     {
-        private static readonly Color[] Palette =
-        {
-            Color.FromArgb(31, 119, 180), Color.FromArgb(255, 127, 14), Color.FromArgb(44, 160, 44),
-            Color.FromArgb(214, 39, 40), Color.FromArgb(148, 103, 189), Color.FromArgb(140, 86, 75),
-            Color.FromArgb(227, 119, 194), Color.FromArgb(127, 127, 127), Color.FromArgb(188, 189, 34),
-            Color.FromArgb(23, 190, 207),
-        };
-
         private readonly FormsPlot? owner;
         private readonly List<ScatterPlot> series = new List<ScatterPlot>();
         private readonly Legend legend = new Legend();
@@ -48,19 +40,7 @@ namespace ScottPlot
         public ScatterPlot AddScatter(double[] xs, double[] ys, Color? color = null, float lineWidth = 1, float markerSize = 5,
             MarkerShape markerShape = MarkerShape.filledCircle, LineStyle lineStyle = LineStyle.Solid, string? label = null)
         {
-            if (xs == null)
-            {
-                throw new ArgumentNullException(nameof(xs));
-            }
-            if (ys == null)
-            {
-                throw new ArgumentNullException(nameof(ys));
-            }
-            if (xs.Length != ys.Length)
-            {
-                throw new ArgumentException("xs and ys must have the same length");
-            }
-            var scatter = new ScatterPlot(xs, ys, color ?? Palette[series.Count % Palette.Length], lineWidth, markerSize,
+            var scatter = new ScatterPlot(xs, ys, color ?? Color.Black, lineWidth, markerSize,
                 markerShape, lineStyle, label);
             series.Add(scatter);
             return scatter;
