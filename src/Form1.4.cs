@@ -27,7 +27,7 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            StreamReader reader = new StreamReader(fileName);
+            using StreamReader reader = new StreamReader(fileName);
             string line;
             string[] fields;
 
@@ -35,7 +35,7 @@ namespace ChaDiPlo_Imp
             int savedHeight = 0;
 
             line = reader.ReadLine();
-            fields = line.Split(',');
+            fields = (line ?? string.Empty).Split(',');
             if (fields[0] != ResourceStrings.acs(4414))
             {
                 reader.Close();

@@ -79,10 +79,10 @@ namespace ChaDiPlo_Imp
                 chart.XAxis.Title.Text = TextBoxOv.Text;
                 chart.YAxis.Title.Text = TextBoxOx.Text;
 
-                if (!string.IsNullOrEmpty(TextBoxOl.Text)) { chart.XAxis.MinValue = Double.Parse(TextBoxOl.Text); }
-                if (!string.IsNullOrEmpty(TextBoxOh.Text)) { chart.XAxis.MaxValue = Double.Parse(TextBoxOh.Text); }
-                ; if (!string.IsNullOrEmpty(TextBoxOj.Text)) { chart.YAxis.MinValue = Double.Parse(TextBoxOj.Text); }
-                if (!string.IsNullOrEmpty(TextBoxOe.Text)) { chart.YAxis.MaxValue = Double.Parse(TextBoxOe.Text); }
+                if (Double.TryParse(TextBoxOl.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
+                if (Double.TryParse(TextBoxOh.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
+                ; if (Double.TryParse(TextBoxOj.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
+                if (Double.TryParse(TextBoxOe.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
 
 
                 chart.Font.SetFromFont("Arial", 10);
@@ -208,10 +208,10 @@ namespace ChaDiPlo_Imp
 
 
 
-                if (!string.IsNullOrEmpty(TextBoxKy.Text)) { chart.XAxis.MinValue = Double.Parse(TextBoxKy.Text); }
-                if (!string.IsNullOrEmpty(TextBoxKu.Text)) { chart.XAxis.MaxValue = Double.Parse(TextBoxKu.Text); }
-                ; if (!string.IsNullOrEmpty(TextBoxKv.Text)) { chart.YAxis.MinValue = Double.Parse(TextBoxKv.Text); }
-                if (!string.IsNullOrEmpty(TextBoxKw.Text)) { chart.YAxis.MaxValue = Double.Parse(TextBoxKw.Text); }
+                if (Double.TryParse(TextBoxKy.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
+                if (Double.TryParse(TextBoxKu.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
+                ; if (Double.TryParse(TextBoxKv.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
+                if (Double.TryParse(TextBoxKw.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
 
 
                 chart.Font.SetFromFont("굴림", 10);
@@ -337,10 +337,10 @@ namespace ChaDiPlo_Imp
                 chart.XAxis.Title.Text = TextBoxNb.Text;
                 chart.YAxis.Title.Text = TextBoxMz.Text;
 
-                if (!string.IsNullOrEmpty(TextBoxMn.Text)) { chart.XAxis.MinValue = Double.Parse(TextBoxMn.Text); }
-                if (!string.IsNullOrEmpty(TextBoxMp.Text)) { chart.XAxis.MaxValue = Double.Parse(TextBoxMp.Text); }
-                ; if (!string.IsNullOrEmpty(TextBoxMm.Text)) { chart.YAxis.MinValue = Double.Parse(TextBoxMm.Text); }
-                if (!string.IsNullOrEmpty(TextBoxMq.Text)) { chart.YAxis.MaxValue = Double.Parse(TextBoxMq.Text); }
+                if (Double.TryParse(TextBoxMn.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
+                if (Double.TryParse(TextBoxMp.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
+                ; if (Double.TryParse(TextBoxMm.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
+                if (Double.TryParse(TextBoxMq.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
 
 
                 chart.Font.SetFromFont("굴림", 10);

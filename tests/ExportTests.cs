@@ -216,6 +216,51 @@ namespace ChaDiPlo_Imp.Tests
             }
         }
 
+        // A chosen file is kept as it was when the export's question is answered No; a range box that holds no
+        // number sets no bound on the chart, as on the plot; single mode with the data set box emptied exports the first set.
+        [Fact]
+        public void ExportExcelReportAnsweredNoKeepsTheChosenFileAndBoxesWithoutANumberSetNoBoundAndNoSet()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, "ERA_results.xlsx");
+            File.WriteAllText(path, "kept");
+            try
+            {
+                using (var form = new Form1())
+                {
+                    Load(form, Data("cellC.txt"));
+                    Call(form, "Plot_graph_all");
+                    Func<Form, Button> saveAs = SaveAs(path);
+                    // Mono asks whether to replace the file inside the Save click, while the timer that clicked waits:
+                    // a second timer answers OK to that alone (a button with no handler for the rest).
+                    Func<Form, Button> replace = open => open.Text == "Save" ? (Button)open.AcceptButton : new Button();
+                    Answering(() => Answering(() => Click(form, "ExportExcelReport"), open => open.Text == "이 프로그램을 쓰시는 분께 말씀드립니다."
+                        ? open.Controls.OfType<Button>().Single(b => b.Text == "No") : saveAs(open)), replace);
+                    Assert.Equal("kept", File.ReadAllText(path));
+
+                    Get<RadioButton>(form, "Plot_mode_S_rbt").Checked = true;
+                    form.Single_Plot_N_cmbx.Text = "";
+                    foreach (string box in new[] { "TextBoxQi", "TextBoxOl", "TextBoxKy", "TextBoxMn" })
+                    {
+                        Get<TextBox>(form, box).Text = "abc";
+                    }
+                    Answering(() => Answering(() => Click(form, "ExportExcelReport"), saveAs), replace);
+                }
+                using (var package = new ExcelPackage(new FileInfo(path)))
+                {
+                    var charts = package.Workbook.Worksheets.Select(s => (ExcelScatterChart)s.Drawings.Single()).ToList();
+                    Assert.Equal(4, charts.Count);
+                    Assert.Null(charts[0].XAxis.MaxValue);
+                    Assert.All(charts.Skip(1), c => Assert.Null(c.XAxis.MinValue));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         // Answers the save dialog with the full path in place of its preset name (Mono's dialog opens in the
         // folder it last used, kept in ~/.mono/mwf_config, not in the current directory), the rest with their
         // AcceptButton.

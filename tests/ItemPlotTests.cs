@@ -54,10 +54,21 @@ namespace ChaDiPlo_Imp.Tests
                     ScatterPlot only = plot.GetPlottables().Single();
                     Assert.Equal(xs[0].Select(x => -x), only.Xs);
                     Assert.Equal(ys[0].Select(Math.Log10), only.Ys);
+                    // So does a kind drawn as it is read (-Z'', the magnitude) with a zero in cycle 2.
+                    double[][] magnitudes = Get<double[][][]>(form, "AverageSeries")[0];
+                    magnitudes[1][5] = 0;
+                    Get<ComboBox>(form, yKind).Text = "-Z''";
+                    Assert.Equal(magnitudes[0].Select(Math.Log10), plot.GetPlottables().Single().Ys);
 
                     // "None" draws nothing.
                     Get<ComboBox>(form, yKind).Text = "None";
                     Assert.Empty(plot.GetPlottables());
+
+                    // Single mode with the data set box emptied: the save still offers the first set's name.
+                    Get<RadioButton>(form, "Plot_mode_S_rbt").Checked = true;
+                    form.Single_Plot_N_cmbx.Text = "";
+                    Answering(() => Click(form, save));
+                    Assert.Contains(Directory.GetFiles(folder), f => Path.GetFileName(f).StartsWith(@".\Graph\-Cp''_None_cellC"));
                 }
             }
             finally

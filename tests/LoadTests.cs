@@ -93,6 +93,35 @@ namespace ChaDiPlo_Imp.Tests
             Environment.CurrentDirectory = previous;
         }
 
+        // A split pair whose first part ends inside its second cycle, and a Gamry file with a zero-frequency row
+        // between two runs: each cycle holds just its own points.
+        [Fact]
+        public void CyclesEndAtZeroRowsAndAtTheEndOfEachPart()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "LoadTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string[] first = File.ReadAllLines(Data("cellA_01_PEIS_C01.mpt"));
+            File.WriteAllLines(Path.Combine(folder, "cellE_01_PEIS_C01.mpt"), first.Take(first.Length - 1));
+            File.Copy(Data("cellA_02_PEIS_C01.mpt"), Path.Combine(folder, "cellE_02_PEIS_C01.mpt"));
+            List<string> gamry = File.ReadAllLines(Data("cellB.DTA")).ToList();
+            gamry.Insert(gamry.FindIndex(l => l.StartsWith("\t7\t")), "\t7\t13\t0\t0\t0\t1\t0\t0\t1e-09\t0.5\t8");
+            File.WriteAllLines(Path.Combine(folder, "cellF.DTA"), gamry);
+            try
+            {
+                using (var form = new Form1())
+                {
+                    Assert.Empty(Answering(() => Load(form, Path.Combine(folder, "cellE_01_PEIS_C01.mpt"), Path.Combine(folder, "cellF.DTA"))));
+                    Assert.Equal(new[] { 13, 13, 13 }, Of(form, "ValueData", 0).Select(c => c.Length));
+                    Assert.Equal(new[] { 7, 6 }, Of(form, "ValueData", 1).Select(c => c.Length));
+                    Assert.Equal(464.15888336127773, Of(form, "ValueData", 1)[1][0]);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void FilesItCannotOpenOrReadAndThe21stAreRefusedWithTheirMessages()
         {
@@ -104,7 +133,7 @@ namespace ChaDiPlo_Imp.Tests
             {
                 using (var form = new Form1())
                 {
-                    // A missing file is skipped; a file without a header line stops the load and is not counted.
+                    // A missing file is skipped; a file without a header line is refused and not counted.
                     List<string> seen = Answering(() => Load(form, Path.Combine(folder, "missing.txt"), Data("cellC.txt"), noHeader));
                     Assert.Equal(new[] { StringTable.acs(16276), StringTable.acs(15414) }, seen);
                     Assert.Equal(0, form.Loaded_FN);

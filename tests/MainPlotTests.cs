@@ -202,10 +202,17 @@ namespace ChaDiPlo_Imp.Tests
                 {
                     Load(form, Data("cellC.txt"));
                     Assert.Single(Answering(() => Click(form, "PlotOneSaveClicked")));
+                    // The preset name .\Graph\cellC is one file name on Linux.
+                    byte[] image = File.ReadAllBytes(Path.Combine(folder, @".\Graph\cellC"));
+                    Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, image.Take(4));
+
+                    // Single mode with the data set box emptied: the save still offers the first set's name.
+                    File.Delete(Path.Combine(folder, @".\Graph\cellC"));
+                    Get<RadioButton>(form, "Plot_mode_S_rbt").Checked = true;
+                    form.Single_Plot_N_cmbx.Text = "";
+                    Assert.Single(Answering(() => Click(form, "PlotOneSaveClicked")));
+                    Assert.True(File.Exists(Path.Combine(folder, @".\Graph\cellC")));
                 }
-                // The preset name .\Graph\cellC is one file name on Linux.
-                byte[] image = File.ReadAllBytes(Path.Combine(folder, @".\Graph\cellC"));
-                Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, image.Take(4));
             }
             finally
             {

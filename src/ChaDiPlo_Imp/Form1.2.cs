@@ -383,11 +383,13 @@ namespace ChaDiPlo_Imp
             }
             if (ComboBoxSt.Text=="logaritmic")
             {
+                if (jre.Buffer.Any(x => x <= 0)) { success = 0; }
                 jre.Buffer = jre.Buffer.Select(x => Math.Log10(x)).ToArray();
             }
 
             if (ComboBoxSu.Text == "logaritmic")
             {
+                if (jre.Values.Any(y => y <= 0)) { success = 0; }
                 jre.Values = jre.Values.Select(y => Math.Log10(y)).ToArray();
             }
             if (ComboBoxSt.Text == "Logaritmic -")
@@ -816,11 +818,13 @@ namespace ChaDiPlo_Imp
 
             if (ComboBoxSw.Text == "logaritmic")
             {
+                if (mre.Buffer.Any(x => x <= 0)) { success = 0; }
                 mre.Buffer = mre.Buffer.Select(x => Math.Log10(x)).ToArray();
             }
 
             if (ComboBoxSv.Text == "logaritmic")
             {
+                if (mre.Values.Any(y => y <= 0)) { success = 0; }
                 mre.Values = mre.Values.Select(y => Math.Log10(y)).ToArray();
             }
             if (ComboBoxSw.Text == "Logaritmic -")

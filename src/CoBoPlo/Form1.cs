@@ -613,21 +613,21 @@ namespace ChaDiPlo_Imp
                 chart.XAxis.Title.Text = TextBoxQl.Text;
                 chart.YAxis.Title.Text = SubjectBox.Text;
 
-                if (!string.IsNullOrEmpty(TextBoxQb.Text))
+                if (double.TryParse(TextBoxQb.Text, out double xMin))
                 {
-                    chart.XAxis.MinValue = double.Parse(TextBoxQb.Text);
+                    chart.XAxis.MinValue = xMin;
                 }
-                if (!string.IsNullOrEmpty(TextBoxQi.Text))
+                if (double.TryParse(TextBoxQi.Text, out double xMax))
                 {
-                    chart.XAxis.MaxValue = double.Parse(TextBoxQi.Text);
+                    chart.XAxis.MaxValue = xMax;
                 }
-                if (!string.IsNullOrEmpty(TextBoxQc.Text))
+                if (double.TryParse(TextBoxQc.Text, out double yMin))
                 {
-                    chart.YAxis.MinValue = double.Parse(TextBoxQc.Text);
+                    chart.YAxis.MinValue = yMin;
                 }
-                if (!string.IsNullOrEmpty(TextBoxQe.Text))
+                if (double.TryParse(TextBoxQe.Text, out double yMax))
                 {
-                    chart.YAxis.MaxValue = double.Parse(TextBoxQe.Text);
+                    chart.YAxis.MaxValue = yMax;
                 }
 
                 chart.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);

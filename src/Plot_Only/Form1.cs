@@ -40,12 +40,12 @@ namespace ChaDiPlo_Imp
                 bool logScale = scale == ResourceStrings.acs(29999);
                 double[][][] source;
                 bool positiveOnly;
-                if (item == ResourceStrings.acs(29954)) { source = ValueData; positiveOnly = false; }
-                else if (item == ResourceStrings.acs(29972)) { source = AverageSeries; positiveOnly = false; }
+                if (item == ResourceStrings.acs(29954)) { source = ValueData; positiveOnly = logScale; }
+                else if (item == ResourceStrings.acs(29972)) { source = AverageSeries; positiveOnly = logScale; }
                 else if (item == ResourceStrings.acs(29968)) { source = PeakSeries; positiveOnly = logScale; }
                 else if (item == ResourceStrings.acs(29985)) { source = MinSeries; positiveOnly = logScale; }
                 else if (item == ResourceStrings.acs(30015)) { source = MaxSeries; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(30007)) { source = SumData; positiveOnly = false; }
+                else if (item == ResourceStrings.acs(30007)) { source = SumData; positiveOnly = logScale; }
                 else if (item == ResourceStrings.acs(30003)) { source = RangeSeries; positiveOnly = logScale; }
                 else if (item == ResourceStrings.acs(30030)) { source = PeakData; positiveOnly = logScale; }
                 else if (item == ResourceStrings.acs(30021)) { source = IntegralData; positiveOnly = logScale; }

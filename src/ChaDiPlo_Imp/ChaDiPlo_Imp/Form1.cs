@@ -151,7 +151,7 @@ namespace ChaDiPlo_Imp
                             {
                                 MessageBox.Show(StringTable.acs(15414));
                                 Loaded_FN--;
-                                return;
+                                goto nextFile;
                             }
                         }
                     }
@@ -175,7 +175,7 @@ namespace ChaDiPlo_Imp
                             {
                                 MessageBox.Show(StringTable.acs(15414));
                                 Loaded_FN--;
-                                return;
+                                goto nextFile;
                             }
                         }
                     }
@@ -190,7 +190,7 @@ namespace ChaDiPlo_Imp
                             {
                                 MessageBox.Show(StringTable.acs(15414));
                                 Loaded_FN--;
-                                return;
+                                goto nextFile;
                             }
                         }
                     }
@@ -351,16 +351,32 @@ namespace ChaDiPlo_Imp
                             if (inSegment == 1)
                             {
                                 segmentLengths.Add(pointCount);
+                                pointCount = -1;    // 次のファイルは新しい区間から (二回目の読み込みと同じ)
                             }
                         }
                         else if (formatType == StringTable.acs(15382))
                         {
+                            srIn.ReadLine();    // 単位の行
+                            int inSegment = 0;
                             while ((line = srIn.ReadLine()) != null)
                             {
-                                pointCount++;
+                                if (double.Parse(line.Trim().Split('\t')[valueColumn]) != 0)
+                                {
+                                    pointCount++;
+                                    inSegment = 1;
+                                }
+                                else if (inSegment == 1)
+                                {
+                                    // 値が 0 の行で区間終了 (二回目の読み込みと同じ)
+                                    inSegment = 0;
+                                    segmentLengths.Add(pointCount);
+                                    pointCount = -1;
+                                }
                             }
-                            pointCount--;
-                            segmentLengths.Add(pointCount);
+                            if (inSegment == 1)
+                            {
+                                segmentLengths.Add(pointCount);
+                            }
                         }
 
                         if (formatType == StringTable.acs(15402))
@@ -706,6 +722,7 @@ namespace ChaDiPlo_Imp
                 {
                     Loaded_FN--;
                 }
+            nextFile:;
             }
 
             Single_Plot_N_cmbx.Text = null;

@@ -389,7 +389,6 @@ namespace ChaDiPlo_Imp
                 state.StartRow = 1; state.EndRow = 1; state.StartColumn = 1; state.EndColumn = 1;
                 ExcelPackage.LicenseContext = LicenseContext.Commercial;
                 state.File = new System.IO.FileInfo(fw.FileName);
-                if (state.File.Exists) { state.File.Delete(); }
 
                 Progress_bar PGBR = new Progress_bar();
                 PGBR.Show();
@@ -400,6 +399,7 @@ namespace ChaDiPlo_Imp
                     PGBR.Dispose();
                     return;
                 }
+                if (state.File.Exists) { state.File.Delete(); }
 
                 // ExcelPackage 객체를 생성함
                 using (ExcelPackage EXL = new ExcelPackage(state.File))
@@ -413,7 +413,7 @@ namespace ChaDiPlo_Imp
                 PGBR.progressBar1.Value = 5;
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    int a = int.Parse(Single_Plot_N_cmbx.Text) - 1;
+                    int a = (int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1;
                     if (a < Loaded_FN + 1)
                     {
                         if (CountSeriesOfKind(a, "Cp'") > 0 & CountSeriesOfKind(a, "-Cp''") > 0)

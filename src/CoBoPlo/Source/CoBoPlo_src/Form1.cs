@@ -137,7 +137,7 @@ namespace ChaDiPlo_Imp
 
             if (Plot_mode_S_rbt.Checked)
             {
-                int si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                int si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
                 if (si > Loaded_FN)
                 {
                     si = Loaded_FN;
@@ -261,7 +261,7 @@ namespace ChaDiPlo_Imp
             int si;
             if (Plot_mode_S_rbt.Checked)
             {
-                si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
                 if (si > Loaded_FN)
                 {
                     si = Loaded_FN;
@@ -431,7 +431,7 @@ namespace ChaDiPlo_Imp
             int si;
             if (Plot_mode_S_rbt.Checked)
             {
-                si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
                 if (si > Loaded_FN)
                 {
                     si = Loaded_FN;
@@ -482,7 +482,7 @@ namespace ChaDiPlo_Imp
             int si;
             if (Plot_mode_S_rbt.Checked)
             {
-                si = (int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
                 if (si > Loaded_FN)
                 {
                     si = Loaded_FN;
