@@ -45,7 +45,7 @@ namespace ChaDiPlo_Imp
                         if (Array.IndexOf(Plot_cycle_N[selector.Step], phase.Phase) != -1)
                         {
                             // 開啟Sheet1
-                            worksheet = package.Workbook.Worksheets[ResourceStrings.acs(29774)];
+                            worksheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
 
                             // 寫入Data_name
                             worksheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
@@ -59,11 +59,11 @@ namespace ChaDiPlo_Imp
                             worksheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
 
                             // 寫入cycle
-                            worksheet.Cells[32, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29762);
+                            worksheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
                             worksheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
 
                             // 寫入Y軸數據筆數
-                            worksheet.Cells[33, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29786);
+                            worksheet.Cells[33, state.EndColumn * 2 - 1].Value = StringTable.GetString(29786);
                             worksheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
 
                             // 寫入x軸與y軸數據
@@ -93,7 +93,7 @@ namespace ChaDiPlo_Imp
                         if (Array.IndexOf(Plot_cycle_N[20], phase.Phase) != -1)
                         {
                             // 開啟Sheet1
-                            OfficeOpenXml.ExcelWorksheet sharedSheet = package.Workbook.Worksheets[ResourceStrings.acs(29774)];
+                            OfficeOpenXml.ExcelWorksheet sharedSheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
 
                             // 寫入Data_name
                             sharedSheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
@@ -107,11 +107,11 @@ namespace ChaDiPlo_Imp
                             sharedSheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
 
                             // 寫入cycle
-                            sharedSheet.Cells[32, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29762);
+                            sharedSheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
                             sharedSheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
 
                             // 寫入x軸與y軸數據筆數
-                            sharedSheet.Cells[33, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29786);
+                            sharedSheet.Cells[33, state.EndColumn * 2 - 1].Value = StringTable.GetString(29786);
                             sharedSheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
 
                             // 寫入x軸與y軸數據
@@ -138,7 +138,7 @@ namespace ChaDiPlo_Imp
                     else
                     {
                         // 開啟Sheet1
-                        OfficeOpenXml.ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(29774)];
+                        OfficeOpenXml.ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
 
                         // 寫入Data_name
                         sheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
@@ -152,11 +152,11 @@ namespace ChaDiPlo_Imp
                         sheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
 
                         // 寫入cycle
-                        sheet.Cells[32, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29762);
+                        sheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
                         sheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
 
                         // 寫入x軸與y軸數據筆數
-                        sheet.Cells[33, state.EndColumn * 2 - 1].Value = ResourceStrings.acs(29786);
+                        sheet.Cells[33, state.EndColumn * 2 - 1].Value = StringTable.GetString(29786);
                         sheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
 
                         // 寫入x軸與y軸數據
@@ -191,23 +191,23 @@ namespace ChaDiPlo_Imp
         private int FillSeriesValues(double[] xValues, double[] yValues, int valid, ref SeriesSelector selector, ref PhaseHolder phase)
         {
             // Plot_X_unit
-            if (ComboBoxSf.Text == ResourceStrings.acs(29804))
+            if (ComboBoxSf.Text == StringTable.GetString(29804))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     xValues[idx] = ValueData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29798))
+            else if (ComboBoxSf.Text == StringTable.GetString(29798))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     xValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29794))
+            else if (ComboBoxSf.Text == StringTable.GetString(29794))
             {
-                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSy.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -230,9 +230,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29811))
+            else if (ComboBoxSf.Text == StringTable.GetString(29811))
             {
-                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSy.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -255,9 +255,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29833))
+            else if (ComboBoxSf.Text == StringTable.GetString(29833))
             {
-                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSy.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -280,16 +280,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29825))
+            else if (ComboBoxSf.Text == StringTable.GetString(29825))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     xValues[idx] = SumData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29853))
+            else if (ComboBoxSf.Text == StringTable.GetString(29853))
             {
-                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSy.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -312,9 +312,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29848))
+            else if (ComboBoxSf.Text == StringTable.GetString(29848))
             {
-                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSy.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -337,9 +337,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == ResourceStrings.acs(29847))
+            else if (ComboBoxSf.Text == StringTable.GetString(29847))
             {
-                if (ComboBoxSy.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSy.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -363,23 +363,23 @@ namespace ChaDiPlo_Imp
                 }
             }
             // Plot_Y_unit
-            if (ComboBoxSe.Text == ResourceStrings.acs(29804))
+            if (ComboBoxSe.Text == StringTable.GetString(29804))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     yValues[idx] = ValueData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29798))
+            else if (ComboBoxSe.Text == StringTable.GetString(29798))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     yValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29794))
+            else if (ComboBoxSe.Text == StringTable.GetString(29794))
             {
-                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSx.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -402,9 +402,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29811))
+            else if (ComboBoxSe.Text == StringTable.GetString(29811))
             {
-                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSx.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -427,9 +427,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29833))
+            else if (ComboBoxSe.Text == StringTable.GetString(29833))
             {
-                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSx.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -452,16 +452,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29825))
+            else if (ComboBoxSe.Text == StringTable.GetString(29825))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     yValues[idx] = SumData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29853))
+            else if (ComboBoxSe.Text == StringTable.GetString(29853))
             {
-                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSx.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -484,9 +484,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29848))
+            else if (ComboBoxSe.Text == StringTable.GetString(29848))
             {
-                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSx.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -509,9 +509,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == ResourceStrings.acs(29847))
+            else if (ComboBoxSe.Text == StringTable.GetString(29847))
             {
-                if (ComboBoxSx.Text != ResourceStrings.acs(29817))
+                if (ComboBoxSx.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -544,10 +544,10 @@ namespace ChaDiPlo_Imp
             using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(state.File))
             {
                 // 開啟工作表
-                OfficeOpenXml.ExcelWorksheet worksheet = package.Workbook.Worksheets[ResourceStrings.acs(29871)];
+                OfficeOpenXml.ExcelWorksheet worksheet = package.Workbook.Worksheets[StringTable.GetString(29871)];
 
                 // 加入圖表
-                OfficeOpenXml.Drawing.Chart.ExcelScatterChart chart = worksheet.Drawings.AddScatterChart(ResourceStrings.acs(29871), OfficeOpenXml.Drawing.Chart.eScatterChartType.XYScatterLines);
+                OfficeOpenXml.Drawing.Chart.ExcelScatterChart chart = worksheet.Drawings.AddScatterChart(StringTable.GetString(29871), OfficeOpenXml.Drawing.Chart.eScatterChartType.XYScatterLines);
 
                 // 寫入資料系列
                 int colorIndex = 1;
@@ -580,7 +580,7 @@ namespace ChaDiPlo_Imp
                     // Single
                     if (Plot_mode_S_rbt.Checked)
                     {
-                        series.Header = worksheet.Cells[32, column * 2].Value.ToString() + ResourceStrings.acs(29884);
+                        series.Header = worksheet.Cells[32, column * 2].Value.ToString() + StringTable.GetString(29884);
                     }
                     // Multi
                     else
@@ -630,10 +630,10 @@ namespace ChaDiPlo_Imp
                     chart.YAxis.MaxValue = yMax;
                 }
 
-                chart.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
-                chart.Title.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
-                chart.XAxis.Title.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
-                chart.YAxis.Title.Font.SetFromFont(ResourceStrings.acs(29877), 10f, false, false, false, false);
+                chart.Font.SetFromFont(StringTable.GetString(29877), 10f, false, false, false, false);
+                chart.Title.Font.SetFromFont(StringTable.GetString(29877), 10f, false, false, false, false);
+                chart.XAxis.Title.Font.SetFromFont(StringTable.GetString(29877), 10f, false, false, false, false);
+                chart.YAxis.Title.Font.SetFromFont(StringTable.GetString(29877), 10f, false, false, false, false);
                 chart.YAxis.Title.Rotation = 270.0;
                 chart.XAxis.Title.Font.Bold = false;
                 chart.YAxis.Title.Font.Bold = false;

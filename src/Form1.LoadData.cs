@@ -18,18 +18,18 @@ namespace ChaDiPlo_Imp
                 try
                 {
                     using var fs = new FileStream(dataFolderPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                    using var sr = new StreamReader(fs, Encoding.GetEncoding(StringTable.acs(16242)));
+                    using var sr = new StreamReader(fs, Encoding.GetEncoding(StringTable.GetString(16242)));
                     sr.Close();
                     fs.Close();
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show(StringTable.acs(16276));
+                    MessageBox.Show(StringTable.GetString(16276));
                     continue;
                 }
 
                 // 形式判定
-                string formatType = StringTable.acs(16306);
+                string formatType = StringTable.GetString(16306);
 
                 int splitFileCount = 0;    // 分割ファイルの数 - 1 (0なら分割なし)
                 int columnCount = 0;
@@ -46,7 +46,7 @@ namespace ChaDiPlo_Imp
 
                 if (Loaded_FN == 19)
                 {
-                    MessageBox.Show(StringTable.acs(15729));
+                    MessageBox.Show(StringTable.GetString(15729));
                     return;
                 }
 
@@ -60,33 +60,33 @@ namespace ChaDiPlo_Imp
 
                 // 拡張子による大雑把判定
                 var ext = Path.GetExtension(dataFolderPath);
-                if (ext == StringTable.acs(15834) || ext == StringTable.acs(15849))
+                if (ext == StringTable.GetString(15834) || ext == StringTable.GetString(15849))
                 {
-                    formatType = StringTable.acs(15868);
+                    formatType = StringTable.GetString(15868);
                 }
-                if (ext == StringTable.acs(15384) || ext == StringTable.acs(15381))
+                if (ext == StringTable.GetString(15384) || ext == StringTable.GetString(15381))
                 {
-                    formatType = StringTable.acs(15382);
+                    formatType = StringTable.GetString(15382);
                 }
-                if (ext == StringTable.acs(15376) || ext == StringTable.acs(15407))
+                if (ext == StringTable.GetString(15376) || ext == StringTable.GetString(15407))
                 {
-                    formatType = StringTable.acs(15402);
+                    formatType = StringTable.GetString(15402);
                 }
 
                 // 分割ファイル判定
-                if (formatType == StringTable.acs(15868))
+                if (formatType == StringTable.GetString(15868))
                 {
                     string fileName = Path.GetFileName(dataFolderPath);
                     string directory = Path.GetDirectoryName(dataFolderPath);
-                    string splitMarker = StringTable.acs(15398);
-                    if (fileName.Contains(StringTable.acs(15398)))
+                    string splitMarker = StringTable.GetString(15398);
+                    if (fileName.Contains(StringTable.GetString(15398)))
                     {
                         for (int partNumber = 2; partNumber != 0; partNumber++)
                         {
-                            string partText = string.Format(StringTable.acs(15421), partNumber);
-                            string partMarker = StringTable.acs(15418) + partText + StringTable.acs(15418);
+                            string partText = string.Format(StringTable.GetString(15421), partNumber);
+                            string partMarker = StringTable.GetString(15418) + partText + StringTable.GetString(15418);
                             string partFileName = fileName.Replace(splitMarker, partMarker);
-                            if (File.Exists(directory + StringTable.acs(15412) + partFileName))
+                            if (File.Exists(directory + StringTable.GetString(15412) + partFileName))
                             {
                                 splitFileCount++;
                             }
@@ -109,18 +109,18 @@ namespace ChaDiPlo_Imp
                 {
                     // ファイル名を取得
                     string partPath;
-                    if (formatType == StringTable.acs(15868))
+                    if (formatType == StringTable.GetString(15868))
                     {
                         // 分割ファイル間のファイル名を決める
                         string fileName = Path.GetFileName(dataFolderPath);
                         string directory = Path.GetDirectoryName(dataFolderPath);
-                        string splitMarker = StringTable.acs(15398);
-                        if (fileName.Contains(StringTable.acs(15398)))
+                        string splitMarker = StringTable.GetString(15398);
+                        if (fileName.Contains(StringTable.GetString(15398)))
                         {
-                            string partText = string.Format(StringTable.acs(15421), part + 1);
-                            string partMarker = StringTable.acs(15418) + partText + StringTable.acs(15418);
+                            string partText = string.Format(StringTable.GetString(15421), part + 1);
+                            string partMarker = StringTable.GetString(15418) + partText + StringTable.GetString(15418);
                             string partFileName = fileName.Replace(splitMarker, partMarker);
-                            partPath = directory + StringTable.acs(15412) + partFileName;
+                            partPath = directory + StringTable.GetString(15412) + partFileName;
                         }
                         else
                         {
@@ -134,32 +134,32 @@ namespace ChaDiPlo_Imp
 
                     using var fsIn = new FileStream(partPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     using var srIn = new StreamReader(fsIn);
-                    string line = StringTable.acs(16306);
+                    string line = StringTable.GetString(16306);
                     headerLineCounts[part] = -1;
 
-                    if (formatType == StringTable.acs(15868))
+                    if (formatType == StringTable.GetString(15868))
                     {
-                        line = StringTable.acs(16306);
-                        while (!line.Contains(StringTable.acs(15607))
-                            & !line.Contains(StringTable.acs(15602)) & !line.Contains(StringTable.acs(13065))
-                            & !line.Contains(StringTable.acs(13062)) & !line.Contains(StringTable.acs(13077))
-                            & !line.Contains(StringTable.acs(13072)))
+                        line = StringTable.GetString(16306);
+                        while (!line.Contains(StringTable.GetString(15607))
+                            & !line.Contains(StringTable.GetString(15602)) & !line.Contains(StringTable.GetString(13065))
+                            & !line.Contains(StringTable.GetString(13062)) & !line.Contains(StringTable.GetString(13077))
+                            & !line.Contains(StringTable.GetString(13072)))
                         {
                             line = srIn.ReadLine();
                             headerLineCounts[part]++;
                             if (srIn.EndOfStream)
                             {
-                                MessageBox.Show(StringTable.acs(15414));
+                                MessageBox.Show(StringTable.GetString(15414));
                                 Loaded_FN--;
                                 goto nextFile;
                             }
                         }
                     }
-                    else if (formatType == StringTable.acs(15382))
+                    else if (formatType == StringTable.GetString(15382))
                     {
-                        line = StringTable.acs(13097);
-                        string lineHead = StringTable.acs(13097);
-                        while (lineHead != StringTable.acs(13092))
+                        line = StringTable.GetString(13097);
+                        string lineHead = StringTable.GetString(13097);
+                        while (lineHead != StringTable.GetString(13092))
                         {
                             line = srIn.ReadLine();
                             headerLineCounts[part]++;
@@ -173,22 +173,22 @@ namespace ChaDiPlo_Imp
                             }
                             else
                             {
-                                MessageBox.Show(StringTable.acs(15414));
+                                MessageBox.Show(StringTable.GetString(15414));
                                 Loaded_FN--;
                                 goto nextFile;
                             }
                         }
                     }
-                    else if (formatType == StringTable.acs(15402))
+                    else if (formatType == StringTable.GetString(15402))
                     {
-                        line = StringTable.acs(13097);
-                        while (!line.Contains(StringTable.acs(13091)) & !line.Contains(StringTable.acs(13115)))
+                        line = StringTable.GetString(13097);
+                        while (!line.Contains(StringTable.GetString(13091)) & !line.Contains(StringTable.GetString(13115)))
                         {
                             line = srIn.ReadLine();
                             headerLineCounts[part]++;
                             if (srIn.EndOfStream)
                             {
-                                MessageBox.Show(StringTable.acs(15414));
+                                MessageBox.Show(StringTable.GetString(15414));
                                 Loaded_FN--;
                                 goto nextFile;
                             }
@@ -197,15 +197,15 @@ namespace ChaDiPlo_Imp
 
                     // タブで分割して列名を取得
                     string[] items;
-                    if (formatType == StringTable.acs(15868))
+                    if (formatType == StringTable.GetString(15868))
                     {
                         items = line.Split('\t');
                     }
-                    else if (formatType == StringTable.acs(15382))
+                    else if (formatType == StringTable.GetString(15382))
                     {
                         items = line.Split('\t');
                     }
-                    else if (formatType == StringTable.acs(15402))
+                    else if (formatType == StringTable.GetString(15402))
                     {
                         items = line.Split('\t');
                     }
@@ -231,53 +231,53 @@ namespace ChaDiPlo_Imp
                     int unitWarning = 0;
                     for (int col = 0; col < columnCount; col++)
                     {
-                        items[col] = items[col].Replace(StringTable.acs(13135), "");
+                        items[col] = items[col].Replace(StringTable.GetString(13135), "");
                         string header = items[col];
-                        if (header == StringTable.acs(13539) || header == StringTable.acs(13207)
-                            || header == StringTable.acs(12833) || header == StringTable.acs(13091))
+                        if (header == StringTable.GetString(13539) || header == StringTable.GetString(13207)
+                            || header == StringTable.GetString(12833) || header == StringTable.GetString(13091))
                         {
                             valueColumn = col;
                         }
-                        else if (header == StringTable.acs(13776) || header == StringTable.acs(13423))
+                        else if (header == StringTable.GetString(13776) || header == StringTable.GetString(13423))
                         {
                             magnitudeColumn = col;
                         }
-                        else if (header == StringTable.acs(13225) || header == StringTable.acs(12880)
-                            || header == StringTable.acs(13724))
+                        else if (header == StringTable.GetString(13225) || header == StringTable.GetString(12880)
+                            || header == StringTable.GetString(13724))
                         {
                             xColumn = col;
                         }
-                        else if (header == StringTable.acs(13219) || header == StringTable.acs(12814)
-                            || header == StringTable.acs(12921) || header == StringTable.acs(13804))
+                        else if (header == StringTable.GetString(13219) || header == StringTable.GetString(12814)
+                            || header == StringTable.GetString(12921) || header == StringTable.GetString(13804))
                         {
                             yColumn = col;
                         }
-                        else if (header == StringTable.acs(12807))
+                        else if (header == StringTable.GetString(12807))
                         {
                             yColumn = col;
                             unitWarning = 1;
                         }
-                        else if (header == StringTable.acs(12910) || header == StringTable.acs(11010))
+                        else if (header == StringTable.GetString(12910) || header == StringTable.GetString(11010))
                         {
                             angleColumn = col;
                         }
-                        else if (header == StringTable.acs(13237))
+                        else if (header == StringTable.GetString(13237))
                         {
                             sumColumn = col;
                         }
-                        else if (header == StringTable.acs(13336))
+                        else if (header == StringTable.GetString(13336))
                         {
                             rangeColumn = col;
                         }
-                        else if (header == StringTable.acs(13356))
+                        else if (header == StringTable.GetString(13356))
                         {
                             peakColumn = col;
                         }
-                        else if (header == StringTable.acs(11043))
+                        else if (header == StringTable.GetString(11043))
                         {
                             integralColumn = col;
                         }
-                        else if (header == StringTable.acs(13062))
+                        else if (header == StringTable.GetString(13062))
                         {
                             groupColumn = col;
                         }
@@ -286,12 +286,12 @@ namespace ChaDiPlo_Imp
                     // エラー処理
                     if (unitWarning == 1)
                     {
-                        MessageBox.Show(StringTable.acs(11087) + partPath + StringTable.acs(11108));
+                        MessageBox.Show(StringTable.GetString(11087) + partPath + StringTable.GetString(11108));
                     }
 
                     if (valueColumn != -1)
                     {
-                        if (formatType == StringTable.acs(15868))
+                        if (formatType == StringTable.GetString(15868))
                         {
                             int inSegment = 0;
                             double groupValue = 1;
@@ -354,7 +354,7 @@ namespace ChaDiPlo_Imp
                                 pointCount = -1;    // 次のファイルは新しい区間から (二回目の読み込みと同じ)
                             }
                         }
-                        else if (formatType == StringTable.acs(15382))
+                        else if (formatType == StringTable.GetString(15382))
                         {
                             srIn.ReadLine();    // 単位の行
                             int inSegment = 0;
@@ -379,7 +379,7 @@ namespace ChaDiPlo_Imp
                             }
                         }
 
-                        if (formatType == StringTable.acs(15402))
+                        if (formatType == StringTable.GetString(15402))
                         {
                             int inSegment = 0;
                             while ((line = srIn.ReadLine()) != null)
@@ -501,18 +501,18 @@ namespace ChaDiPlo_Imp
                 {
                     // ファイル名を取得
                     string partPath;
-                    if (formatType == StringTable.acs(15868))
+                    if (formatType == StringTable.GetString(15868))
                     {
                         // 分割ファイル間のファイル名を決める
                         string fileName = Path.GetFileName(dataFolderPath);
                         string directory = Path.GetDirectoryName(dataFolderPath);
-                        string splitMarker = StringTable.acs(15398);
-                        if (fileName.Contains(StringTable.acs(15398)))
+                        string splitMarker = StringTable.GetString(15398);
+                        if (fileName.Contains(StringTable.GetString(15398)))
                         {
-                            string partText = string.Format(StringTable.acs(15421), part + 1);
-                            string partMarker = StringTable.acs(15418) + partText + StringTable.acs(15418);
+                            string partText = string.Format(StringTable.GetString(15421), part + 1);
+                            string partMarker = StringTable.GetString(15418) + partText + StringTable.GetString(15418);
                             string partFileName = fileName.Replace(splitMarker, partMarker);
-                            partPath = directory + StringTable.acs(15412) + partFileName;
+                            partPath = directory + StringTable.GetString(15412) + partFileName;
                         }
                         else
                         {
@@ -526,7 +526,7 @@ namespace ChaDiPlo_Imp
 
                     using var fsIn = new FileStream(partPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     using var srIn = new StreamReader(fsIn);
-                    string line = StringTable.acs(16306);
+                    string line = StringTable.GetString(16306);
 
                     for (int skip = 0; skip < headerLineCounts[part] + 1; skip++)
                     {
@@ -549,56 +549,56 @@ namespace ChaDiPlo_Imp
 
                     for (int col = 0; col < columnCount; col++)
                     {
-                        items[col] = items[col].Replace(StringTable.acs(13135), "");
+                        items[col] = items[col].Replace(StringTable.GetString(13135), "");
                         items[col] = items[col].Trim();
                         string header = items[col];
-                        if (header == StringTable.acs(13539) || header == StringTable.acs(13207)
-                            || header == StringTable.acs(12833) || header == StringTable.acs(13091))
+                        if (header == StringTable.GetString(13539) || header == StringTable.GetString(13207)
+                            || header == StringTable.GetString(12833) || header == StringTable.GetString(13091))
                         {
                             valueColumn = col;
                         }
-                        else if (header == StringTable.acs(13776) || header == StringTable.acs(13423))
+                        else if (header == StringTable.GetString(13776) || header == StringTable.GetString(13423))
                         {
                             magnitudeColumn = col;
                         }
-                        else if (header == StringTable.acs(13225) || header == StringTable.acs(12880)
-                            || header == StringTable.acs(13724))
+                        else if (header == StringTable.GetString(13225) || header == StringTable.GetString(12880)
+                            || header == StringTable.GetString(13724))
                         {
                             xColumn = col;
                         }
-                        else if (header == StringTable.acs(13219) || header == StringTable.acs(12814)
-                            || header == StringTable.acs(12921) || header == StringTable.acs(13804)
-                            || header == StringTable.acs(12807))
+                        else if (header == StringTable.GetString(13219) || header == StringTable.GetString(12814)
+                            || header == StringTable.GetString(12921) || header == StringTable.GetString(13804)
+                            || header == StringTable.GetString(12807))
                         {
                             yColumn = col;
                         }
-                        else if (header == StringTable.acs(12910) || header == StringTable.acs(11010))
+                        else if (header == StringTable.GetString(12910) || header == StringTable.GetString(11010))
                         {
                             angleColumn = col;
                         }
-                        else if (header == StringTable.acs(13237))
+                        else if (header == StringTable.GetString(13237))
                         {
                             sumColumn = col;
                         }
-                        else if (header == StringTable.acs(13336))
+                        else if (header == StringTable.GetString(13336))
                         {
                             rangeColumn = col;
                         }
-                        else if (header == StringTable.acs(13356))
+                        else if (header == StringTable.GetString(13356))
                         {
                             peakColumn = col;
                         }
-                        else if (header == StringTable.acs(11043))
+                        else if (header == StringTable.GetString(11043))
                         {
                             integralColumn = col;
                         }
-                        else if (header == StringTable.acs(13062))
+                        else if (header == StringTable.GetString(13062))
                         {
                             groupColumn = col;
                         }
                     }
 
-                    if (formatType == StringTable.acs(15382))
+                    if (formatType == StringTable.GetString(15382))
                     {
                         srIn.ReadLine();
                     }
@@ -606,8 +606,8 @@ namespace ChaDiPlo_Imp
                     if (valueColumn != -1)
                     {
                         int sign = 1;
-                        if (formatType == StringTable.acs(15382)) sign = -1;
-                        if (formatType == StringTable.acs(15402)) sign = -1;
+                        if (formatType == StringTable.GetString(15382)) sign = -1;
+                        if (formatType == StringTable.GetString(15402)) sign = -1;
 
                         double groupValue = 1;
                         int inSegment = 0;

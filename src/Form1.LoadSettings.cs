@@ -16,14 +16,14 @@ namespace ChaDiPlo_Imp
             string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
             openFileDialog.InitialDirectory = Path.GetDirectoryName(baseDirectory);
             openFileDialog.RestoreDirectory = true;
-            openFileDialog.Filter = ResourceStrings.acs(4378);
+            openFileDialog.Filter = StringTable.GetString(4378);
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 fileName = openFileDialog.FileName;
             }
             else
             {
-                fileName = ResourceStrings.acs(4387);
+                fileName = StringTable.GetString(4387);
                 return;
             }
 
@@ -36,7 +36,7 @@ namespace ChaDiPlo_Imp
 
             line = reader.ReadLine();
             fields = (line ?? string.Empty).Split(',');
-            if (fields[0] != ResourceStrings.acs(4414))
+            if (fields[0] != StringTable.GetString(4414))
             {
                 reader.Close();
                 return;
@@ -52,436 +52,436 @@ namespace ChaDiPlo_Imp
                 if (fields.Length > 1)
                 {
                     string key = fields[0];
-                    if (key == ResourceStrings.acs(4416))
+                    if (key == StringTable.GetString(4416))
                     {
                         string[] size = fields[1].Split(',');
                         savedWidth = int.Parse(size[0]);
                         savedHeight = int.Parse(size[1]);
                     }
-                    else if (key == ResourceStrings.acs(4436))
+                    else if (key == StringTable.GetString(4436))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             RadioOptionThree.Checked = true;
-                        else if (fields[1] == ResourceStrings.acs(2412))
+                        else if (fields[1] == StringTable.GetString(2412))
                             RadioOptionTwo.Checked = true;
-                        else if (fields[1] == ResourceStrings.acs(2414))
+                        else if (fields[1] == StringTable.GetString(2414))
                             RadioOptionSeven.Checked = true;
-                        else if (fields[1] == ResourceStrings.acs(2408))
+                        else if (fields[1] == StringTable.GetString(2408))
                             RadioOptionOne.Checked = true;
-                        else if (fields[1] == ResourceStrings.acs(2410))
+                        else if (fields[1] == StringTable.GetString(2410))
                             RadioOptionSix.Checked = true;
-                        else if (fields[1] == ResourceStrings.acs(2404))
+                        else if (fields[1] == StringTable.GetString(2404))
                             RadioOptionFive.Checked = true;
-                        else if (fields[1] == ResourceStrings.acs(2406))
+                        else if (fields[1] == StringTable.GetString(2406))
                             RadioOptionFour.Checked = true;
                         else
                             RadioOptionThree.Checked = true;
                     }
-                    else if (key == ResourceStrings.acs(4462))
+                    else if (key == StringTable.GetString(4462))
                         TitleTextBox.Text = fields[1];
-                    else if (key == ResourceStrings.acs(4477))
+                    else if (key == StringTable.GetString(4477))
                         Assigned_Color_Single_string[0] = fields[1];
-                    else if (key == ResourceStrings.acs(4471))
+                    else if (key == StringTable.GetString(4471))
                         Assigned_Color_Single_string[1] = fields[1];
-                    else if (key == ResourceStrings.acs(4489))
+                    else if (key == StringTable.GetString(4489))
                         Assigned_Color_Single_string[2] = fields[1];
-                    else if (key == ResourceStrings.acs(4483))
+                    else if (key == StringTable.GetString(4483))
                         Assigned_Color_Single_string[3] = fields[1];
-                    else if (key == ResourceStrings.acs(4501))
+                    else if (key == StringTable.GetString(4501))
                         Assigned_Color_Single_string[4] = fields[1];
-                    else if (key == ResourceStrings.acs(4527))
+                    else if (key == StringTable.GetString(4527))
                         Assigned_Color_Single_string[5] = fields[1];
-                    else if (key == ResourceStrings.acs(4513))
+                    else if (key == StringTable.GetString(4513))
                         Assigned_Color_Single_string[6] = fields[1];
-                    else if (key == ResourceStrings.acs(4539))
+                    else if (key == StringTable.GetString(4539))
                         Assigned_Color_Single_string[7] = fields[1];
-                    else if (key == ResourceStrings.acs(4557))
+                    else if (key == StringTable.GetString(4557))
                         Assigned_Color_Single_string[8] = fields[1];
-                    else if (key == ResourceStrings.acs(4551))
+                    else if (key == StringTable.GetString(4551))
                         Assigned_Color_Single_string[9] = fields[1];
-                    else if (key == ResourceStrings.acs(4568))
+                    else if (key == StringTable.GetString(4568))
                         Assigned_Color_Single_string[10] = fields[1];
-                    else if (key == ResourceStrings.acs(4589))
+                    else if (key == StringTable.GetString(4589))
                         Assigned_Color_Single_string[11] = fields[1];
-                    else if (key == ResourceStrings.acs(4582))
+                    else if (key == StringTable.GetString(4582))
                         Assigned_Color_Single_string[12] = fields[1];
-                    else if (key == ResourceStrings.acs(4603))
+                    else if (key == StringTable.GetString(4603))
                         Assigned_Color_Single_string[13] = fields[1];
-                    else if (key == ResourceStrings.acs(4108))
+                    else if (key == StringTable.GetString(4108))
                         Assigned_Color_Single_string[14] = fields[1];
-                    else if (key == ResourceStrings.acs(4097))
+                    else if (key == StringTable.GetString(4097))
                         Assigned_Color_Single_string[15] = fields[1];
-                    else if (key == ResourceStrings.acs(4122))
+                    else if (key == StringTable.GetString(4122))
                         Assigned_Color_Single_string[16] = fields[1];
-                    else if (key == ResourceStrings.acs(4143))
+                    else if (key == StringTable.GetString(4143))
                         Assigned_Color_Single_string[17] = fields[1];
-                    else if (key == ResourceStrings.acs(4128))
+                    else if (key == StringTable.GetString(4128))
                         Assigned_Color_Single_string[18] = fields[1];
-                    else if (key == ResourceStrings.acs(4149))
+                    else if (key == StringTable.GetString(4149))
                         Assigned_Color_Single_string[19] = fields[1];
-                    else if (key == ResourceStrings.acs(4174))
+                    else if (key == StringTable.GetString(4174))
                         Assigned_Color_string[0] = fields[1];
-                    else if (key == ResourceStrings.acs(4160))
+                    else if (key == StringTable.GetString(4160))
                         Assigned_Color_string[1] = fields[1];
-                    else if (key == ResourceStrings.acs(4186))
+                    else if (key == StringTable.GetString(4186))
                         Assigned_Color_string[2] = fields[1];
-                    else if (key == ResourceStrings.acs(4204))
+                    else if (key == StringTable.GetString(4204))
                         Assigned_Color_string[3] = fields[1];
-                    else if (key == ResourceStrings.acs(4198))
+                    else if (key == StringTable.GetString(4198))
                         Assigned_Color_string[4] = fields[1];
-                    else if (key == ResourceStrings.acs(4216))
+                    else if (key == StringTable.GetString(4216))
                         Assigned_Color_string[5] = fields[1];
-                    else if (key == ResourceStrings.acs(4210))
+                    else if (key == StringTable.GetString(4210))
                         Assigned_Color_string[6] = fields[1];
-                    else if (key == ResourceStrings.acs(4228))
+                    else if (key == StringTable.GetString(4228))
                         Assigned_Color_string[7] = fields[1];
-                    else if (key == ResourceStrings.acs(4254))
+                    else if (key == StringTable.GetString(4254))
                         Assigned_Color_string[8] = fields[1];
-                    else if (key == ResourceStrings.acs(4240))
+                    else if (key == StringTable.GetString(4240))
                         Assigned_Color_string[9] = fields[1];
-                    else if (key == ResourceStrings.acs(4261))
+                    else if (key == StringTable.GetString(4261))
                         Assigned_Color_string[10] = fields[1];
-                    else if (key == ResourceStrings.acs(4286))
+                    else if (key == StringTable.GetString(4286))
                         Assigned_Color_string[11] = fields[1];
-                    else if (key == ResourceStrings.acs(4275))
+                    else if (key == StringTable.GetString(4275))
                         Assigned_Color_string[12] = fields[1];
-                    else if (key == ResourceStrings.acs(4292))
+                    else if (key == StringTable.GetString(4292))
                         Assigned_Color_string[13] = fields[1];
-                    else if (key == ResourceStrings.acs(4313))
+                    else if (key == StringTable.GetString(4313))
                         Assigned_Color_string[14] = fields[1];
-                    else if (key == ResourceStrings.acs(4306))
+                    else if (key == StringTable.GetString(4306))
                         Assigned_Color_string[15] = fields[1];
-                    else if (key == ResourceStrings.acs(4327))
+                    else if (key == StringTable.GetString(4327))
                         Assigned_Color_string[16] = fields[1];
-                    else if (key == ResourceStrings.acs(4344))
+                    else if (key == StringTable.GetString(4344))
                         Assigned_Color_string[17] = fields[1];
-                    else if (key == ResourceStrings.acs(5901))
+                    else if (key == StringTable.GetString(5901))
                         Assigned_Color_string[18] = fields[1];
-                    else if (key == ResourceStrings.acs(5894))
+                    else if (key == StringTable.GetString(5894))
                         Assigned_Color_string[19] = fields[1];
-                    else if (key == ResourceStrings.acs(5915))
+                    else if (key == StringTable.GetString(5915))
                         ComboBoxPq.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5932))
+                    else if (key == StringTable.GetString(5932))
                         ComboBoxPu.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5922))
+                    else if (key == StringTable.GetString(5922))
                         ComboBoxPw.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5936))
+                    else if (key == StringTable.GetString(5936))
                         ComboBoxPv.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5952))
+                    else if (key == StringTable.GetString(5952))
                         ComboBoxPy.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5969))
+                    else if (key == StringTable.GetString(5969))
                         TextBoxQb.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5995))
+                    else if (key == StringTable.GetString(5995))
                         TextBoxQi.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6013))
+                    else if (key == StringTable.GetString(6013))
                         TextBoxQc.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6007))
+                    else if (key == StringTable.GetString(6007))
                         TextBoxQe.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6025))
+                    else if (key == StringTable.GetString(6025))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxRk.Checked = true;
                         else
                             CheckBoxRk.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(6018))
+                    else if (key == StringTable.GetString(6018))
                         ComboBoxRl.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6038))
+                    else if (key == StringTable.GetString(6038))
                         ComboBoxQn.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6049))
+                    else if (key == StringTable.GetString(6049))
                         TextBoxQl.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6069))
+                    else if (key == StringTable.GetString(6069))
                         ComboBoxQr.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6084))
+                    else if (key == StringTable.GetString(6084))
                         ComboBoxQt.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6103))
+                    else if (key == StringTable.GetString(6103))
                         SubjectBox.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6123))
+                    else if (key == StringTable.GetString(6123))
                         ComboBoxQp.Text = fields[1];
-                    else if (key == ResourceStrings.acs(6138))
+                    else if (key == StringTable.GetString(6138))
                         ComboBoxRd.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5643))
+                    else if (key == StringTable.GetString(5643))
                         ComboBoxRa.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5656))
+                    else if (key == StringTable.GetString(5656))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxQz.Checked = true;
                         else
                             CheckBoxQz.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5673))
+                    else if (key == StringTable.GetString(5673))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxQy.Checked = true;
                         else
                             CheckBoxQy.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5694))
+                    else if (key == StringTable.GetString(5694))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxQx.Checked = true;
                         else
                             CheckBoxQx.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5711))
+                    else if (key == StringTable.GetString(5711))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxQw.Checked = true;
                         else
                             CheckBoxQw.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5724))
+                    else if (key == StringTable.GetString(5724))
                         ChartTitleTextBox.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5718))
+                    else if (key == StringTable.GetString(5718))
                         ComboBoxNt.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5732))
+                    else if (key == StringTable.GetString(5732))
                         ComboBoxNx.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5751))
+                    else if (key == StringTable.GetString(5751))
                         ComboBoxNz.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5766))
+                    else if (key == StringTable.GetString(5766))
                         ComboBoxNw.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5779))
+                    else if (key == StringTable.GetString(5779))
                         ComboBoxOb.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5821))
+                    else if (key == StringTable.GetString(5821))
                         ComboBoxRp.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5811))
+                    else if (key == StringTable.GetString(5811))
                         ComboBoxRo.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5825))
+                    else if (key == StringTable.GetString(5825))
                     {
-                        if (fields[1] == ResourceStrings.acs(2400))
-                            ComboBoxSt.Text = ResourceStrings.acs(2428);
-                        else if (fields[1] == ResourceStrings.acs(2422))
-                            ComboBoxSt.Text = ResourceStrings.acs(2418);
+                        if (fields[1] == StringTable.GetString(2400))
+                            ComboBoxSt.Text = StringTable.GetString(2428);
+                        else if (fields[1] == StringTable.GetString(2422))
+                            ComboBoxSt.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSt.Text = ResourceStrings.acs(2442);
+                            ComboBoxSt.Text = StringTable.GetString(2442);
                     }
-                    else if (key == ResourceStrings.acs(5841))
+                    else if (key == StringTable.GetString(5841))
                     {
-                        if (fields[1] == ResourceStrings.acs(2400))
-                            ComboBoxSu.Text = ResourceStrings.acs(2428);
-                        else if (fields[1] == ResourceStrings.acs(2422))
-                            ComboBoxSu.Text = ResourceStrings.acs(2418);
+                        if (fields[1] == StringTable.GetString(2400))
+                            ComboBoxSu.Text = StringTable.GetString(2428);
+                        else if (fields[1] == StringTable.GetString(2422))
+                            ComboBoxSu.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSu.Text = ResourceStrings.acs(2442);
+                            ComboBoxSu.Text = StringTable.GetString(2442);
                     }
-                    else if (key == ResourceStrings.acs(5857))
+                    else if (key == StringTable.GetString(5857))
                         TextBoxOl.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5876))
+                    else if (key == StringTable.GetString(5876))
                         TextBoxOh.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5387))
+                    else if (key == StringTable.GetString(5387))
                         TextBoxOj.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5406))
+                    else if (key == StringTable.GetString(5406))
                         TextBoxOe.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5421))
+                    else if (key == StringTable.GetString(5421))
                         ComboBoxOw.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5433))
+                    else if (key == StringTable.GetString(5433))
                         TextBoxOv.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5454))
+                    else if (key == StringTable.GetString(5454))
                         ComboBoxOu.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5466))
+                    else if (key == StringTable.GetString(5466))
                         ComboBoxOt.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5478))
+                    else if (key == StringTable.GetString(5478))
                         TextBoxOx.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5495))
+                    else if (key == StringTable.GetString(5495))
                         ComboBoxOq.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5507))
+                    else if (key == StringTable.GetString(5507))
                         ComboBoxPi.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5549))
+                    else if (key == StringTable.GetString(5549))
                         ComboBoxPf.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5567))
+                    else if (key == StringTable.GetString(5567))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxPe.Checked = true;
                         else
                             CheckBoxPe.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5577))
+                    else if (key == StringTable.GetString(5577))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxPd.Checked = true;
                         else
                             CheckBoxPd.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5595))
+                    else if (key == StringTable.GetString(5595))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxPc.Checked = true;
                         else
                             CheckBoxPc.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5605))
+                    else if (key == StringTable.GetString(5605))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxPb.Checked = true;
                         else
                             CheckBoxPb.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(5623))
+                    else if (key == StringTable.GetString(5623))
                         TextBoxPm.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5130)) ComboBoxKl.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5144)) ComboBoxKn.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5163)) ComboBoxKo.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5178)) ComboBoxRs.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5191)) ComboBoxRu.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5201)) ComboBoxSa.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5223)) ComboBoxRz.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5237))
+                    else if (key == StringTable.GetString(5130)) ComboBoxKl.Text = fields[1];
+                    else if (key == StringTable.GetString(5144)) ComboBoxKn.Text = fields[1];
+                    else if (key == StringTable.GetString(5163)) ComboBoxKo.Text = fields[1];
+                    else if (key == StringTable.GetString(5178)) ComboBoxRs.Text = fields[1];
+                    else if (key == StringTable.GetString(5191)) ComboBoxRu.Text = fields[1];
+                    else if (key == StringTable.GetString(5201)) ComboBoxSa.Text = fields[1];
+                    else if (key == StringTable.GetString(5223)) ComboBoxRz.Text = fields[1];
+                    else if (key == StringTable.GetString(5237))
                     {
-                        if (fields[1] == ResourceStrings.acs(2400))
-                            ComboBoxSw.Text = ResourceStrings.acs(2428);
-                        else if (fields[1] == ResourceStrings.acs(2422))
-                            ComboBoxSw.Text = ResourceStrings.acs(2418);
+                        if (fields[1] == StringTable.GetString(2400))
+                            ComboBoxSw.Text = StringTable.GetString(2428);
+                        else if (fields[1] == StringTable.GetString(2422))
+                            ComboBoxSw.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSw.Text = ResourceStrings.acs(2442);
+                            ComboBoxSw.Text = StringTable.GetString(2442);
                     }
-                    else if (key == ResourceStrings.acs(5253))
+                    else if (key == StringTable.GetString(5253))
                     {
-                        if (fields[1] == ResourceStrings.acs(2400))
-                            ComboBoxSv.Text = ResourceStrings.acs(2428);
-                        else if (fields[1] == ResourceStrings.acs(2422))
-                            ComboBoxSv.Text = ResourceStrings.acs(2418);
+                        if (fields[1] == StringTable.GetString(2400))
+                            ComboBoxSv.Text = StringTable.GetString(2428);
+                        else if (fields[1] == StringTable.GetString(2422))
+                            ComboBoxSv.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSv.Text = ResourceStrings.acs(2442);
+                            ComboBoxSv.Text = StringTable.GetString(2442);
                     }
-                    else if (key == ResourceStrings.acs(5269))
+                    else if (key == StringTable.GetString(5269))
                         TextBoxKy.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5288))
+                    else if (key == StringTable.GetString(5288))
                         TextBoxKu.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5311))
+                    else if (key == StringTable.GetString(5311))
                         TextBoxKv.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5298))
+                    else if (key == StringTable.GetString(5298))
                         TextBoxKw.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5313))
+                    else if (key == StringTable.GetString(5313))
                         ComboBoxLd.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5357))
+                    else if (key == StringTable.GetString(5357))
                         TextBoxLf.Text = fields[1];
-                    else if (key == ResourceStrings.acs(5346))
+                    else if (key == StringTable.GetString(5346))
                         ComboBoxLg.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2830))
+                    else if (key == StringTable.GetString(2830))
                         ComboBoxLi.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2842))
+                    else if (key == StringTable.GetString(2842))
                         TextBoxLj.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2859))
+                    else if (key == StringTable.GetString(2859))
                         ComboBoxLe.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2871))
+                    else if (key == StringTable.GetString(2871))
                         ComboBoxLu.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2881))
+                    else if (key == StringTable.GetString(2881))
                         ComboBoxLr.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2899))
+                    else if (key == StringTable.GetString(2899))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxLq.Checked = true;
                         else
                             CheckBoxLq.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2941))
+                    else if (key == StringTable.GetString(2941))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxLp.Checked = true;
                         else
                             CheckBoxLp.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2959))
+                    else if (key == StringTable.GetString(2959))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxLo.Checked = true;
                         else
                             CheckBoxLo.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2969))
+                    else if (key == StringTable.GetString(2969))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxLn.Checked = true;
                         else
                             CheckBoxLn.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2987))
+                    else if (key == StringTable.GetString(2987))
                         TextBoxLw.Text = fields[1];
-                    else if (key == ResourceStrings.acs(3006))
+                    else if (key == StringTable.GetString(3006))
                         ComboBoxMe.Text = fields[1];
-                    else if (key == ResourceStrings.acs(3020))
+                    else if (key == StringTable.GetString(3020))
                         ComboBoxMg.Text = fields[1];
-                    else if (key == ResourceStrings.acs(3039))
+                    else if (key == StringTable.GetString(3039))
                         ComboBoxMi.Text = fields[1];
-                    else if (key == ResourceStrings.acs(3054))
+                    else if (key == StringTable.GetString(3054))
                         ComboBoxRv.Text = fields[1];
-                    else if (key == ResourceStrings.acs(3067))
+                    else if (key == StringTable.GetString(3067))
                         ComboBoxRx.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2565))
+                    else if (key == StringTable.GetString(2565))
                         ComboBoxSf.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2587))
+                    else if (key == StringTable.GetString(2587))
                         ComboBoxSe.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2601))
+                    else if (key == StringTable.GetString(2601))
                     {
-                        if (fields[1] == ResourceStrings.acs(2400))
-                            ComboBoxSy.Text = ResourceStrings.acs(2428);
-                        else if (fields[1] == ResourceStrings.acs(2422))
-                            ComboBoxSy.Text = ResourceStrings.acs(2418);
+                        if (fields[1] == StringTable.GetString(2400))
+                            ComboBoxSy.Text = StringTable.GetString(2428);
+                        else if (fields[1] == StringTable.GetString(2422))
+                            ComboBoxSy.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSy.Text = ResourceStrings.acs(2442);
+                            ComboBoxSy.Text = StringTable.GetString(2442);
                     }
-                    else if (key == ResourceStrings.acs(2617))
+                    else if (key == StringTable.GetString(2617))
                     {
-                        if (fields[1] == ResourceStrings.acs(2400))
-                            ComboBoxSx.Text = ResourceStrings.acs(2428);
-                        else if (fields[1] == ResourceStrings.acs(2422))
-                            ComboBoxSx.Text = ResourceStrings.acs(2418);
+                        if (fields[1] == StringTable.GetString(2400))
+                            ComboBoxSx.Text = StringTable.GetString(2428);
+                        else if (fields[1] == StringTable.GetString(2422))
+                            ComboBoxSx.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSx.Text = ResourceStrings.acs(2442);
+                            ComboBoxSx.Text = StringTable.GetString(2442);
                     }
-                    else if (key == ResourceStrings.acs(2633))
+                    else if (key == StringTable.GetString(2633))
                         TextBoxMn.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2652))
+                    else if (key == StringTable.GetString(2652))
                         TextBoxMp.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2643))
+                    else if (key == StringTable.GetString(2643))
                         TextBoxMm.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2662))
+                    else if (key == StringTable.GetString(2662))
                         TextBoxMq.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2677))
+                    else if (key == StringTable.GetString(2677))
                         ComboBoxNe.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2689))
+                    else if (key == StringTable.GetString(2689))
                         TextBoxNb.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2710))
+                    else if (key == StringTable.GetString(2710))
                         ComboBoxMy.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2722))
+                    else if (key == StringTable.GetString(2722))
                         ComboBoxNa.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2766))
+                    else if (key == StringTable.GetString(2766))
                         TextBoxMz.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2783))
+                    else if (key == StringTable.GetString(2783))
                         ComboBoxMv.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2795))
+                    else if (key == StringTable.GetString(2795))
                         ComboBoxNn.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2805))
+                    else if (key == StringTable.GetString(2805))
                         ComboBoxNk.Text = fields[1];
-                    else if (key == ResourceStrings.acs(2311))
+                    else if (key == StringTable.GetString(2311))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxNj.Checked = true;
                         else
                             CheckBoxNj.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2321))
+                    else if (key == StringTable.GetString(2321))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxNi.Checked = true;
                         else
                             CheckBoxNi.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2339))
+                    else if (key == StringTable.GetString(2339))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxNh.Checked = true;
                         else
                             CheckBoxNh.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2381))
+                    else if (key == StringTable.GetString(2381))
                     {
-                        if (fields[1] == ResourceStrings.acs(2386))
+                        if (fields[1] == StringTable.GetString(2386))
                             CheckBoxNg.Checked = true;
                         else
                             CheckBoxNg.Checked = false;
                     }
-                    else if (key == ResourceStrings.acs(2399))
+                    else if (key == StringTable.GetString(2399))
                         TextBoxNp.Text = fields[1];
                 }
             }

@@ -63,158 +63,158 @@ namespace ChaDiPlo_Imp
 
         private void ToggleLabelPi(object sender, EventArgs e)
         {
-            if (ComboBoxSt.Text == ResourceStrings.acs(2436)) { ComboBoxPi.Text = ResourceStrings.acs(2462); } else { ComboBoxPi.Text = ResourceStrings.acs(2459); }
+            if (ComboBoxSt.Text == StringTable.GetString(2436)) { ComboBoxPi.Text = StringTable.GetString(2462); } else { ComboBoxPi.Text = StringTable.GetString(2459); }
             RedrawPlotThree();
         }
 
         private void TogglePfText(object sender, EventArgs e)
         {
-            if (ComboBoxSu.Text == ResourceStrings.acs(2453)) { ComboBoxPf.Text = ResourceStrings.acs(2479); } else { ComboBoxPf.Text = ResourceStrings.acs(2472); }
+            if (ComboBoxSu.Text == StringTable.GetString(2453)) { ComboBoxPf.Text = StringTable.GetString(2479); } else { ComboBoxPf.Text = StringTable.GetString(2472); }
             RedrawPlotThree();
         }
 
         private void ToggleLuText(object sender, EventArgs e)
         {
-            if (ComboBoxSw.Text == ResourceStrings.acs(2474)) { ComboBoxLu.Text = ResourceStrings.acs(2492); } else { ComboBoxLu.Text = ResourceStrings.acs(2489); }
+            if (ComboBoxSw.Text == StringTable.GetString(2474)) { ComboBoxLu.Text = StringTable.GetString(2492); } else { ComboBoxLu.Text = StringTable.GetString(2489); }
             RedrawPlotOne();
         }
 
         private void ToggleLrText(object sender, EventArgs e)
         {
-            if (ComboBoxSv.Text == ResourceStrings.acs(2491)) { ComboBoxLr.Text = ResourceStrings.acs(2509); } else { ComboBoxLr.Text = ResourceStrings.acs(2510); }
+            if (ComboBoxSv.Text == StringTable.GetString(2491)) { ComboBoxLr.Text = StringTable.GetString(2509); } else { ComboBoxLr.Text = StringTable.GetString(2510); }
             RedrawPlotOne();
         }
 
         private void ToggleNnText(object sender, EventArgs e)
         {
-            if (ComboBoxSy.Text == ResourceStrings.acs(2504)) { ComboBoxNn.Text = ResourceStrings.acs(2498); } else { ComboBoxNn.Text = ResourceStrings.acs(2527); }
+            if (ComboBoxSy.Text == StringTable.GetString(2504)) { ComboBoxNn.Text = StringTable.GetString(2498); } else { ComboBoxNn.Text = StringTable.GetString(2527); }
             RedrawPlotTwo();
         }
 
         private void ToggleNkText(object sender, EventArgs e)
         {
-            if (ComboBoxSx.Text == ResourceStrings.acs(2521)) { ComboBoxNk.Text = ResourceStrings.acs(2515); } else { ComboBoxNk.Text = ResourceStrings.acs(2540); }
+            if (ComboBoxSx.Text == StringTable.GetString(2521)) { ComboBoxNk.Text = StringTable.GetString(2515); } else { ComboBoxNk.Text = StringTable.GetString(2540); }
             RedrawPlotTwo();
         }
 
         private void StoreDataName0(object sender, EventArgs e)
         {
             Data_name[0] = DataNameTextBox0.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2542)) { SelectedDataNameTextBox.Text = DataNameTextBox0.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2542)) { SelectedDataNameTextBox.Text = DataNameTextBox0.Text; }
         }
 
         private void StoreDataName1(object sender, EventArgs e)
         {
             Data_name[1] = DataNameTextBox1.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2536)) { SelectedDataNameTextBox.Text = DataNameTextBox1.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2536)) { SelectedDataNameTextBox.Text = DataNameTextBox1.Text; }
         }
 
         private void StoreDataName2(object sender, EventArgs e)
         {
             Data_name[2] = DataNameTextBox2.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2538)) { SelectedDataNameTextBox.Text = DataNameTextBox2.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2538)) { SelectedDataNameTextBox.Text = DataNameTextBox2.Text; }
         }
 
         private void StoreDataName3(object sender, EventArgs e)
         {
             Data_name[3] = DataNameTextBox3.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2532)) { SelectedDataNameTextBox.Text = DataNameTextBox3.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2532)) { SelectedDataNameTextBox.Text = DataNameTextBox3.Text; }
         }
 
         private void StoreDataName4(object sender, EventArgs e)
         {
             Data_name[4] = DataNameTextBox4.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2534)) { SelectedDataNameTextBox.Text = DataNameTextBox4.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2534)) { SelectedDataNameTextBox.Text = DataNameTextBox4.Text; }
         }
 
         private void StoreDataName5(object sender, EventArgs e)
         {
             Data_name[5] = DataNameTextBox5.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2528)) { SelectedDataNameTextBox.Text = DataNameTextBox5.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2528)) { SelectedDataNameTextBox.Text = DataNameTextBox5.Text; }
         }
 
         private void StoreDataName6(object sender, EventArgs e)
         {
             Data_name[6] = DataNameTextBox6.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2530)) { SelectedDataNameTextBox.Text = DataNameTextBox6.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2530)) { SelectedDataNameTextBox.Text = DataNameTextBox6.Text; }
         }
 
         private void StoreDataName7(object sender, EventArgs e)
         {
             Data_name[7] = DataNameTextBox7.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2556)) { SelectedDataNameTextBox.Text = DataNameTextBox7.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2556)) { SelectedDataNameTextBox.Text = DataNameTextBox7.Text; }
         }
 
         private void StoreDataName8(object sender, EventArgs e)
         {
             Data_name[8] = DataNameTextBox8.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2558)) { SelectedDataNameTextBox.Text = DataNameTextBox8.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2558)) { SelectedDataNameTextBox.Text = DataNameTextBox8.Text; }
         }
 
         private void StoreDataName9(object sender, EventArgs e)
         {
             Data_name[9] = DataNameTextBox9.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2552)) { SelectedDataNameTextBox.Text = DataNameTextBox9.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2552)) { SelectedDataNameTextBox.Text = DataNameTextBox9.Text; }
         }
 
         private void StoreDataName10(object sender, EventArgs e)
         {
             Data_name[10] = DataNameTextBox10.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2549)) { SelectedDataNameTextBox.Text = DataNameTextBox10.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2549)) { SelectedDataNameTextBox.Text = DataNameTextBox10.Text; }
         }
 
         private void StoreDataName11(object sender, EventArgs e)
         {
             Data_name[11] = DataNameTextBox11.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2550)) { SelectedDataNameTextBox.Text = DataNameTextBox11.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2550)) { SelectedDataNameTextBox.Text = DataNameTextBox11.Text; }
         }
 
         private void StoreDataName12(object sender, EventArgs e)
         {
             Data_name[12] = DataNameTextBox12.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2547)) { SelectedDataNameTextBox.Text = DataNameTextBox12.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2547)) { SelectedDataNameTextBox.Text = DataNameTextBox12.Text; }
         }
 
         private void StoreDataName13(object sender, EventArgs e)
         {
             Data_name[13] = DataNameTextBox13.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2060)) { SelectedDataNameTextBox.Text = DataNameTextBox13.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2060)) { SelectedDataNameTextBox.Text = DataNameTextBox13.Text; }
         }
 
         private void StoreDataName14(object sender, EventArgs e)
         {
             Data_name[14] = DataNameTextBox14.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2057)) { SelectedDataNameTextBox.Text = DataNameTextBox14.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2057)) { SelectedDataNameTextBox.Text = DataNameTextBox14.Text; }
         }
 
         private void StoreDataName15(object sender, EventArgs e)
         {
             Data_name[15] = DataNameTextBox15.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2058)) { SelectedDataNameTextBox.Text = DataNameTextBox15.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2058)) { SelectedDataNameTextBox.Text = DataNameTextBox15.Text; }
         }
 
         private void StoreDataName16(object sender, EventArgs e)
         {
             Data_name[16] = DataNameTextBox16.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2055)) { SelectedDataNameTextBox.Text = DataNameTextBox16.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2055)) { SelectedDataNameTextBox.Text = DataNameTextBox16.Text; }
         }
 
         private void StoreDataName17(object sender, EventArgs e)
         {
             Data_name[17] = DataNameTextBox17.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2048)) { SelectedDataNameTextBox.Text = DataNameTextBox17.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2048)) { SelectedDataNameTextBox.Text = DataNameTextBox17.Text; }
         }
 
         private void StoreDataName18(object sender, EventArgs e)
         {
             Data_name[18] = DataNameTextBox18.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2077)) { SelectedDataNameTextBox.Text = DataNameTextBox18.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2077)) { SelectedDataNameTextBox.Text = DataNameTextBox18.Text; }
         }
 
         private void StoreDataName19(object sender, EventArgs e)
         {
             Data_name[19] = DataNameTextBox19.Text;
-            if (Data_N_cmbx.Text == ResourceStrings.acs(2078)) { SelectedDataNameTextBox.Text = DataNameTextBox19.Text; }
+            if (Data_N_cmbx.Text == StringTable.GetString(2078)) { SelectedDataNameTextBox.Text = DataNameTextBox19.Text; }
         }
 
         private void SelectColorPad1(object sender, EventArgs e)

@@ -16,8 +16,8 @@ namespace ChaDiPlo_Imp
         private void RedrawPlot(int index)
         {
             if (LineIndexes[index] < 0) return;
-            if (ComboBoxSf.Text == ResourceStrings.Get(11611)) return;
-            if (ComboBoxSe.Text == ResourceStrings.Get(11611)) return;
+            if (ComboBoxSf.Text == StringTable.GetString(11611)) return;
+            if (ComboBoxSe.Text == StringTable.GetString(11611)) return;
             if (CountSeriesOfKind(index, ComboBoxSf.Text) < 1) return; // does x axis have any data at all?
             if (CountSeriesOfKind(index, ComboBoxSe.Text) < 1) return; // does y axis have any data at all?
 
@@ -28,7 +28,7 @@ namespace ChaDiPlo_Imp
 
             for (int count = 0; count < ValueData[index].Length; count++)
             {
-                string caption; if (Plot_mode_S_rbt.Checked == true) { caption = (count + 1).ToString() + ResourceStrings.Get(11606); }
+                string caption; if (Plot_mode_S_rbt.Checked == true) { caption = (count + 1).ToString() + StringTable.GetString(11606); }
                 else if (cursor == 0) { caption = Data_name[index]; }
                 else { caption = null; }
 
@@ -56,7 +56,7 @@ namespace ChaDiPlo_Imp
             {
                 if (!string.IsNullOrEmpty(TextBoxMn.Text))
                 {
-                    if (ComboBoxSy.Text != ResourceStrings.Get(11631)) { x_left = Convert.ToDouble(TextBoxMn.Text); }
+                    if (ComboBoxSy.Text != StringTable.GetString(11631)) { x_left = Convert.ToDouble(TextBoxMn.Text); }
                     else if (Convert.ToDouble(TextBoxMn.Text) > 0) { x_left = Math.Log10(Convert.ToDouble(TextBoxMn.Text)); }
                     else { TextBoxMn.Clear(); }
                 }
@@ -66,7 +66,7 @@ namespace ChaDiPlo_Imp
             {
                 if (!string.IsNullOrEmpty(TextBoxMp.Text))
                 {
-                    if (ComboBoxSy.Text != ResourceStrings.Get(11631)) { x_right = Convert.ToDouble(TextBoxMp.Text); }
+                    if (ComboBoxSy.Text != StringTable.GetString(11631)) { x_right = Convert.ToDouble(TextBoxMp.Text); }
                     else if (Convert.ToDouble(TextBoxMp.Text) > 0) { x_right = Math.Log10(Convert.ToDouble(TextBoxMp.Text)); }
                     else { TextBoxMp.Clear(); }
                 }
@@ -76,7 +76,7 @@ namespace ChaDiPlo_Imp
             {
                 if (!string.IsNullOrEmpty(TextBoxMm.Text))
                 {
-                    if (ComboBoxSx.Text != ResourceStrings.Get(11631)) { y_down = Convert.ToDouble(TextBoxMm.Text); }
+                    if (ComboBoxSx.Text != StringTable.GetString(11631)) { y_down = Convert.ToDouble(TextBoxMm.Text); }
                     else if (Convert.ToDouble(TextBoxMm.Text) > 0) { y_down = Math.Log10(Convert.ToDouble(TextBoxMm.Text)); }
                     else { TextBoxMm.Clear(); }
                 }
@@ -86,7 +86,7 @@ namespace ChaDiPlo_Imp
             {
                 if (!string.IsNullOrEmpty(TextBoxMq.Text))
                 {
-                    if (ComboBoxSx.Text != ResourceStrings.Get(11631)) { y_top = Convert.ToDouble(TextBoxMq.Text); }
+                    if (ComboBoxSx.Text != StringTable.GetString(11631)) { y_top = Convert.ToDouble(TextBoxMq.Text); }
                     else if (Convert.ToDouble(TextBoxMq.Text) > 0) { y_top = Math.Log10(Convert.ToDouble(TextBoxMq.Text)); }
                     else { TextBoxMq.Clear(); }
                 }
@@ -95,7 +95,7 @@ namespace ChaDiPlo_Imp
 
             plotTwo.Plot.SetAxisLimits(x_left, x_right, y_down, y_top);
 
-            if (ComboBoxMe.Text != ResourceStrings.Get(11611)) { plotTwo.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = Convert.ToInt32(legendTwoFontSize.Text); SetAlignmentFromText(ComboBoxMe.Text); plotTwo.Plot.Legend(true, legendAlignment); }
+            if (ComboBoxMe.Text != StringTable.GetString(11611)) { plotTwo.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = Convert.ToInt32(legendTwoFontSize.Text); SetAlignmentFromText(ComboBoxMe.Text); plotTwo.Plot.Legend(true, legendAlignment); }
             else { plotTwo.Plot.Legend(false, ScottPlot.Alignment.LowerRight); }
 
             if (!string.IsNullOrEmpty(TextBoxNb.Text)) { plotTwo.Plot.XAxis.Label(TextBoxNb.Text, size: Convert.ToInt32(ComboBoxNe.Text)); }
@@ -131,10 +131,10 @@ namespace ChaDiPlo_Imp
             if (CheckBoxNg.Checked) { plotTwo.Plot.YAxis.Ticks(true, true, true); }
             else { plotTwo.Plot.YAxis.Ticks(true, false, true); }
 
-            if (ComboBoxSy.Text == ResourceStrings.Get(11617)) { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: true); }
+            if (ComboBoxSy.Text == StringTable.GetString(11617)) { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: true); }
             else { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: false); }
 
-            if (ComboBoxSx.Text == ResourceStrings.Get(11617)) { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: true); }
+            if (ComboBoxSx.Text == StringTable.GetString(11617)) { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: true); }
             else { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: false); }
 
             // "graph's title"
@@ -142,21 +142,21 @@ namespace ChaDiPlo_Imp
             else { plotTwo.Plot.Title("", bold: true); }
 
             // "logscale"
-            if (ComboBoxSy.Text == ResourceStrings.Get(11631))
+            if (ComboBoxSy.Text == StringTable.GetString(11631))
             {
                 plotTwo.Plot.XAxis.TickLabelFormat(FormatPowerOfTenLabel);
                 plotTwo.Plot.XAxis.MinorLogScale(true, true, Convert.ToInt32(ComboBoxNn.Text));
             }
             else { plotTwo.Plot.XAxis.MinorLogScale(false, true);
-                   plotTwo.Plot.XAxis.TickLabelFormat(ResourceStrings.Get(11641), false); }
+                   plotTwo.Plot.XAxis.TickLabelFormat(StringTable.GetString(11641), false); }
 
-            if (ComboBoxSx.Text == ResourceStrings.Get(11631))
+            if (ComboBoxSx.Text == StringTable.GetString(11631))
             {
                 plotTwo.Plot.YAxis.TickLabelFormat(FormatPowerOfTenValue);
                 plotTwo.Plot.YAxis.MinorLogScale(true, true, Convert.ToInt32(ComboBoxNk.Text));
             }
             else { plotTwo.Plot.YAxis.MinorLogScale(false, true);
-                   plotTwo.Plot.YAxis.TickLabelFormat(ResourceStrings.Get(11641), false); }
+                   plotTwo.Plot.YAxis.TickLabelFormat(StringTable.GetString(11641), false); }
 
             plotTwo.Render();
         }
@@ -166,7 +166,7 @@ namespace ChaDiPlo_Imp
 
         private void ConfirmAndReset(object sender, EventArgs e)
         {
-            DialogResult if_update = MessageBox.Show(ResourceStrings.Get(11633), ResourceStrings.Get(11710), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult if_update = MessageBox.Show(StringTable.GetString(11633), StringTable.GetString(11710), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             switch (if_update)
             {
@@ -197,7 +197,7 @@ namespace ChaDiPlo_Imp
 
             Loaded_FN = -1;
 
-            Data_N_cmbx.Text = ResourceStrings.Get(11703);     // before the boxes are emptied: LoadSelectedEntry fills them from the old entry
+            Data_N_cmbx.Text = StringTable.GetString(11703);     // before the boxes are emptied: LoadSelectedEntry fills them from the old entry
 
             statusTextBox1.ResetText();
             statusTextBox2.ResetText();
@@ -208,48 +208,48 @@ namespace ChaDiPlo_Imp
             System.Array.Clear(CycleNames, 0, CycleNames.Length);
             System.Array.Clear(Plot_cycle_N, 0, Plot_cycle_N.Length);
 
-            Assigned_Color_Single_string[0] = ResourceStrings.Get(11697);
-            Assigned_Color_Single_string[1] = ResourceStrings.Get(11721);
-            Assigned_Color_Single_string[2] = ResourceStrings.Get(11713);
-            Assigned_Color_Single_string[3] = ResourceStrings.Get(11737);
-            Assigned_Color_Single_string[4] = ResourceStrings.Get(11729);
-            Assigned_Color_Single_string[5] = ResourceStrings.Get(11753);
-            Assigned_Color_Single_string[6] = ResourceStrings.Get(11745);
-            Assigned_Color_Single_string[7] = ResourceStrings.Get(11769);
-            Assigned_Color_Single_string[8] = ResourceStrings.Get(11761);
-            Assigned_Color_Single_string[9] = ResourceStrings.Get(11273);
-            Assigned_Color_Single_string[10] = ResourceStrings.Get(11265);
-            Assigned_Color_Single_string[11] = ResourceStrings.Get(11289);
-            Assigned_Color_Single_string[12] = ResourceStrings.Get(11281);
-            Assigned_Color_Single_string[13] = ResourceStrings.Get(11305);
-            Assigned_Color_Single_string[14] = ResourceStrings.Get(11297);
-            Assigned_Color_Single_string[15] = ResourceStrings.Get(11321);
-            Assigned_Color_Single_string[16] = ResourceStrings.Get(11313);
-            Assigned_Color_Single_string[17] = ResourceStrings.Get(11337);
-            Assigned_Color_Single_string[18] = ResourceStrings.Get(11329);
-            Assigned_Color_Single_string[19] = ResourceStrings.Get(11353);
+            Assigned_Color_Single_string[0] = StringTable.GetString(11697);
+            Assigned_Color_Single_string[1] = StringTable.GetString(11721);
+            Assigned_Color_Single_string[2] = StringTable.GetString(11713);
+            Assigned_Color_Single_string[3] = StringTable.GetString(11737);
+            Assigned_Color_Single_string[4] = StringTable.GetString(11729);
+            Assigned_Color_Single_string[5] = StringTable.GetString(11753);
+            Assigned_Color_Single_string[6] = StringTable.GetString(11745);
+            Assigned_Color_Single_string[7] = StringTable.GetString(11769);
+            Assigned_Color_Single_string[8] = StringTable.GetString(11761);
+            Assigned_Color_Single_string[9] = StringTable.GetString(11273);
+            Assigned_Color_Single_string[10] = StringTable.GetString(11265);
+            Assigned_Color_Single_string[11] = StringTable.GetString(11289);
+            Assigned_Color_Single_string[12] = StringTable.GetString(11281);
+            Assigned_Color_Single_string[13] = StringTable.GetString(11305);
+            Assigned_Color_Single_string[14] = StringTable.GetString(11297);
+            Assigned_Color_Single_string[15] = StringTable.GetString(11321);
+            Assigned_Color_Single_string[16] = StringTable.GetString(11313);
+            Assigned_Color_Single_string[17] = StringTable.GetString(11337);
+            Assigned_Color_Single_string[18] = StringTable.GetString(11329);
+            Assigned_Color_Single_string[19] = StringTable.GetString(11353);
 
 
-            Assigned_Color_string[0] = ResourceStrings.Get(11697);
-            Assigned_Color_string[1] = ResourceStrings.Get(11721);
-            Assigned_Color_string[2] = ResourceStrings.Get(11713);
-            Assigned_Color_string[3] = ResourceStrings.Get(11737);
-            Assigned_Color_string[4] = ResourceStrings.Get(11729);
-            Assigned_Color_string[5] = ResourceStrings.Get(11753);
-            Assigned_Color_string[6] = ResourceStrings.Get(11745);
-            Assigned_Color_string[7] = ResourceStrings.Get(11769);
-            Assigned_Color_string[8] = ResourceStrings.Get(11761);
-            Assigned_Color_string[9] = ResourceStrings.Get(11273);
-            Assigned_Color_string[10] = ResourceStrings.Get(11265);
-            Assigned_Color_string[11] = ResourceStrings.Get(11289);
-            Assigned_Color_string[12] = ResourceStrings.Get(11281);
-            Assigned_Color_string[13] = ResourceStrings.Get(11305);
-            Assigned_Color_string[14] = ResourceStrings.Get(11297);
-            Assigned_Color_string[15] = ResourceStrings.Get(11321);
-            Assigned_Color_string[16] = ResourceStrings.Get(11313);
-            Assigned_Color_string[17] = ResourceStrings.Get(11337);
-            Assigned_Color_string[18] = ResourceStrings.Get(11329);
-            Assigned_Color_string[19] = ResourceStrings.Get(11353);
+            Assigned_Color_string[0] = StringTable.GetString(11697);
+            Assigned_Color_string[1] = StringTable.GetString(11721);
+            Assigned_Color_string[2] = StringTable.GetString(11713);
+            Assigned_Color_string[3] = StringTable.GetString(11737);
+            Assigned_Color_string[4] = StringTable.GetString(11729);
+            Assigned_Color_string[5] = StringTable.GetString(11753);
+            Assigned_Color_string[6] = StringTable.GetString(11745);
+            Assigned_Color_string[7] = StringTable.GetString(11769);
+            Assigned_Color_string[8] = StringTable.GetString(11761);
+            Assigned_Color_string[9] = StringTable.GetString(11273);
+            Assigned_Color_string[10] = StringTable.GetString(11265);
+            Assigned_Color_string[11] = StringTable.GetString(11289);
+            Assigned_Color_string[12] = StringTable.GetString(11281);
+            Assigned_Color_string[13] = StringTable.GetString(11305);
+            Assigned_Color_string[14] = StringTable.GetString(11297);
+            Assigned_Color_string[15] = StringTable.GetString(11321);
+            Assigned_Color_string[16] = StringTable.GetString(11313);
+            Assigned_Color_string[17] = StringTable.GetString(11337);
+            Assigned_Color_string[18] = StringTable.GetString(11329);
+            Assigned_Color_string[19] = StringTable.GetString(11353);
 
 
             Assigned_cl_1_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[0]);
@@ -321,7 +321,7 @@ namespace ChaDiPlo_Imp
             {
                 foreach (var part in parts.ToList())
                 {
-                    if (part.IndexOf(ResourceStrings.Get(11345)) != -1)
+                    if (part.IndexOf(StringTable.GetString(11345)) != -1)
                     {
                         string[] bounds = part.ToString().Split('-');
                         if (bounds.Length != 2) { errorCount++; }
@@ -336,7 +336,7 @@ namespace ChaDiPlo_Imp
 
             if (errorCount > 0)
             {
-                MessageBox.Show(ResourceStrings.Get(11347));
+                MessageBox.Show(StringTable.GetString(11347));
                 return errorCount;
             }
 
@@ -346,13 +346,13 @@ namespace ChaDiPlo_Imp
             {
                 if (indexes[position] == indexes[position + 1])
                 {
-                    MessageBox.Show(ResourceStrings.Get(11448) + (indexes[position] + 1).ToString() + ResourceStrings.Get(11486));
+                    MessageBox.Show(StringTable.GetString(11448) + (indexes[position] + 1).ToString() + StringTable.GetString(11486));
                     errorCount++;
                     return errorCount;
                 }
             }
 
-            if (indexes.Count > 0 && indexes[0] < 0) { MessageBox.Show(ResourceStrings.Get(8998)); errorCount++; return errorCount; } // a zero entry gives a negative index
+            if (indexes.Count > 0 && indexes[0] < 0) { MessageBox.Show(StringTable.GetString(8998)); errorCount++; return errorCount; } // a zero entry gives a negative index
 
             return errorCount;
         }

@@ -37,18 +37,18 @@ namespace ChaDiPlo_Imp
 
             bool CopySelected(string item, string scale, double[] target)
             {
-                bool logScale = scale == ResourceStrings.acs(29999);
+                bool logScale = scale == StringTable.GetString(29999);
                 double[][][] source;
                 bool positiveOnly;
-                if (item == ResourceStrings.acs(29954)) { source = ValueData; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(29972)) { source = AverageSeries; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(29968)) { source = PeakSeries; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(29985)) { source = MinSeries; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(30015)) { source = MaxSeries; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(30007)) { source = SumData; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(30003)) { source = RangeSeries; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(30030)) { source = PeakData; positiveOnly = logScale; }
-                else if (item == ResourceStrings.acs(30021)) { source = IntegralData; positiveOnly = logScale; }
+                if (item == StringTable.GetString(29954)) { source = ValueData; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(29972)) { source = AverageSeries; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(29968)) { source = PeakSeries; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(29985)) { source = MinSeries; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(30015)) { source = MaxSeries; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(30007)) { source = SumData; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(30003)) { source = RangeSeries; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(30030)) { source = PeakData; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(30021)) { source = IntegralData; positiveOnly = logScale; }
                 else return true;
 
                 for (int i = 0; i < target.Length; i++)
@@ -72,22 +72,22 @@ namespace ChaDiPlo_Imp
                 valid = 0;
             }
 
-            if (ComboBoxSy.Text == ResourceStrings.acs(29999))
+            if (ComboBoxSy.Text == StringTable.GetString(29999))
             {
                 state.Buffer = state.Buffer.Select(value => Math.Log10(value)).ToArray();
             }
-            if (ComboBoxSx.Text == ResourceStrings.acs(29999))
+            if (ComboBoxSx.Text == StringTable.GetString(29999))
             {
                 state.Values = state.Values.Select(value => Math.Log10(value)).ToArray();
             }
-            if (ComboBoxSy.Text == ResourceStrings.acs(30045))
+            if (ComboBoxSy.Text == StringTable.GetString(30045))
             {
                 for (int i = 0; i < state.Buffer.Length; i++)
                 {
                     state.Buffer[i] = state.Buffer[i] * -1d;
                 }
             }
-            if (ComboBoxSx.Text == ResourceStrings.acs(30045))
+            if (ComboBoxSx.Text == StringTable.GetString(30045))
             {
                 for (int i = 0; i < state.Values.Length; i++)
                 {
@@ -106,7 +106,7 @@ namespace ChaDiPlo_Imp
 
         internal static string FormatPowerOfTenLabel(double exponent)
         {
-            return Math.Pow(10d, exponent).ToString(ResourceStrings.acs(30037));
+            return Math.Pow(10d, exponent).ToString(StringTable.GetString(30037));
         }
 
         internal static string FormatPowerOfTenValue(double set_Y_range)
@@ -138,16 +138,16 @@ namespace ChaDiPlo_Imp
                         continue;
                     }
 
-                    ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(30057)];
+                    ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30057)];
                     int column = export.StartRow * 2 - 1;
                     sheet.Cells[30, column, 30, column + 1].Merge = true;
                     sheet.Cells[30, column].Value = Data_name[set];
                     sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
                     sheet.Cells[31, column].Value = SubjectBox.Text;
                     sheet.Cells[31, column + 1].Value = TextBoxQl.Text;
-                    sheet.Cells[32, column].Value = ResourceStrings.acs(30078);
+                    sheet.Cells[32, column].Value = StringTable.GetString(30078);
                     sheet.Cells[32, column + 1].Value = cycle + 1;
-                    sheet.Cells[33, column].Value = ResourceStrings.acs(30070);
+                    sheet.Cells[33, column].Value = StringTable.GetString(30070);
                     sheet.Cells[33, column + 1].Value = ValueData[set][cycle].Length;
                     for (int i = 0; i < ValueData[set][cycle].Length; i++)
                     {
@@ -187,7 +187,7 @@ namespace ChaDiPlo_Imp
                         continue;
                     }
 
-                    ExcelWorksheet sheet = package.Workbook.Worksheets[ResourceStrings.acs(30088)];
+                    ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30088)];
                     int column = export.EndRow * 2 - 1;
                     int length = ValueData[record.Index][cycle.Offset].Length;
                     sheet.Cells[30, column, 30, column + 1].Merge = true;
@@ -195,9 +195,9 @@ namespace ChaDiPlo_Imp
                     sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
                     sheet.Cells[31, column].Value = SubjectBox.Text;
                     sheet.Cells[31, column + 1].Value = TextBoxQl.Text;
-                    sheet.Cells[32, column].Value = ResourceStrings.acs(30108);
+                    sheet.Cells[32, column].Value = StringTable.GetString(30108);
                     sheet.Cells[32, column + 1].Value = cycle.Offset + 1;
-                    sheet.Cells[33, column].Value = ResourceStrings.acs(30100);
+                    sheet.Cells[33, column].Value = StringTable.GetString(30100);
                     sheet.Cells[33, column + 1].Value = length;
 
                     double[] yValues = new double[length];

@@ -11,381 +11,381 @@ namespace ChaDiPlo_Imp
 	{
 		using (SaveFileDialog dialog = new SaveFileDialog())
 		{
-			dialog.FileName = StringTable.acs(9945);
+			dialog.FileName = StringTable.GetString(9945);
 			string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
 			dialog.InitialDirectory = Path.GetDirectoryName(baseDirectory);
-			dialog.Filter = StringTable.acs(9957);
+			dialog.Filter = StringTable.GetString(9957);
 			dialog.FilterIndex = 1;
-			dialog.Title = StringTable.acs(9514);
+			dialog.Title = StringTable.GetString(9514);
 			dialog.RestoreDirectory = true;
 			if (dialog.ShowDialog() != DialogResult.OK)
 			{
 				return;
 			}
-			using (StreamWriter writer = new StreamWriter(dialog.FileName, false, Encoding.GetEncoding(StringTable.acs(9558))))
+			using (StreamWriter writer = new StreamWriter(dialog.FileName, false, Encoding.GetEncoding(StringTable.GetString(9558))))
 			{
-				writer.WriteLine(StringTable.acs(9580));
-				writer.WriteLine(StringTable.acs(9612) + Width.ToString() + StringTable.acs(9603) + Height.ToString());
+				writer.WriteLine(StringTable.GetString(9580));
+				writer.WriteLine(StringTable.GetString(9612) + Width.ToString() + StringTable.GetString(9603) + Height.ToString());
 				if (RadioOptionThree.Checked)
 				{
-					writer.WriteLine(StringTable.acs(9629));
+					writer.WriteLine(StringTable.GetString(9629));
 				}
 				else if (RadioOptionTwo.Checked)
 				{
-					writer.WriteLine(StringTable.acs(9617));
+					writer.WriteLine(StringTable.GetString(9617));
 				}
 				else if (RadioOptionSeven.Checked)
 				{
-					writer.WriteLine(StringTable.acs(9637));
+					writer.WriteLine(StringTable.GetString(9637));
 				}
 				else if (RadioOptionOne.Checked)
 				{
-					writer.WriteLine(StringTable.acs(9657));
+					writer.WriteLine(StringTable.GetString(9657));
 				}
 				else if (RadioOptionSix.Checked)
 				{
-					writer.WriteLine(StringTable.acs(9677));
+					writer.WriteLine(StringTable.GetString(9677));
 				}
 				else if (RadioOptionFive.Checked)
 				{
-					writer.WriteLine(StringTable.acs(9665));
+					writer.WriteLine(StringTable.GetString(9665));
 				}
 				else if (RadioOptionFour.Checked)
 				{
-					writer.WriteLine(StringTable.acs(9685));
+					writer.WriteLine(StringTable.GetString(9685));
 				}
-				writer.WriteLine(StringTable.acs(9705) + TitleTextBox.Text);
-				writer.WriteLine(StringTable.acs(9727) + Assigned_Color_Single_string[0]);
-				writer.WriteLine(StringTable.acs(9712) + Assigned_Color_Single_string[1]);
-				writer.WriteLine(StringTable.acs(9221) + Assigned_Color_Single_string[2]);
-				writer.WriteLine(StringTable.acs(9246) + Assigned_Color_Single_string[3]);
-				writer.WriteLine(StringTable.acs(9235) + Assigned_Color_Single_string[4]);
-				writer.WriteLine(StringTable.acs(9252) + Assigned_Color_Single_string[5]);
-				writer.WriteLine(StringTable.acs(9273) + Assigned_Color_Single_string[6]);
-				writer.WriteLine(StringTable.acs(9266) + Assigned_Color_Single_string[7]);
-				writer.WriteLine(StringTable.acs(9287) + Assigned_Color_Single_string[8]);
-				writer.WriteLine(StringTable.acs(9304) + Assigned_Color_Single_string[9]);
-				writer.WriteLine(StringTable.acs(9324) + Assigned_Color_Single_string[10]);
-				writer.WriteLine(StringTable.acs(9312) + Assigned_Color_Single_string[11]);
-				writer.WriteLine(StringTable.acs(9332) + Assigned_Color_Single_string[12]);
-				writer.WriteLine(StringTable.acs(9352) + Assigned_Color_Single_string[13]);
-				writer.WriteLine(StringTable.acs(9372) + Assigned_Color_Single_string[14]);
-				writer.WriteLine(StringTable.acs(9360) + Assigned_Color_Single_string[15]);
-				writer.WriteLine(StringTable.acs(9380) + Assigned_Color_Single_string[16]);
-				writer.WriteLine(StringTable.acs(9400) + Assigned_Color_Single_string[17]);
-				writer.WriteLine(StringTable.acs(9420) + Assigned_Color_Single_string[18]);
-				writer.WriteLine(StringTable.acs(9408) + Assigned_Color_Single_string[19]);
-				writer.WriteLine(StringTable.acs(9428) + Assigned_Color_string[0]);
-				writer.WriteLine(StringTable.acs(9449) + Assigned_Color_string[1]);
-				writer.WriteLine(StringTable.acs(9442) + Assigned_Color_string[2]);
-				writer.WriteLine(StringTable.acs(9463) + Assigned_Color_string[3]);
-				writer.WriteLine(StringTable.acs(6920) + Assigned_Color_string[4]);
-				writer.WriteLine(StringTable.acs(6941) + Assigned_Color_string[5]);
-				writer.WriteLine(StringTable.acs(6934) + Assigned_Color_string[6]);
-				writer.WriteLine(StringTable.acs(6955) + Assigned_Color_string[7]);
-				writer.WriteLine(StringTable.acs(6972) + Assigned_Color_string[8]);
-				writer.WriteLine(StringTable.acs(6961) + Assigned_Color_string[9]);
-				writer.WriteLine(StringTable.acs(6981) + Assigned_Color_string[10]);
-				writer.WriteLine(StringTable.acs(7001) + Assigned_Color_string[11]);
-				writer.WriteLine(StringTable.acs(7021) + Assigned_Color_string[12]);
-				writer.WriteLine(StringTable.acs(7009) + Assigned_Color_string[13]);
-				writer.WriteLine(StringTable.acs(7029) + Assigned_Color_string[14]);
-				writer.WriteLine(StringTable.acs(7049) + Assigned_Color_string[15]);
-				writer.WriteLine(StringTable.acs(7069) + Assigned_Color_string[16]);
-				writer.WriteLine(StringTable.acs(7057) + Assigned_Color_string[17]);
-				writer.WriteLine(StringTable.acs(7077) + Assigned_Color_string[18]);
-				writer.WriteLine(StringTable.acs(7097) + Assigned_Color_string[19]);
-				writer.WriteLine(StringTable.acs(7117));
-				writer.WriteLine(StringTable.acs(7106) + ComboBoxPq.Text);
-				writer.WriteLine(StringTable.acs(7126) + ComboBoxPu.Text);
-				writer.WriteLine(StringTable.acs(7143) + ComboBoxPw.Text);
-				writer.WriteLine(StringTable.acs(7156) + ComboBoxPv.Text);
-				writer.WriteLine(StringTable.acs(6663) + ComboBoxPy.Text);
-				writer.WriteLine(StringTable.acs(6679) + TextBoxQb.Text);
-				writer.WriteLine(StringTable.acs(6696) + TextBoxQi.Text);
-				writer.WriteLine(StringTable.acs(6717) + TextBoxQc.Text);
-				writer.WriteLine(StringTable.acs(6710) + TextBoxQe.Text);
+				writer.WriteLine(StringTable.GetString(9705) + TitleTextBox.Text);
+				writer.WriteLine(StringTable.GetString(9727) + Assigned_Color_Single_string[0]);
+				writer.WriteLine(StringTable.GetString(9712) + Assigned_Color_Single_string[1]);
+				writer.WriteLine(StringTable.GetString(9221) + Assigned_Color_Single_string[2]);
+				writer.WriteLine(StringTable.GetString(9246) + Assigned_Color_Single_string[3]);
+				writer.WriteLine(StringTable.GetString(9235) + Assigned_Color_Single_string[4]);
+				writer.WriteLine(StringTable.GetString(9252) + Assigned_Color_Single_string[5]);
+				writer.WriteLine(StringTable.GetString(9273) + Assigned_Color_Single_string[6]);
+				writer.WriteLine(StringTable.GetString(9266) + Assigned_Color_Single_string[7]);
+				writer.WriteLine(StringTable.GetString(9287) + Assigned_Color_Single_string[8]);
+				writer.WriteLine(StringTable.GetString(9304) + Assigned_Color_Single_string[9]);
+				writer.WriteLine(StringTable.GetString(9324) + Assigned_Color_Single_string[10]);
+				writer.WriteLine(StringTable.GetString(9312) + Assigned_Color_Single_string[11]);
+				writer.WriteLine(StringTable.GetString(9332) + Assigned_Color_Single_string[12]);
+				writer.WriteLine(StringTable.GetString(9352) + Assigned_Color_Single_string[13]);
+				writer.WriteLine(StringTable.GetString(9372) + Assigned_Color_Single_string[14]);
+				writer.WriteLine(StringTable.GetString(9360) + Assigned_Color_Single_string[15]);
+				writer.WriteLine(StringTable.GetString(9380) + Assigned_Color_Single_string[16]);
+				writer.WriteLine(StringTable.GetString(9400) + Assigned_Color_Single_string[17]);
+				writer.WriteLine(StringTable.GetString(9420) + Assigned_Color_Single_string[18]);
+				writer.WriteLine(StringTable.GetString(9408) + Assigned_Color_Single_string[19]);
+				writer.WriteLine(StringTable.GetString(9428) + Assigned_Color_string[0]);
+				writer.WriteLine(StringTable.GetString(9449) + Assigned_Color_string[1]);
+				writer.WriteLine(StringTable.GetString(9442) + Assigned_Color_string[2]);
+				writer.WriteLine(StringTable.GetString(9463) + Assigned_Color_string[3]);
+				writer.WriteLine(StringTable.GetString(6920) + Assigned_Color_string[4]);
+				writer.WriteLine(StringTable.GetString(6941) + Assigned_Color_string[5]);
+				writer.WriteLine(StringTable.GetString(6934) + Assigned_Color_string[6]);
+				writer.WriteLine(StringTable.GetString(6955) + Assigned_Color_string[7]);
+				writer.WriteLine(StringTable.GetString(6972) + Assigned_Color_string[8]);
+				writer.WriteLine(StringTable.GetString(6961) + Assigned_Color_string[9]);
+				writer.WriteLine(StringTable.GetString(6981) + Assigned_Color_string[10]);
+				writer.WriteLine(StringTable.GetString(7001) + Assigned_Color_string[11]);
+				writer.WriteLine(StringTable.GetString(7021) + Assigned_Color_string[12]);
+				writer.WriteLine(StringTable.GetString(7009) + Assigned_Color_string[13]);
+				writer.WriteLine(StringTable.GetString(7029) + Assigned_Color_string[14]);
+				writer.WriteLine(StringTable.GetString(7049) + Assigned_Color_string[15]);
+				writer.WriteLine(StringTable.GetString(7069) + Assigned_Color_string[16]);
+				writer.WriteLine(StringTable.GetString(7057) + Assigned_Color_string[17]);
+				writer.WriteLine(StringTable.GetString(7077) + Assigned_Color_string[18]);
+				writer.WriteLine(StringTable.GetString(7097) + Assigned_Color_string[19]);
+				writer.WriteLine(StringTable.GetString(7117));
+				writer.WriteLine(StringTable.GetString(7106) + ComboBoxPq.Text);
+				writer.WriteLine(StringTable.GetString(7126) + ComboBoxPu.Text);
+				writer.WriteLine(StringTable.GetString(7143) + ComboBoxPw.Text);
+				writer.WriteLine(StringTable.GetString(7156) + ComboBoxPv.Text);
+				writer.WriteLine(StringTable.GetString(6663) + ComboBoxPy.Text);
+				writer.WriteLine(StringTable.GetString(6679) + TextBoxQb.Text);
+				writer.WriteLine(StringTable.GetString(6696) + TextBoxQi.Text);
+				writer.WriteLine(StringTable.GetString(6717) + TextBoxQc.Text);
+				writer.WriteLine(StringTable.GetString(6710) + TextBoxQe.Text);
 				if (CheckBoxRk.Checked)
 				{
-					writer.WriteLine(StringTable.acs(6731));
+					writer.WriteLine(StringTable.GetString(6731));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(6750));
+					writer.WriteLine(StringTable.GetString(6750));
 				}
-				writer.WriteLine(StringTable.acs(6765) + ComboBoxRl.Text);
-				writer.WriteLine(StringTable.acs(6752) + ComboBoxQn.Text);
-				writer.WriteLine(StringTable.acs(6770) + TextBoxQl.Text);
-				writer.WriteLine(StringTable.acs(6785) + ComboBoxQr.Text);
-				writer.WriteLine(StringTable.acs(6803) + ComboBoxQt.Text);
-				writer.WriteLine(StringTable.acs(6845) + SubjectBox.Text);
-				writer.WriteLine(StringTable.acs(6832) + ComboBoxQp.Text);
-				writer.WriteLine(StringTable.acs(6850) + ComboBoxRd.Text);
+				writer.WriteLine(StringTable.GetString(6765) + ComboBoxRl.Text);
+				writer.WriteLine(StringTable.GetString(6752) + ComboBoxQn.Text);
+				writer.WriteLine(StringTable.GetString(6770) + TextBoxQl.Text);
+				writer.WriteLine(StringTable.GetString(6785) + ComboBoxQr.Text);
+				writer.WriteLine(StringTable.GetString(6803) + ComboBoxQt.Text);
+				writer.WriteLine(StringTable.GetString(6845) + SubjectBox.Text);
+				writer.WriteLine(StringTable.GetString(6832) + ComboBoxQp.Text);
+				writer.WriteLine(StringTable.GetString(6850) + ComboBoxRd.Text);
 				if (CheckBoxQz.Checked)
 				{
-					writer.WriteLine(StringTable.acs(6866));
+					writer.WriteLine(StringTable.GetString(6866));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(6909));
+					writer.WriteLine(StringTable.GetString(6909));
 				}
-				writer.WriteLine(StringTable.acs(6412) + ComboBoxRa.Text);
+				writer.WriteLine(StringTable.GetString(6412) + ComboBoxRa.Text);
 				if (CheckBoxQy.Checked)
 				{
-					writer.WriteLine(StringTable.acs(6428));
+					writer.WriteLine(StringTable.GetString(6428));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(6447));
+					writer.WriteLine(StringTable.GetString(6447));
 				}
 				if (CheckBoxQx.Checked)
 				{
-					writer.WriteLine(StringTable.acs(6462));
+					writer.WriteLine(StringTable.GetString(6462));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(6473));
+					writer.WriteLine(StringTable.GetString(6473));
 				}
 				if (CheckBoxQw.Checked)
 				{
-					writer.WriteLine(StringTable.acs(6488));
+					writer.WriteLine(StringTable.GetString(6488));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(6507));
+					writer.WriteLine(StringTable.GetString(6507));
 				}
-				writer.WriteLine(StringTable.acs(6522) + ChartTitleTextBox.Text);
-				writer.WriteLine(StringTable.acs(6543));
-				writer.WriteLine(StringTable.acs(6554) + ComboBoxNt.Text);
-				writer.WriteLine(StringTable.acs(6571) + ComboBoxNx.Text);
-				writer.WriteLine(StringTable.acs(6581) + ComboBoxNz.Text);
-				writer.WriteLine(StringTable.acs(6599) + ComboBoxNw.Text);
-				writer.WriteLine(StringTable.acs(6611) + ComboBoxOb.Text);
-				writer.WriteLine(StringTable.acs(6652) + ComboBoxRp.Text);
-				writer.WriteLine(StringTable.acs(6157) + ComboBoxRo.Text);
-				if (ComboBoxSt.Text == StringTable.acs(6146))
+				writer.WriteLine(StringTable.GetString(6522) + ChartTitleTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6543));
+				writer.WriteLine(StringTable.GetString(6554) + ComboBoxNt.Text);
+				writer.WriteLine(StringTable.GetString(6571) + ComboBoxNx.Text);
+				writer.WriteLine(StringTable.GetString(6581) + ComboBoxNz.Text);
+				writer.WriteLine(StringTable.GetString(6599) + ComboBoxNw.Text);
+				writer.WriteLine(StringTable.GetString(6611) + ComboBoxOb.Text);
+				writer.WriteLine(StringTable.GetString(6652) + ComboBoxRp.Text);
+				writer.WriteLine(StringTable.GetString(6157) + ComboBoxRo.Text);
+				if (ComboBoxSt.Text == StringTable.GetString(6146))
 				{
-					writer.WriteLine(StringTable.acs(6164));
+					writer.WriteLine(StringTable.GetString(6164));
 				}
-				else if (ComboBoxSt.Text == StringTable.acs(6176))
+				else if (ComboBoxSt.Text == StringTable.GetString(6176))
 				{
-					writer.WriteLine(StringTable.acs(6200));
+					writer.WriteLine(StringTable.GetString(6200));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(6212));
+					writer.WriteLine(StringTable.GetString(6212));
 				}
-				if (ComboBoxSu.Text == StringTable.acs(6146))
+				if (ComboBoxSu.Text == StringTable.GetString(6146))
 				{
-					writer.WriteLine(StringTable.acs(6230));
+					writer.WriteLine(StringTable.GetString(6230));
 				}
-				else if (ComboBoxSu.Text == StringTable.acs(6176))
+				else if (ComboBoxSu.Text == StringTable.GetString(6176))
 				{
-					writer.WriteLine(StringTable.acs(6242));
+					writer.WriteLine(StringTable.GetString(6242));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(6286));
+					writer.WriteLine(StringTable.GetString(6286));
 				}
-				writer.WriteLine(StringTable.acs(6296) + TextBoxOl.Text);
-				writer.WriteLine(StringTable.acs(6318) + TextBoxOh.Text);
-				writer.WriteLine(StringTable.acs(6332) + TextBoxOj.Text);
-				writer.WriteLine(StringTable.acs(6322) + TextBoxOe.Text);
-				writer.WriteLine(StringTable.acs(6336) + ComboBoxOw.Text);
-				writer.WriteLine(StringTable.acs(6383) + TextBoxOv.Text);
-				writer.WriteLine(StringTable.acs(6399) + ComboBoxOu.Text);
-				writer.WriteLine(StringTable.acs(7946) + ComboBoxOt.Text);
-				writer.WriteLine(StringTable.acs(7953) + TextBoxOx.Text);
-				writer.WriteLine(StringTable.acs(7969) + ComboBoxOq.Text);
-				writer.WriteLine(StringTable.acs(8012) + ComboBoxPi.Text);
+				writer.WriteLine(StringTable.GetString(6296) + TextBoxOl.Text);
+				writer.WriteLine(StringTable.GetString(6318) + TextBoxOh.Text);
+				writer.WriteLine(StringTable.GetString(6332) + TextBoxOj.Text);
+				writer.WriteLine(StringTable.GetString(6322) + TextBoxOe.Text);
+				writer.WriteLine(StringTable.GetString(6336) + ComboBoxOw.Text);
+				writer.WriteLine(StringTable.GetString(6383) + TextBoxOv.Text);
+				writer.WriteLine(StringTable.GetString(6399) + ComboBoxOu.Text);
+				writer.WriteLine(StringTable.GetString(7946) + ComboBoxOt.Text);
+				writer.WriteLine(StringTable.GetString(7953) + TextBoxOx.Text);
+				writer.WriteLine(StringTable.GetString(7969) + ComboBoxOq.Text);
+				writer.WriteLine(StringTable.GetString(8012) + ComboBoxPi.Text);
 				if (CheckBoxPe.Checked)
 				{
-					writer.WriteLine(StringTable.acs(8025));
+					writer.WriteLine(StringTable.GetString(8025));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(8037));
+					writer.WriteLine(StringTable.GetString(8037));
 				}
-				writer.WriteLine(StringTable.acs(8049) + ComboBoxPf.Text);
+				writer.WriteLine(StringTable.GetString(8049) + ComboBoxPf.Text);
 				if (CheckBoxPd.Checked)
 				{
-					writer.WriteLine(StringTable.acs(8066));
+					writer.WriteLine(StringTable.GetString(8066));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(8110));
+					writer.WriteLine(StringTable.GetString(8110));
 				}
 				if (CheckBoxPc.Checked)
 				{
-					writer.WriteLine(StringTable.acs(8122));
+					writer.WriteLine(StringTable.GetString(8122));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(8134));
+					writer.WriteLine(StringTable.GetString(8134));
 				}
 				if (CheckBoxPb.Checked)
 				{
-					writer.WriteLine(StringTable.acs(8146));
+					writer.WriteLine(StringTable.GetString(8146));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(8190));
+					writer.WriteLine(StringTable.GetString(8190));
 				}
-				writer.WriteLine(StringTable.acs(7690) + TextBoxPm.Text);
-				writer.WriteLine(StringTable.acs(7704));
-				writer.WriteLine(StringTable.acs(7719) + ComboBoxKl.Text);
-				writer.WriteLine(StringTable.acs(7732) + ComboBoxKn.Text);
-				writer.WriteLine(StringTable.acs(7750) + ComboBoxKo.Text);
-				writer.WriteLine(StringTable.acs(7760) + ComboBoxRs.Text);
-				writer.WriteLine(StringTable.acs(7804) + ComboBoxRu.Text);
-				writer.WriteLine(StringTable.acs(7817) + ComboBoxSa.Text);
-				writer.WriteLine(StringTable.acs(7838) + ComboBoxRz.Text);
-				if (ComboBoxSw.Text == StringTable.acs(6146))
+				writer.WriteLine(StringTable.GetString(7690) + TextBoxPm.Text);
+				writer.WriteLine(StringTable.GetString(7704));
+				writer.WriteLine(StringTable.GetString(7719) + ComboBoxKl.Text);
+				writer.WriteLine(StringTable.GetString(7732) + ComboBoxKn.Text);
+				writer.WriteLine(StringTable.GetString(7750) + ComboBoxKo.Text);
+				writer.WriteLine(StringTable.GetString(7760) + ComboBoxRs.Text);
+				writer.WriteLine(StringTable.GetString(7804) + ComboBoxRu.Text);
+				writer.WriteLine(StringTable.GetString(7817) + ComboBoxSa.Text);
+				writer.WriteLine(StringTable.GetString(7838) + ComboBoxRz.Text);
+				if (ComboBoxSw.Text == StringTable.GetString(6146))
 				{
-					writer.WriteLine(StringTable.acs(7855));
+					writer.WriteLine(StringTable.GetString(7855));
 				}
-				else if (ComboBoxSw.Text == StringTable.acs(6176))
+				else if (ComboBoxSw.Text == StringTable.GetString(6176))
 				{
-					writer.WriteLine(StringTable.acs(7867));
+					writer.WriteLine(StringTable.GetString(7867));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(7879));
+					writer.WriteLine(StringTable.GetString(7879));
 				}
-				if (ComboBoxSv.Text == StringTable.acs(6146))
+				if (ComboBoxSv.Text == StringTable.GetString(6146))
 				{
-					writer.WriteLine(StringTable.acs(7889));
+					writer.WriteLine(StringTable.GetString(7889));
 				}
-				else if (ComboBoxSv.Text == StringTable.acs(6176))
+				else if (ComboBoxSv.Text == StringTable.GetString(6176))
 				{
-					writer.WriteLine(StringTable.acs(7933));
+					writer.WriteLine(StringTable.GetString(7933));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(7433));
+					writer.WriteLine(StringTable.GetString(7433));
 				}
-				writer.WriteLine(StringTable.acs(7451) + TextBoxKy.Text);
-				writer.WriteLine(StringTable.acs(7465) + TextBoxKu.Text);
-				writer.WriteLine(StringTable.acs(7487) + TextBoxKv.Text);
-				writer.WriteLine(StringTable.acs(7501) + TextBoxKw.Text);
-				writer.WriteLine(StringTable.acs(7491) + ComboBoxLd.Text);
-				writer.WriteLine(StringTable.acs(7534) + TextBoxLf.Text);
-				writer.WriteLine(StringTable.acs(7550) + ComboBoxLg.Text);
-				writer.WriteLine(StringTable.acs(7557) + ComboBoxLi.Text);
-				writer.WriteLine(StringTable.acs(7568) + TextBoxLj.Text);
-				writer.WriteLine(StringTable.acs(7584) + ComboBoxLe.Text);
-				writer.WriteLine(StringTable.acs(7631) + ComboBoxLu.Text);
+				writer.WriteLine(StringTable.GetString(7451) + TextBoxKy.Text);
+				writer.WriteLine(StringTable.GetString(7465) + TextBoxKu.Text);
+				writer.WriteLine(StringTable.GetString(7487) + TextBoxKv.Text);
+				writer.WriteLine(StringTable.GetString(7501) + TextBoxKw.Text);
+				writer.WriteLine(StringTable.GetString(7491) + ComboBoxLd.Text);
+				writer.WriteLine(StringTable.GetString(7534) + TextBoxLf.Text);
+				writer.WriteLine(StringTable.GetString(7550) + ComboBoxLg.Text);
+				writer.WriteLine(StringTable.GetString(7557) + ComboBoxLi.Text);
+				writer.WriteLine(StringTable.GetString(7568) + TextBoxLj.Text);
+				writer.WriteLine(StringTable.GetString(7584) + ComboBoxLe.Text);
+				writer.WriteLine(StringTable.GetString(7631) + ComboBoxLu.Text);
 				if (CheckBoxLq.Checked)
 				{
-					writer.WriteLine(StringTable.acs(7640));
+					writer.WriteLine(StringTable.GetString(7640));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(7652));
+					writer.WriteLine(StringTable.GetString(7652));
 				}
-				writer.WriteLine(StringTable.acs(7664) + ComboBoxLr.Text);
+				writer.WriteLine(StringTable.GetString(7664) + ComboBoxLr.Text);
 				if (CheckBoxLp.Checked)
 				{
-					writer.WriteLine(StringTable.acs(7197));
+					writer.WriteLine(StringTable.GetString(7197));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(7209));
+					writer.WriteLine(StringTable.GetString(7209));
 				}
 				if (CheckBoxLo.Checked)
 				{
-					writer.WriteLine(StringTable.acs(7221));
+					writer.WriteLine(StringTable.GetString(7221));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(7233));
+					writer.WriteLine(StringTable.GetString(7233));
 				}
 				if (CheckBoxLn.Checked)
 				{
-					writer.WriteLine(StringTable.acs(7277));
+					writer.WriteLine(StringTable.GetString(7277));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(7289));
+					writer.WriteLine(StringTable.GetString(7289));
 				}
-				writer.WriteLine(StringTable.acs(7301) + TextBoxLw.Text);
-				writer.WriteLine(StringTable.acs(7323));
-				writer.WriteLine(StringTable.acs(7334) + ComboBoxMe.Text);
-				writer.WriteLine(StringTable.acs(7351) + ComboBoxMg.Text);
-				writer.WriteLine(StringTable.acs(7361) + ComboBoxMi.Text);
-				writer.WriteLine(StringTable.acs(7379) + ComboBoxRv.Text);
-				writer.WriteLine(StringTable.acs(7423) + ComboBoxRx.Text);
-				writer.WriteLine(StringTable.acs(4872) + ComboBoxSf.Text);
-				writer.WriteLine(StringTable.acs(4889) + ComboBoxSe.Text);
-				if (ComboBoxSy.Text == StringTable.acs(6146))
+				writer.WriteLine(StringTable.GetString(7301) + TextBoxLw.Text);
+				writer.WriteLine(StringTable.GetString(7323));
+				writer.WriteLine(StringTable.GetString(7334) + ComboBoxMe.Text);
+				writer.WriteLine(StringTable.GetString(7351) + ComboBoxMg.Text);
+				writer.WriteLine(StringTable.GetString(7361) + ComboBoxMi.Text);
+				writer.WriteLine(StringTable.GetString(7379) + ComboBoxRv.Text);
+				writer.WriteLine(StringTable.GetString(7423) + ComboBoxRx.Text);
+				writer.WriteLine(StringTable.GetString(4872) + ComboBoxSf.Text);
+				writer.WriteLine(StringTable.GetString(4889) + ComboBoxSe.Text);
+				if (ComboBoxSy.Text == StringTable.GetString(6146))
 				{
-					writer.WriteLine(StringTable.acs(4910));
+					writer.WriteLine(StringTable.GetString(4910));
 				}
-				else if (ComboBoxSy.Text == StringTable.acs(6176))
+				else if (ComboBoxSy.Text == StringTable.GetString(6176))
 				{
-					writer.WriteLine(StringTable.acs(4922));
+					writer.WriteLine(StringTable.GetString(4922));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(4934));
+					writer.WriteLine(StringTable.GetString(4934));
 				}
-				if (ComboBoxSx.Text == StringTable.acs(6146))
+				if (ComboBoxSx.Text == StringTable.GetString(6146))
 				{
-					writer.WriteLine(StringTable.acs(4944));
+					writer.WriteLine(StringTable.GetString(4944));
 				}
-				else if (ComboBoxSx.Text == StringTable.acs(6176))
+				else if (ComboBoxSx.Text == StringTable.GetString(6176))
 				{
-					writer.WriteLine(StringTable.acs(4988));
+					writer.WriteLine(StringTable.GetString(4988));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(5000));
+					writer.WriteLine(StringTable.GetString(5000));
 				}
-				writer.WriteLine(StringTable.acs(5018) + TextBoxMn.Text);
-				writer.WriteLine(StringTable.acs(5032) + TextBoxMp.Text);
-				writer.WriteLine(StringTable.acs(5054) + TextBoxMm.Text);
-				writer.WriteLine(StringTable.acs(5068) + TextBoxMq.Text);
-				writer.WriteLine(StringTable.acs(5058) + ComboBoxNe.Text);
-				writer.WriteLine(StringTable.acs(5097) + TextBoxNb.Text);
-				writer.WriteLine(StringTable.acs(5113) + ComboBoxMy.Text);
-				writer.WriteLine(StringTable.acs(4612) + ComboBoxNa.Text);
-				writer.WriteLine(StringTable.acs(4627) + TextBoxMz.Text);
-				writer.WriteLine(StringTable.acs(4643) + ComboBoxMv.Text);
-				writer.WriteLine(StringTable.acs(4686) + ComboBoxNn.Text);
+				writer.WriteLine(StringTable.GetString(5018) + TextBoxMn.Text);
+				writer.WriteLine(StringTable.GetString(5032) + TextBoxMp.Text);
+				writer.WriteLine(StringTable.GetString(5054) + TextBoxMm.Text);
+				writer.WriteLine(StringTable.GetString(5068) + TextBoxMq.Text);
+				writer.WriteLine(StringTable.GetString(5058) + ComboBoxNe.Text);
+				writer.WriteLine(StringTable.GetString(5097) + TextBoxNb.Text);
+				writer.WriteLine(StringTable.GetString(5113) + ComboBoxMy.Text);
+				writer.WriteLine(StringTable.GetString(4612) + ComboBoxNa.Text);
+				writer.WriteLine(StringTable.GetString(4627) + TextBoxMz.Text);
+				writer.WriteLine(StringTable.GetString(4643) + ComboBoxMv.Text);
+				writer.WriteLine(StringTable.GetString(4686) + ComboBoxNn.Text);
 				if (CheckBoxNj.Checked)
 				{
-					writer.WriteLine(StringTable.acs(4699));
+					writer.WriteLine(StringTable.GetString(4699));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(4711));
+					writer.WriteLine(StringTable.GetString(4711));
 				}
-				writer.WriteLine(StringTable.acs(4723) + ComboBoxNk.Text);
+				writer.WriteLine(StringTable.GetString(4723) + ComboBoxNk.Text);
 				if (CheckBoxNi.Checked)
 				{
-					writer.WriteLine(StringTable.acs(4764));
+					writer.WriteLine(StringTable.GetString(4764));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(4776));
+					writer.WriteLine(StringTable.GetString(4776));
 				}
 				if (CheckBoxNh.Checked)
 				{
-					writer.WriteLine(StringTable.acs(4788));
+					writer.WriteLine(StringTable.GetString(4788));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(4800));
+					writer.WriteLine(StringTable.GetString(4800));
 				}
 				if (CheckBoxNg.Checked)
 				{
-					writer.WriteLine(StringTable.acs(4844));
+					writer.WriteLine(StringTable.GetString(4844));
 				}
 				else
 				{
-					writer.WriteLine(StringTable.acs(4856));
+					writer.WriteLine(StringTable.GetString(4856));
 				}
-				writer.WriteLine(StringTable.acs(4356) + TextBoxNp.Text);
+				writer.WriteLine(StringTable.GetString(4356) + TextBoxNp.Text);
 			}
 		}
 	}

@@ -1,5 +1,5 @@
 namespace ChaDiPlo_Imp {
-    // The program's texts, keyed by number: ResourceStrings and MultiLanguageResourceManager hand on to this table.
+    // The program's texts, keyed by number: MultiLanguageResourceManager hands on to this table.
     public static class StringTable {
         static readonly Dictionary<int, string> table = new Dictionary<int, string> {
             { 2048, "18" },
@@ -589,27 +589,21 @@ namespace ChaDiPlo_Imp {
             { 30205, "Cycle" },
         };
 
-        public static string acs(int id) { return table[id]; }
         public static string GetString(int id) { return table[id]; }
-    }
-
-    public static class ResourceStrings {
-        public static string acs(int id) { return StringTable.acs(id); }
-        public static string Get(int id) { return StringTable.acs(id); }
     }
 
     public static class MultiLanguageResourceManager {
         static readonly Dictionary<string, int> keys = new Dictionary<string, int> {
             { "Str_None", 11611 }, { "No_text", 11611 }, { "Str_Normal", 2436 }, { "Str_Scientific", 2442 } };
 
-        public static string GetString(string key) { return StringTable.acs(keys[key]); }
+        public static string GetString(string key) { return StringTable.GetString(keys[key]); }
     }
 
     public partial class Form1 {
-        static readonly string NoSel = StringTable.acs(11611);
-        static readonly string LOG = StringTable.acs(2436);
-        static readonly string EXP = StringTable.acs(2442);
-        static readonly string Single_cycle_text = StringTable.acs(11606);
+        static readonly string NoSel = StringTable.GetString(11611);
+        static readonly string LOG = StringTable.GetString(2436);
+        static readonly string EXP = StringTable.GetString(2442);
+        static readonly string Single_cycle_text = StringTable.GetString(11606);
 
         string AppCfg(string key) { return MultiLanguageResourceManager.GetString(key); }
     }

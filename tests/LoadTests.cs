@@ -135,12 +135,12 @@ namespace ChaDiPlo_Imp.Tests
                 {
                     // A missing file is skipped; a file without a header line is refused and not counted.
                     List<string> seen = Answering(() => Load(form, Path.Combine(folder, "missing.txt"), Data("cellC.txt"), noHeader));
-                    Assert.Equal(new[] { StringTable.acs(16276), StringTable.acs(15414) }, seen);
+                    Assert.Equal(new[] { StringTable.GetString(16276), StringTable.GetString(15414) }, seen);
                     Assert.Equal(0, form.Loaded_FN);
                     Assert.Null(Of(form, "ValueData", 1));
 
                     seen = Answering(() => Load(form, Enumerable.Repeat(Data("cellB.DTA"), 20).ToArray()));
-                    Assert.Equal(new[] { StringTable.acs(15729) }, seen);
+                    Assert.Equal(new[] { StringTable.GetString(15729) }, seen);
                     Assert.Equal(19, form.Loaded_FN);
                 }
             }

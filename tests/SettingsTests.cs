@@ -77,7 +77,7 @@ namespace ChaDiPlo_Imp.Tests
             string preset = null;
             List<string> seen = Answering(() => Click(form, "SaveReportToFile"), dialog =>
             {
-                ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(box => box.Text == StringTable.acs(9945));
+                ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(box => box.Text == StringTable.GetString(9945));
                 if (name != null)
                 {
                     preset = name.Text;
