@@ -202,13 +202,13 @@ namespace ChaDiPlo_Imp
 
         void SaveCurrentEntry()            //データ名と入力サイクルを格納
         {
-            if (string.IsNullOrEmpty(Data_Name_txt.Text))
+            if (string.IsNullOrEmpty(SelectedDataNameTextBox.Text))
             {
                 Data_name[int.Parse(Data_N_cmbx.Text) - 1] = null;
             }
             else
             {
-                Data_name[int.Parse(Data_N_cmbx.Text) - 1] = Data_Name_txt.Text;
+                Data_name[int.Parse(Data_N_cmbx.Text) - 1] = SelectedDataNameTextBox.Text;
             }
 
             if (!string.IsNullOrEmpty(text_cycle.Text))
@@ -227,11 +227,11 @@ namespace ChaDiPlo_Imp
             {
                 if (string.IsNullOrEmpty(Data_name[int.Parse(Data_N_cmbx.Text) - 1]))
                 {
-                    Data_Name_txt.Clear();
+                    SelectedDataNameTextBox.Clear();
                 }
                 else
                 {
-                    Data_Name_txt.Text = Data_name[int.Parse(Data_N_cmbx.Text) - 1];
+                    SelectedDataNameTextBox.Text = Data_name[int.Parse(Data_N_cmbx.Text) - 1];
                 }
 
                 if (string.IsNullOrEmpty(CycleNames[int.Parse(Data_N_cmbx.Text) - 1]))
@@ -256,83 +256,83 @@ namespace ChaDiPlo_Imp
         {
             if (-1 < Loaded_FN)
             {
-                label_name_1_txt.Text = Data_name[0];
+                DataNameTextBox0.Text = Data_name[0];
             }
             if (0 < Loaded_FN)
             {
-                label_name_2_txt.Text = Data_name[1];
+                DataNameTextBox1.Text = Data_name[1];
             }
             if (1 < Loaded_FN)
             {
-                label_name_3_txt.Text = Data_name[2];
+                DataNameTextBox2.Text = Data_name[2];
             }
             if (2 < Loaded_FN)
             {
-                label_name_4_txt.Text = Data_name[3];
+                DataNameTextBox3.Text = Data_name[3];
             }
             if (3 < Loaded_FN)
             {
-                label_name_5_txt.Text = Data_name[4];
+                DataNameTextBox4.Text = Data_name[4];
             }
             if (4 < Loaded_FN)
             {
-                label_name_6_txt.Text = Data_name[5];
+                DataNameTextBox5.Text = Data_name[5];
             }
             if (5 < Loaded_FN)
             {
-                label_name_7_txt.Text = Data_name[6];
+                DataNameTextBox6.Text = Data_name[6];
             }
             if (6 < Loaded_FN)
             {
-                label_name_8_txt.Text = Data_name[7];
+                DataNameTextBox7.Text = Data_name[7];
             }
             if (7 < Loaded_FN)
             {
-                label_name_9_txt.Text = Data_name[8];
+                DataNameTextBox8.Text = Data_name[8];
             }
             if (8 < Loaded_FN)
             {
-                label_name_10_txt.Text = Data_name[9];
+                DataNameTextBox9.Text = Data_name[9];
             }
             if (9 < Loaded_FN)
             {
-                label_name_11_txt.Text = Data_name[10];
+                DataNameTextBox10.Text = Data_name[10];
             }
             if (10 < Loaded_FN)
             {
-                label_name_12_txt.Text = Data_name[11];
+                DataNameTextBox11.Text = Data_name[11];
             }
             if (11 < Loaded_FN)
             {
-                label_name_13_txt.Text = Data_name[12];
+                DataNameTextBox12.Text = Data_name[12];
             }
             if (12 < Loaded_FN)
             {
-                label_name_14_txt.Text = Data_name[13];
+                DataNameTextBox13.Text = Data_name[13];
             }
             if (13 < Loaded_FN)
             {
-                label_name_15_txt.Text = Data_name[14];
+                DataNameTextBox14.Text = Data_name[14];
             }
             if (14 < Loaded_FN)
             {
-                label_name_16_txt.Text = Data_name[15];
+                DataNameTextBox15.Text = Data_name[15];
             }
             if (15 < Loaded_FN)
             {
-                label_name_17_txt.Text = Data_name[16];
+                DataNameTextBox16.Text = Data_name[16];
             }
             if (16 < Loaded_FN)
             {
-                label_name_18_txt.Text = Data_name[17];
+                DataNameTextBox17.Text = Data_name[17];
             }
             if (17 < Loaded_FN)
             {
-                label_name_19_txt.Text = Data_name[18];
+                DataNameTextBox18.Text = Data_name[18];
             }
             if (18 < Loaded_FN)
             {
-                label_name_20_txt.Text = Data_name[19];
+                DataNameTextBox19.Text = Data_name[19];
             }
         }
 

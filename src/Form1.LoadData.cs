@@ -54,8 +54,8 @@ namespace ChaDiPlo_Imp
                 LineIndexes[Loaded_FN] = -1;
                 Data_N_cmbx.Text = (Loaded_FN + 1).ToString();
 
-                Data_name_txt.Clear();
-                select_txt.Clear();
+                SelectedDataNameTextBox.Clear();
+                text_cycle.Clear();
                 Data_name[Loaded_FN] = Path.GetFileNameWithoutExtension(dataFolderPath);
 
                 // 拡張子による大雑把判定
@@ -702,7 +702,7 @@ namespace ChaDiPlo_Imp
 
                 if (ValueData[Loaded_FN] != null)
                 {
-                    Data_name_txt.Text = Data_name[Loaded_FN];
+                    SelectedDataNameTextBox.Text = Data_name[Loaded_FN];
                     Plot_this_data[Loaded_FN] = 1;
                     CheckPlotBox(Loaded_FN);
                     ShowDataNames();

@@ -18,12 +18,12 @@ namespace ChaDiPlo_Imp
         {
             TitleTextBox.Clear();
             Array.Clear(Plot_cycle_N, 0, Plot_cycle_N.Length);
-            ResultTextBox.Clear();
+            text_cycle.Clear();
         }
 
         private void ClearResultBoxes(object sender, EventArgs e)
         {
-            ResultTextBox.Clear();
+            text_cycle.Clear();
             Array.Clear(CycleNames, 0, CycleNames.Length);
         }
 

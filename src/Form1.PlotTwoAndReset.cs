@@ -199,8 +199,8 @@ namespace ChaDiPlo_Imp
 
             Data_N_cmbx.Text = StringTable.GetString(11703);     // before the boxes are emptied: LoadSelectedEntry fills them from the old entry
 
-            statusTextBox1.ResetText();
-            statusTextBox2.ResetText();
+            SelectedDataNameTextBox.ResetText();
+            text_cycle.ResetText();
 
 
             // clear : 원래 있던 색 리스트도 클리어...
@@ -285,26 +285,26 @@ namespace ChaDiPlo_Imp
             if (SumData != null) { System.Array.Clear(SumData, 0, SumData.Length); }
             if (IntegralData != null) { System.Array.Clear(IntegralData, 0, IntegralData.Length); }
 
-            resultTextBox01.Clear();
-            resultTextBox02.Clear();
-            resultTextBox03.Clear();
-            resultTextBox04.Clear();
-            resultTextBox05.Clear();
-            resultTextBox06.Clear();
-            resultTextBox07.Clear();
-            resultTextBox08.Clear();
-            resultTextBox09.Clear();
-            resultTextBox10.Clear();
-            resultTextBox11.Clear();
-            resultTextBox12.Clear();
-            resultTextBox13.Clear();
-            resultTextBox14.Clear();
-            resultTextBox15.Clear();
-            resultTextBox16.Clear();
-            resultTextBox17.Clear();
-            resultTextBox18.Clear();
-            resultTextBox19.Clear();
-            resultTextBox20.Clear();
+            DataNameTextBox0.Clear();
+            DataNameTextBox1.Clear();
+            DataNameTextBox2.Clear();
+            DataNameTextBox3.Clear();
+            DataNameTextBox4.Clear();
+            DataNameTextBox5.Clear();
+            DataNameTextBox6.Clear();
+            DataNameTextBox7.Clear();
+            DataNameTextBox8.Clear();
+            DataNameTextBox9.Clear();
+            DataNameTextBox10.Clear();
+            DataNameTextBox11.Clear();
+            DataNameTextBox12.Clear();
+            DataNameTextBox13.Clear();
+            DataNameTextBox14.Clear();
+            DataNameTextBox15.Clear();
+            DataNameTextBox16.Clear();
+            DataNameTextBox17.Clear();
+            DataNameTextBox18.Clear();
+            DataNameTextBox19.Clear();
             StoreCustomLabel();
             RefreshDataSlots();
         }

@@ -380,54 +380,6 @@ namespace ChaDiPlo_Imp {
         private Label LabelTn;
         #endregion Controls
 
-        // Other names the code uses for the same controls (one control each).
-        private TextBox Data_Name_txt => SelectedDataNameTextBox;
-        private TextBox Data_name_txt => SelectedDataNameTextBox;
-        private TextBox statusTextBox1 => SelectedDataNameTextBox;
-        private TextBox select_txt => text_cycle;
-        private TextBox ResultTextBox => text_cycle;
-        private TextBox statusTextBox2 => text_cycle;
-        private TextBox label_name_1_txt => DataNameTextBox0;
-        private TextBox label_name_2_txt => DataNameTextBox1;
-        private TextBox label_name_3_txt => DataNameTextBox2;
-        private TextBox label_name_4_txt => DataNameTextBox3;
-        private TextBox label_name_5_txt => DataNameTextBox4;
-        private TextBox label_name_6_txt => DataNameTextBox5;
-        private TextBox label_name_7_txt => DataNameTextBox6;
-        private TextBox label_name_8_txt => DataNameTextBox7;
-        private TextBox label_name_9_txt => DataNameTextBox8;
-        private TextBox label_name_10_txt => DataNameTextBox9;
-        private TextBox label_name_11_txt => DataNameTextBox10;
-        private TextBox label_name_12_txt => DataNameTextBox11;
-        private TextBox label_name_13_txt => DataNameTextBox12;
-        private TextBox label_name_14_txt => DataNameTextBox13;
-        private TextBox label_name_15_txt => DataNameTextBox14;
-        private TextBox label_name_16_txt => DataNameTextBox15;
-        private TextBox label_name_17_txt => DataNameTextBox16;
-        private TextBox label_name_18_txt => DataNameTextBox17;
-        private TextBox label_name_19_txt => DataNameTextBox18;
-        private TextBox label_name_20_txt => DataNameTextBox19;
-        private TextBox resultTextBox01 => DataNameTextBox0;
-        private TextBox resultTextBox02 => DataNameTextBox1;
-        private TextBox resultTextBox03 => DataNameTextBox2;
-        private TextBox resultTextBox04 => DataNameTextBox3;
-        private TextBox resultTextBox05 => DataNameTextBox4;
-        private TextBox resultTextBox06 => DataNameTextBox5;
-        private TextBox resultTextBox07 => DataNameTextBox6;
-        private TextBox resultTextBox08 => DataNameTextBox7;
-        private TextBox resultTextBox09 => DataNameTextBox8;
-        private TextBox resultTextBox10 => DataNameTextBox9;
-        private TextBox resultTextBox11 => DataNameTextBox10;
-        private TextBox resultTextBox12 => DataNameTextBox11;
-        private TextBox resultTextBox13 => DataNameTextBox12;
-        private TextBox resultTextBox14 => DataNameTextBox13;
-        private TextBox resultTextBox15 => DataNameTextBox14;
-        private TextBox resultTextBox16 => DataNameTextBox15;
-        private TextBox resultTextBox17 => DataNameTextBox16;
-        private TextBox resultTextBox18 => DataNameTextBox17;
-        private TextBox resultTextBox19 => DataNameTextBox18;
-        private TextBox resultTextBox20 => DataNameTextBox19;
-
         public Form1() {
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             InitializeComponent();
