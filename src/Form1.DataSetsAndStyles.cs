@@ -91,7 +91,7 @@ namespace ChaDiPlo_Imp
                     CycleNames[i] = StringTable.GetString(8459);
                     if (i == 20)
                     {
-                        TitleTextBox.Text = StringTable.GetString(8459);
+                        AllCyclesTextBox.Text = StringTable.GetString(8459);
                     }
                     else if ((i + 1) == int.Parse(Data_N_cmbx.Text))
                     {
@@ -174,10 +174,10 @@ namespace ChaDiPlo_Imp
         {
             mainPlot.Plot.Clear();
 
-            PlotControl.Plot.Clear();
-            firstPlot.Plot.Clear();
-            PlotControl.Render(false, false);
-            firstPlot.Render(false, false);
+            plotThree.Plot.Clear();
+            plotFour.Plot.Clear();
+            plotThree.Render(false, false);
+            plotFour.Render(false, false);
             mainPlot.Render(false, false);
             plotTwo.Plot.Clear();
             plotTwo.Render(false, false);
@@ -185,9 +185,9 @@ namespace ChaDiPlo_Imp
 
         void StoreCustomLabel()            //21番目の入力欄のテキストを格納
         {
-            if (!string.IsNullOrEmpty(TitleTextBox.Text))
+            if (!string.IsNullOrEmpty(AllCyclesTextBox.Text))
             {
-                CycleNames[20] = TitleTextBox.Text;
+                CycleNames[20] = AllCyclesTextBox.Text;
             }
             else
             {
@@ -593,48 +593,48 @@ namespace ChaDiPlo_Imp
 
             try
             {
-                double.Parse(TextBoxQb.Text);
+                double.Parse(MainPlotXMinTextBox.Text);
             }
             catch (FormatException)
             {
-                TextBoxQb.Text = savedXMin.ToString();
+                MainPlotXMinTextBox.Text = savedXMin.ToString();
             }
             try
             {
-                double.Parse(TextBoxQc.Text);
+                double.Parse(MainPlotYMinTextBox.Text);
             }
             catch (FormatException)
             {
-                TextBoxQc.Text = savedYMin.ToString();
+                MainPlotYMinTextBox.Text = savedYMin.ToString();
             }
 
-            if (ComboBoxRl.Text == StringTable.GetString(8228))
+            if (MainPlotRatioBaseComboBox.Text == StringTable.GetString(8228))
             {
                 try
                 {
-                    double.Parse(TextBoxQe.Text);
+                    double.Parse(MainPlotYMaxTextBox.Text);
                 }
                 catch (FormatException)
                 {
-                    TextBoxQe.Text = savedYMax.ToString();
+                    MainPlotYMaxTextBox.Text = savedYMax.ToString();
                 }
-                double fKakudo_sy2 = double.Parse(TextBoxQe.Text) - double.Parse(TextBoxQc.Text);
-                double s_spx2 = double.Parse(TextBoxQb.Text) + fKakudo_sy2 * Span_ratio;
-                TextBoxQi.Text = s_spx2.ToString();
+                double fKakudo_sy2 = double.Parse(MainPlotYMaxTextBox.Text) - double.Parse(MainPlotYMinTextBox.Text);
+                double s_spx2 = double.Parse(MainPlotXMinTextBox.Text) + fKakudo_sy2 * Span_ratio;
+                MainPlotXMaxTextBox.Text = s_spx2.ToString();
             }
-            else if (ComboBoxRl.Text == StringTable.GetString(8226))
+            else if (MainPlotRatioBaseComboBox.Text == StringTable.GetString(8226))
             {
                 try
                 {
-                    double.Parse(TextBoxQi.Text);
+                    double.Parse(MainPlotXMaxTextBox.Text);
                 }
                 catch (FormatException)
                 {
-                    TextBoxQi.Text = savedXMax.ToString();
+                    MainPlotXMaxTextBox.Text = savedXMax.ToString();
                 }
-                double fKakudo_sx2 = double.Parse(TextBoxQi.Text) - double.Parse(TextBoxQb.Text);
-                double s_spy2 = double.Parse(TextBoxQc.Text) + fKakudo_sx2 / Span_ratio;
-                TextBoxQe.Text = s_spy2.ToString();
+                double fKakudo_sx2 = double.Parse(MainPlotXMaxTextBox.Text) - double.Parse(MainPlotXMinTextBox.Text);
+                double s_spy2 = double.Parse(MainPlotYMinTextBox.Text) + fKakudo_sx2 / Span_ratio;
+                MainPlotYMaxTextBox.Text = s_spy2.ToString();
             }
         }
 
@@ -647,7 +647,7 @@ namespace ChaDiPlo_Imp
 
             try
             {
-                double.Parse(TextBoxQb.Text);
+                double.Parse(MainPlotXMinTextBox.Text);
             }
             catch (FormatException)
             {
@@ -655,40 +655,40 @@ namespace ChaDiPlo_Imp
             }
             try
             {
-                double.Parse(TextBoxQc.Text);
+                double.Parse(MainPlotYMinTextBox.Text);
             }
             catch (FormatException)
             {
                 return;
             }
 
-            if (ComboBoxRl.Text == StringTable.GetString(8248))
+            if (MainPlotRatioBaseComboBox.Text == StringTable.GetString(8248))
             {
                 try
                 {
-                    double.Parse(TextBoxQe.Text);
+                    double.Parse(MainPlotYMaxTextBox.Text);
                 }
                 catch (FormatException)
                 {
                     return;
                 }
-                double fKakudo_sy2 = double.Parse(TextBoxQe.Text) - double.Parse(TextBoxQc.Text);
-                double s_spx2 = double.Parse(TextBoxQb.Text) + fKakudo_sy2 * Span_ratio;
-                TextBoxQi.Text = s_spx2.ToString();
+                double fKakudo_sy2 = double.Parse(MainPlotYMaxTextBox.Text) - double.Parse(MainPlotYMinTextBox.Text);
+                double s_spx2 = double.Parse(MainPlotXMinTextBox.Text) + fKakudo_sy2 * Span_ratio;
+                MainPlotXMaxTextBox.Text = s_spx2.ToString();
             }
-            else if (ComboBoxRl.Text == StringTable.GetString(8246))
+            else if (MainPlotRatioBaseComboBox.Text == StringTable.GetString(8246))
             {
                 try
                 {
-                    double.Parse(TextBoxQi.Text);
+                    double.Parse(MainPlotXMaxTextBox.Text);
                 }
                 catch (FormatException)
                 {
                     return;
                 }
-                double fKakudo_sx2 = double.Parse(TextBoxQi.Text) - double.Parse(TextBoxQb.Text);
-                double s_spy2 = double.Parse(TextBoxQc.Text) + fKakudo_sx2 / Span_ratio;
-                TextBoxQe.Text = s_spy2.ToString();
+                double fKakudo_sx2 = double.Parse(MainPlotXMaxTextBox.Text) - double.Parse(MainPlotXMinTextBox.Text);
+                double s_spy2 = double.Parse(MainPlotYMinTextBox.Text) + fKakudo_sx2 / Span_ratio;
+                MainPlotYMaxTextBox.Text = s_spy2.ToString();
             }
             return;
         }
@@ -702,7 +702,7 @@ namespace ChaDiPlo_Imp
 
             try
             {
-                double.Parse(TextBoxQb.Text);
+                double.Parse(MainPlotXMinTextBox.Text);
             }
             catch (FormatException)
             {
@@ -710,7 +710,7 @@ namespace ChaDiPlo_Imp
             }
             try
             {
-                double.Parse(TextBoxQc.Text);
+                double.Parse(MainPlotYMinTextBox.Text);
             }
             catch (FormatException)
             {
@@ -718,17 +718,17 @@ namespace ChaDiPlo_Imp
             }
             try
             {
-                double.Parse(TextBoxQe.Text);
+                double.Parse(MainPlotYMaxTextBox.Text);
             }
             catch (FormatException)
             {
                 return;
             }
-            if (ComboBoxRl.Text != StringTable.GetString(8268))
+            if (MainPlotRatioBaseComboBox.Text != StringTable.GetString(8268))
             {
-                double fKakudo_sy2 = double.Parse(TextBoxQe.Text) - double.Parse(TextBoxQc.Text);
-                double s_spx2 = double.Parse(TextBoxQb.Text) + fKakudo_sy2 * Span_ratio;
-                TextBoxQi.Text = s_spx2.ToString();
+                double fKakudo_sy2 = double.Parse(MainPlotYMaxTextBox.Text) - double.Parse(MainPlotYMinTextBox.Text);
+                double s_spx2 = double.Parse(MainPlotXMinTextBox.Text) + fKakudo_sy2 * Span_ratio;
+                MainPlotXMaxTextBox.Text = s_spx2.ToString();
             }
             return;
         }
@@ -742,7 +742,7 @@ namespace ChaDiPlo_Imp
 
             try
             {
-                double.Parse(TextBoxQb.Text);
+                double.Parse(MainPlotXMinTextBox.Text);
             }
             catch (FormatException)
             {
@@ -750,7 +750,7 @@ namespace ChaDiPlo_Imp
             }
             try
             {
-                double.Parse(TextBoxQc.Text);
+                double.Parse(MainPlotYMinTextBox.Text);
             }
             catch (FormatException)
             {
@@ -758,17 +758,17 @@ namespace ChaDiPlo_Imp
             }
             try
             {
-                double.Parse(TextBoxQi.Text);
+                double.Parse(MainPlotXMaxTextBox.Text);
             }
             catch (FormatException)
             {
                 return;
             }
-            if (ComboBoxRl.Text != StringTable.GetString(8267))
+            if (MainPlotRatioBaseComboBox.Text != StringTable.GetString(8267))
             {
-                double fKakudo_sx2 = double.Parse(TextBoxQi.Text) - double.Parse(TextBoxQb.Text);
-                double s_spy2 = double.Parse(TextBoxQc.Text) + fKakudo_sx2 / Span_ratio;
-                TextBoxQe.Text = s_spy2.ToString();
+                double fKakudo_sx2 = double.Parse(MainPlotXMaxTextBox.Text) - double.Parse(MainPlotXMinTextBox.Text);
+                double s_spy2 = double.Parse(MainPlotYMinTextBox.Text) + fKakudo_sx2 / Span_ratio;
+                MainPlotYMaxTextBox.Text = s_spy2.ToString();
             }
             return;
         }

@@ -4,37 +4,37 @@ namespace ChaDiPlo_Imp
     {
         private void InitializeComponent()
         {
-            this.ButtonIj = new System.Windows.Forms.Button();
-            this.ButtonIk = new System.Windows.Forms.Button();
-            this.ButtonIl = new System.Windows.Forms.Button();
-            this.ButtonIm = new System.Windows.Forms.Button();
-            this.ButtonIo = new System.Windows.Forms.Button();
-            this.ButtonIp = new System.Windows.Forms.Button();
-            this.ButtonIq = new System.Windows.Forms.Button();
+            this.OpenFilesButton = new System.Windows.Forms.Button();
+            this.LoadSettingsButton = new System.Windows.Forms.Button();
+            this.SaveSettingsButton = new System.Windows.Forms.Button();
+            this.ExportExcelButton = new System.Windows.Forms.Button();
+            this.ResetButton = new System.Windows.Forms.Button();
+            this.PlotButton = new System.Windows.Forms.Button();
+            this.AboutButton = new System.Windows.Forms.Button();
             this.mainTabControl = new System.Windows.Forms.TabControl();
-            this.TabPageIt = new System.Windows.Forms.TabPage();
-            this.ButtonIu = new System.Windows.Forms.Button();
-            this.ButtonIv = new System.Windows.Forms.Button();
-            this.ButtonIw = new System.Windows.Forms.Button();
-            this.GroupBoxIx = new System.Windows.Forms.GroupBox();
-            this.RadioOptionOne = new System.Windows.Forms.RadioButton();
-            this.RadioOptionTwo = new System.Windows.Forms.RadioButton();
-            this.RadioOptionThree = new System.Windows.Forms.RadioButton();
-            this.LabelJb = new System.Windows.Forms.Label();
-            this.GroupBoxJc = new System.Windows.Forms.GroupBox();
+            this.PlotTabPage = new System.Windows.Forms.TabPage();
+            this.ClearAllCyclesButton = new System.Windows.Forms.Button();
+            this.LayoutReplotButton = new System.Windows.Forms.Button();
+            this.PlotModeReplotButton = new System.Windows.Forms.Button();
+            this.LayoutGroupBox = new System.Windows.Forms.GroupBox();
+            this.LeftColumnRadioButton = new System.Windows.Forms.RadioButton();
+            this.TopRowRadioButton = new System.Windows.Forms.RadioButton();
+            this.AllPlotsRadioButton = new System.Windows.Forms.RadioButton();
+            this.AllCyclesLabel = new System.Windows.Forms.Label();
+            this.PlotModeGroupBox = new System.Windows.Forms.GroupBox();
             this.Single_Plot_N_cmbx = new System.Windows.Forms.ComboBox();
             this.Plot_mode_S_rbt = new System.Windows.Forms.RadioButton();
             this.Plot_mode_M_rbt = new System.Windows.Forms.RadioButton();
-            this.TitleTextBox = new System.Windows.Forms.TextBox();
-            this.TabPageJe = new System.Windows.Forms.TabPage();
-            this.ButtonJf = new System.Windows.Forms.Button();
-            this.ButtonJg = new System.Windows.Forms.Button();
-            this.LabelJh = new System.Windows.Forms.Label();
-            this.LabelJi = new System.Windows.Forms.Label();
+            this.AllCyclesTextBox = new System.Windows.Forms.TextBox();
+            this.DataTabPage = new System.Windows.Forms.TabPage();
+            this.DataApplyButton = new System.Windows.Forms.Button();
+            this.ClearCyclesButton = new System.Windows.Forms.Button();
+            this.DataNumberLabel = new System.Windows.Forms.Label();
+            this.DataNameLabel = new System.Windows.Forms.Label();
             this.SelectedDataNameTextBox = new System.Windows.Forms.TextBox();
-            this.LabelJk = new System.Windows.Forms.Label();
+            this.CyclesLabel = new System.Windows.Forms.Label();
             this.text_cycle = new System.Windows.Forms.TextBox();
-            this.TabPageJm = new System.Windows.Forms.TabPage();
+            this.DataListTabPage = new System.Windows.Forms.TabPage();
             this.DataNameTextBox0 = new System.Windows.Forms.TextBox();
             this.DataNameTextBox1 = new System.Windows.Forms.TextBox();
             this.DataNameTextBox2 = new System.Windows.Forms.TextBox();
@@ -76,223 +76,223 @@ namespace ChaDiPlo_Imp
             this.Plot_02_cbx = new System.Windows.Forms.CheckBox();
             this.Plot_01_cbx = new System.Windows.Forms.CheckBox();
             this.layoutPanel = new System.Windows.Forms.TableLayoutPanel();
-            this.TabControlKi = new System.Windows.Forms.TabControl();
-            this.TabPageKj = new System.Windows.Forms.TabPage();
-            this.ButtonKk = new System.Windows.Forms.Button();
-            this.ComboBoxKl = new System.Windows.Forms.ComboBox();
-            this.LabelKm = new System.Windows.Forms.Label();
-            this.ComboBoxKn = new System.Windows.Forms.ComboBox();
-            this.ComboBoxKo = new System.Windows.Forms.ComboBox();
-            this.LabelKp = new System.Windows.Forms.Label();
-            this.TabPageKq = new System.Windows.Forms.TabPage();
-            this.ButtonKr = new System.Windows.Forms.Button();
-            this.LabelKs = new System.Windows.Forms.Label();
-            this.LabelKt = new System.Windows.Forms.Label();
-            this.TextBoxKu = new System.Windows.Forms.TextBox();
-            this.TextBoxKv = new System.Windows.Forms.TextBox();
-            this.TextBoxKw = new System.Windows.Forms.TextBox();
-            this.LabelKx = new System.Windows.Forms.Label();
-            this.TextBoxKy = new System.Windows.Forms.TextBox();
-            this.LabelKz = new System.Windows.Forms.Label();
-            this.TabPageLa = new System.Windows.Forms.TabPage();
-            this.ButtonLb = new System.Windows.Forms.Button();
-            this.LabelLc = new System.Windows.Forms.Label();
-            this.ComboBoxLd = new System.Windows.Forms.ComboBox();
-            this.ComboBoxLe = new System.Windows.Forms.ComboBox();
-            this.TextBoxLf = new System.Windows.Forms.TextBox();
-            this.ComboBoxLg = new System.Windows.Forms.ComboBox();
-            this.LabelLh = new System.Windows.Forms.Label();
-            this.ComboBoxLi = new System.Windows.Forms.ComboBox();
-            this.TextBoxLj = new System.Windows.Forms.TextBox();
-            this.LabelLk = new System.Windows.Forms.Label();
-            this.LabelLl = new System.Windows.Forms.Label();
-            this.TabPageLm = new System.Windows.Forms.TabPage();
-            this.CheckBoxLn = new System.Windows.Forms.CheckBox();
-            this.CheckBoxLo = new System.Windows.Forms.CheckBox();
-            this.CheckBoxLp = new System.Windows.Forms.CheckBox();
-            this.CheckBoxLq = new System.Windows.Forms.CheckBox();
-            this.ComboBoxLr = new System.Windows.Forms.ComboBox();
-            this.LabelLs = new System.Windows.Forms.Label();
-            this.LabelLt = new System.Windows.Forms.Label();
-            this.ComboBoxLu = new System.Windows.Forms.ComboBox();
-            this.TabPageLv = new System.Windows.Forms.TabPage();
-            this.TextBoxLw = new System.Windows.Forms.TextBox();
-            this.LabelLx = new System.Windows.Forms.Label();
-            this.PlotControl = new ScottPlot.FormsPlot();
+            this.PlotThreeTabControl = new System.Windows.Forms.TabControl();
+            this.PlotThreeLineTabPage = new System.Windows.Forms.TabPage();
+            this.PlotThreeLineRefreshButton = new System.Windows.Forms.Button();
+            this.PlotThreeLegendComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeLegendLabel = new System.Windows.Forms.Label();
+            this.PlotThreeLineStyleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeLineWidthComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeLineLabel = new System.Windows.Forms.Label();
+            this.PlotThreeRangeTabPage = new System.Windows.Forms.TabPage();
+            this.PlotThreeRangeRefreshButton = new System.Windows.Forms.Button();
+            this.PlotThreeXMaxLabel = new System.Windows.Forms.Label();
+            this.PlotThreeYMinLabel = new System.Windows.Forms.Label();
+            this.PlotThreeXMaxTextBox = new System.Windows.Forms.TextBox();
+            this.PlotThreeYMinTextBox = new System.Windows.Forms.TextBox();
+            this.PlotThreeYMaxTextBox = new System.Windows.Forms.TextBox();
+            this.PlotThreeXMinLabel = new System.Windows.Forms.Label();
+            this.PlotThreeXMinTextBox = new System.Windows.Forms.TextBox();
+            this.PlotThreeYMaxLabel = new System.Windows.Forms.Label();
+            this.PlotThreeLabelsTabPage = new System.Windows.Forms.TabPage();
+            this.PlotThreeLabelsRefreshButton = new System.Windows.Forms.Button();
+            this.PlotThreeXLabelLabel = new System.Windows.Forms.Label();
+            this.PlotThreeXLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeYTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeXLabelTextBox = new System.Windows.Forms.TextBox();
+            this.PlotThreeXTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeYLabelLabel = new System.Windows.Forms.Label();
+            this.PlotThreeYLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeYLabelTextBox = new System.Windows.Forms.TextBox();
+            this.PlotThreeLabelSizeLabel = new System.Windows.Forms.Label();
+            this.PlotThreeTickFontLabel = new System.Windows.Forms.Label();
+            this.PlotThreeGridTabPage = new System.Windows.Forms.TabPage();
+            this.PlotThreeYMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotThreeXMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotThreeYGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotThreeXGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotThreeYTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeYTickDensityLabel = new System.Windows.Forms.Label();
+            this.PlotThreeXTickDensityLabel = new System.Windows.Forms.Label();
+            this.PlotThreeXTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeTitleTabPage = new System.Windows.Forms.TabPage();
+            this.PlotThreeTitleTextBox = new System.Windows.Forms.TextBox();
+            this.PlotThreeTitleLabel = new System.Windows.Forms.Label();
+            this.plotThree = new ScottPlot.FormsPlot();
             this.plotTwo = new ScottPlot.FormsPlot();
             this.mainPlot = new ScottPlot.FormsPlot();
-            this.TabControlMb = new System.Windows.Forms.TabControl();
-            this.TabPageMc = new System.Windows.Forms.TabPage();
-            this.ButtonMd = new System.Windows.Forms.Button();
-            this.ComboBoxMe = new System.Windows.Forms.ComboBox();
-            this.LabelMf = new System.Windows.Forms.Label();
-            this.ComboBoxMg = new System.Windows.Forms.ComboBox();
-            this.LabelMh = new System.Windows.Forms.Label();
-            this.ComboBoxMi = new System.Windows.Forms.ComboBox();
-            this.TabPageMj = new System.Windows.Forms.TabPage();
-            this.ButtonMk = new System.Windows.Forms.Button();
-            this.LabelMl = new System.Windows.Forms.Label();
-            this.TextBoxMm = new System.Windows.Forms.TextBox();
-            this.TextBoxMn = new System.Windows.Forms.TextBox();
-            this.LabelMo = new System.Windows.Forms.Label();
-            this.TextBoxMp = new System.Windows.Forms.TextBox();
-            this.TextBoxMq = new System.Windows.Forms.TextBox();
-            this.LabelMr = new System.Windows.Forms.Label();
-            this.LabelMs = new System.Windows.Forms.Label();
-            this.TabPageMt = new System.Windows.Forms.TabPage();
-            this.ButtonMu = new System.Windows.Forms.Button();
-            this.ComboBoxMv = new System.Windows.Forms.ComboBox();
-            this.LabelMw = new System.Windows.Forms.Label();
-            this.LabelMx = new System.Windows.Forms.Label();
-            this.ComboBoxMy = new System.Windows.Forms.ComboBox();
-            this.TextBoxMz = new System.Windows.Forms.TextBox();
-            this.ComboBoxNa = new System.Windows.Forms.ComboBox();
-            this.TextBoxNb = new System.Windows.Forms.TextBox();
-            this.LabelNc = new System.Windows.Forms.Label();
-            this.LabelNd = new System.Windows.Forms.Label();
-            this.ComboBoxNe = new System.Windows.Forms.ComboBox();
-            this.TabPageNf = new System.Windows.Forms.TabPage();
-            this.CheckBoxNg = new System.Windows.Forms.CheckBox();
-            this.CheckBoxNh = new System.Windows.Forms.CheckBox();
-            this.CheckBoxNi = new System.Windows.Forms.CheckBox();
-            this.CheckBoxNj = new System.Windows.Forms.CheckBox();
-            this.ComboBoxNk = new System.Windows.Forms.ComboBox();
-            this.LabelNl = new System.Windows.Forms.Label();
-            this.LabelNm = new System.Windows.Forms.Label();
-            this.ComboBoxNn = new System.Windows.Forms.ComboBox();
-            this.TabPageNo = new System.Windows.Forms.TabPage();
-            this.TextBoxNp = new System.Windows.Forms.TextBox();
-            this.LabelNq = new System.Windows.Forms.Label();
-            this.TabControlNr = new System.Windows.Forms.TabControl();
-            this.TabPageNs = new System.Windows.Forms.TabPage();
-            this.ComboBoxNt = new System.Windows.Forms.ComboBox();
-            this.ButtonNu = new System.Windows.Forms.Button();
-            this.LabelNv = new System.Windows.Forms.Label();
-            this.ComboBoxNw = new System.Windows.Forms.ComboBox();
-            this.ComboBoxNx = new System.Windows.Forms.ComboBox();
-            this.LabelNy = new System.Windows.Forms.Label();
-            this.ComboBoxNz = new System.Windows.Forms.ComboBox();
-            this.LabelOa = new System.Windows.Forms.Label();
-            this.ComboBoxOb = new System.Windows.Forms.ComboBox();
-            this.TabPageOc = new System.Windows.Forms.TabPage();
-            this.ButtonOd = new System.Windows.Forms.Button();
-            this.TextBoxOe = new System.Windows.Forms.TextBox();
-            this.LabelOf = new System.Windows.Forms.Label();
-            this.LabelOg = new System.Windows.Forms.Label();
-            this.TextBoxOh = new System.Windows.Forms.TextBox();
-            this.LabelOi = new System.Windows.Forms.Label();
-            this.TextBoxOj = new System.Windows.Forms.TextBox();
-            this.LabelOk = new System.Windows.Forms.Label();
-            this.TextBoxOl = new System.Windows.Forms.TextBox();
-            this.TabPageOm = new System.Windows.Forms.TabPage();
-            this.ButtonOo = new System.Windows.Forms.Button();
-            this.LabelOp = new System.Windows.Forms.Label();
-            this.ComboBoxOq = new System.Windows.Forms.ComboBox();
-            this.LabelOs = new System.Windows.Forms.Label();
-            this.ComboBoxOt = new System.Windows.Forms.ComboBox();
-            this.ComboBoxOu = new System.Windows.Forms.ComboBox();
-            this.TextBoxOv = new System.Windows.Forms.TextBox();
-            this.ComboBoxOw = new System.Windows.Forms.ComboBox();
-            this.TextBoxOx = new System.Windows.Forms.TextBox();
-            this.LabelOy = new System.Windows.Forms.Label();
-            this.LabelOz = new System.Windows.Forms.Label();
-            this.TabPagePa = new System.Windows.Forms.TabPage();
-            this.CheckBoxPb = new System.Windows.Forms.CheckBox();
-            this.CheckBoxPc = new System.Windows.Forms.CheckBox();
-            this.CheckBoxPd = new System.Windows.Forms.CheckBox();
-            this.CheckBoxPe = new System.Windows.Forms.CheckBox();
-            this.ComboBoxPf = new System.Windows.Forms.ComboBox();
-            this.LabelPg = new System.Windows.Forms.Label();
-            this.LabelPh = new System.Windows.Forms.Label();
-            this.ComboBoxPi = new System.Windows.Forms.ComboBox();
-            this.TabPagePj = new System.Windows.Forms.TabPage();
-            this.ButtonPk = new System.Windows.Forms.Button();
-            this.LabelPl = new System.Windows.Forms.Label();
-            this.TextBoxPm = new System.Windows.Forms.TextBox();
-            this.firstPlot = new ScottPlot.FormsPlot();
-            this.TabControlPo = new System.Windows.Forms.TabControl();
-            this.TabPagePp = new System.Windows.Forms.TabPage();
-            this.ComboBoxPq = new System.Windows.Forms.ComboBox();
-            this.ButtonPr = new System.Windows.Forms.Button();
-            this.LabelPs = new System.Windows.Forms.Label();
-            this.LabelPt = new System.Windows.Forms.Label();
-            this.ComboBoxPu = new System.Windows.Forms.ComboBox();
-            this.ComboBoxPv = new System.Windows.Forms.ComboBox();
-            this.ComboBoxPw = new System.Windows.Forms.ComboBox();
-            this.LabelPx = new System.Windows.Forms.Label();
-            this.ComboBoxPy = new System.Windows.Forms.ComboBox();
-            this.TabPagePz = new System.Windows.Forms.TabPage();
-            this.ButtonQa = new System.Windows.Forms.Button();
-            this.TextBoxQb = new System.Windows.Forms.TextBox();
-            this.TextBoxQc = new System.Windows.Forms.TextBox();
-            this.LabelQd = new System.Windows.Forms.Label();
-            this.TextBoxQe = new System.Windows.Forms.TextBox();
-            this.LabelQf = new System.Windows.Forms.Label();
-            this.LabelQg = new System.Windows.Forms.Label();
-            this.LabelQh = new System.Windows.Forms.Label();
-            this.TextBoxQi = new System.Windows.Forms.TextBox();
-            this.TabPageQj = new System.Windows.Forms.TabPage();
-            this.ButtonQk = new System.Windows.Forms.Button();
-            this.TextBoxQl = new System.Windows.Forms.TextBox();
-            this.LabelQm = new System.Windows.Forms.Label();
-            this.ComboBoxQn = new System.Windows.Forms.ComboBox();
-            this.SubjectBox = new System.Windows.Forms.TextBox();
-            this.ComboBoxQp = new System.Windows.Forms.ComboBox();
-            this.LabelQq = new System.Windows.Forms.Label();
-            this.ComboBoxQr = new System.Windows.Forms.ComboBox();
-            this.LabelQs = new System.Windows.Forms.Label();
-            this.ComboBoxQt = new System.Windows.Forms.ComboBox();
-            this.LabelQu = new System.Windows.Forms.Label();
-            this.TabPageQv = new System.Windows.Forms.TabPage();
-            this.CheckBoxQw = new System.Windows.Forms.CheckBox();
-            this.CheckBoxQx = new System.Windows.Forms.CheckBox();
-            this.CheckBoxQy = new System.Windows.Forms.CheckBox();
-            this.CheckBoxQz = new System.Windows.Forms.CheckBox();
-            this.ComboBoxRa = new System.Windows.Forms.ComboBox();
-            this.LabelRb = new System.Windows.Forms.Label();
-            this.LabelRc = new System.Windows.Forms.Label();
-            this.ComboBoxRd = new System.Windows.Forms.ComboBox();
-            this.TabPageRe = new System.Windows.Forms.TabPage();
-            this.ChartTitleTextBox = new System.Windows.Forms.TextBox();
-            this.LabelRg = new System.Windows.Forms.Label();
-            this.ButtonRh = new System.Windows.Forms.Button();
+            this.PlotTwoTabControl = new System.Windows.Forms.TabControl();
+            this.PlotTwoLineTabPage = new System.Windows.Forms.TabPage();
+            this.PlotTwoLineRefreshButton = new System.Windows.Forms.Button();
+            this.PlotTwoLegendComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoLegendLabel = new System.Windows.Forms.Label();
+            this.PlotTwoLineStyleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoLineLabel = new System.Windows.Forms.Label();
+            this.PlotTwoLineWidthComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoRangeTabPage = new System.Windows.Forms.TabPage();
+            this.PlotTwoRangeRefreshButton = new System.Windows.Forms.Button();
+            this.PlotTwoXMinLabel = new System.Windows.Forms.Label();
+            this.PlotTwoYMinTextBox = new System.Windows.Forms.TextBox();
+            this.PlotTwoXMinTextBox = new System.Windows.Forms.TextBox();
+            this.PlotTwoXMaxLabel = new System.Windows.Forms.Label();
+            this.PlotTwoXMaxTextBox = new System.Windows.Forms.TextBox();
+            this.PlotTwoYMaxTextBox = new System.Windows.Forms.TextBox();
+            this.PlotTwoYMinLabel = new System.Windows.Forms.Label();
+            this.PlotTwoYMaxLabel = new System.Windows.Forms.Label();
+            this.PlotTwoLabelsTabPage = new System.Windows.Forms.TabPage();
+            this.PlotTwoLabelsRefreshButton = new System.Windows.Forms.Button();
+            this.PlotTwoYTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoXLabelLabel = new System.Windows.Forms.Label();
+            this.PlotTwoYLabelLabel = new System.Windows.Forms.Label();
+            this.PlotTwoXTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoYLabelTextBox = new System.Windows.Forms.TextBox();
+            this.PlotTwoYLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoXLabelTextBox = new System.Windows.Forms.TextBox();
+            this.PlotTwoLabelSizeLabel = new System.Windows.Forms.Label();
+            this.PlotTwoTickFontLabel = new System.Windows.Forms.Label();
+            this.PlotTwoXLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoGridTabPage = new System.Windows.Forms.TabPage();
+            this.PlotTwoYMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotTwoXMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotTwoYGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotTwoXGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotTwoYTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoYTickDensityLabel = new System.Windows.Forms.Label();
+            this.PlotTwoXTickDensityLabel = new System.Windows.Forms.Label();
+            this.PlotTwoXTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoTitleTabPage = new System.Windows.Forms.TabPage();
+            this.PlotTwoTitleTextBox = new System.Windows.Forms.TextBox();
+            this.PlotTwoTitleLabel = new System.Windows.Forms.Label();
+            this.PlotFourTabControl = new System.Windows.Forms.TabControl();
+            this.PlotFourLineTabPage = new System.Windows.Forms.TabPage();
+            this.PlotFourLegendComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourLineRefreshButton = new System.Windows.Forms.Button();
+            this.PlotFourLegendLabel = new System.Windows.Forms.Label();
+            this.PlotFourMarkerComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourLineStyleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourLineLabel = new System.Windows.Forms.Label();
+            this.PlotFourLineWidthComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourMarkerLabel = new System.Windows.Forms.Label();
+            this.PlotFourMarkerSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourRangeTabPage = new System.Windows.Forms.TabPage();
+            this.PlotFourRangeRefreshButton = new System.Windows.Forms.Button();
+            this.PlotFourYMaxTextBox = new System.Windows.Forms.TextBox();
+            this.PlotFourYMaxLabel = new System.Windows.Forms.Label();
+            this.PlotFourXMaxLabel = new System.Windows.Forms.Label();
+            this.PlotFourXMaxTextBox = new System.Windows.Forms.TextBox();
+            this.PlotFourYMinLabel = new System.Windows.Forms.Label();
+            this.PlotFourYMinTextBox = new System.Windows.Forms.TextBox();
+            this.PlotFourXMinLabel = new System.Windows.Forms.Label();
+            this.PlotFourXMinTextBox = new System.Windows.Forms.TextBox();
+            this.PlotFourLabelsTabPage = new System.Windows.Forms.TabPage();
+            this.PlotFourLabelsRefreshButton = new System.Windows.Forms.Button();
+            this.PlotFourXLabelLabel = new System.Windows.Forms.Label();
+            this.PlotFourYTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourYLabelLabel = new System.Windows.Forms.Label();
+            this.PlotFourYLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourXTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourXLabelTextBox = new System.Windows.Forms.TextBox();
+            this.PlotFourXLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourYLabelTextBox = new System.Windows.Forms.TextBox();
+            this.PlotFourLabelSizeLabel = new System.Windows.Forms.Label();
+            this.PlotFourTickFontLabel = new System.Windows.Forms.Label();
+            this.PlotFourGridTabPage = new System.Windows.Forms.TabPage();
+            this.PlotFourYMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotFourXMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotFourYGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotFourXGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.PlotFourYTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourYTickDensityLabel = new System.Windows.Forms.Label();
+            this.PlotFourXTickDensityLabel = new System.Windows.Forms.Label();
+            this.PlotFourXTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourTitleTabPage = new System.Windows.Forms.TabPage();
+            this.PlotFourSaveImageButton = new System.Windows.Forms.Button();
+            this.PlotFourTitleLabel = new System.Windows.Forms.Label();
+            this.PlotFourTitleTextBox = new System.Windows.Forms.TextBox();
+            this.plotFour = new ScottPlot.FormsPlot();
+            this.MainPlotTabControl = new System.Windows.Forms.TabControl();
+            this.MainPlotLineTabPage = new System.Windows.Forms.TabPage();
+            this.MainPlotLegendComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotLineRefreshButton = new System.Windows.Forms.Button();
+            this.MainPlotLegendLabel = new System.Windows.Forms.Label();
+            this.MainPlotLineLabel = new System.Windows.Forms.Label();
+            this.MainPlotLineStyleComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotMarkerComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotLineWidthComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotMarkerLabel = new System.Windows.Forms.Label();
+            this.MainPlotMarkerSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotRangeTabPage = new System.Windows.Forms.TabPage();
+            this.MainPlotRangeApplyButton = new System.Windows.Forms.Button();
+            this.MainPlotXMinTextBox = new System.Windows.Forms.TextBox();
+            this.MainPlotYMinTextBox = new System.Windows.Forms.TextBox();
+            this.MainPlotXMinLabel = new System.Windows.Forms.Label();
+            this.MainPlotYMaxTextBox = new System.Windows.Forms.TextBox();
+            this.MainPlotXMaxLabel = new System.Windows.Forms.Label();
+            this.MainPlotYMinLabel = new System.Windows.Forms.Label();
+            this.MainPlotYMaxLabel = new System.Windows.Forms.Label();
+            this.MainPlotXMaxTextBox = new System.Windows.Forms.TextBox();
+            this.MainPlotLabelsTabPage = new System.Windows.Forms.TabPage();
+            this.MainPlotLabelsRefreshButton = new System.Windows.Forms.Button();
+            this.MainPlotXLabelTextBox = new System.Windows.Forms.TextBox();
+            this.MainPlotXLabelLabel = new System.Windows.Forms.Label();
+            this.MainPlotXLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotYLabelTextBox = new System.Windows.Forms.TextBox();
+            this.MainPlotYTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotYLabelLabel = new System.Windows.Forms.Label();
+            this.MainPlotXTickFontComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotLabelSizeLabel = new System.Windows.Forms.Label();
+            this.MainPlotYLabelSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotTickFontLabel = new System.Windows.Forms.Label();
+            this.MainPlotGridTabPage = new System.Windows.Forms.TabPage();
+            this.MainPlotYMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.MainPlotXMinorTicksCheckBox = new System.Windows.Forms.CheckBox();
+            this.MainPlotYGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.MainPlotXGridCheckBox = new System.Windows.Forms.CheckBox();
+            this.MainPlotYTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotYTickDensityLabel = new System.Windows.Forms.Label();
+            this.MainPlotXTickDensityLabel = new System.Windows.Forms.Label();
+            this.MainPlotXTickDensityComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotTitleTabPage = new System.Windows.Forms.TabPage();
+            this.MainPlotTitleTextBox = new System.Windows.Forms.TextBox();
+            this.MainPlotTitleLabel = new System.Windows.Forms.Label();
+            this.MainPlotSaveImageButton = new System.Windows.Forms.Button();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
-            this.CheckBoxRk = new System.Windows.Forms.CheckBox();
-            this.ComboBoxRl = new System.Windows.Forms.ComboBox();
-            this.LabelRm = new System.Windows.Forms.Label();
-            this.TabPageRn = new System.Windows.Forms.TabPage();
-            this.ComboBoxRo = new System.Windows.Forms.ComboBox();
-            this.ComboBoxRp = new System.Windows.Forms.ComboBox();
-            this.LabelRq = new System.Windows.Forms.Label();
-            this.LabelRr = new System.Windows.Forms.Label();
-            this.ComboBoxRs = new System.Windows.Forms.ComboBox();
-            this.LabelRt = new System.Windows.Forms.Label();
-            this.ComboBoxRu = new System.Windows.Forms.ComboBox();
-            this.ComboBoxRv = new System.Windows.Forms.ComboBox();
-            this.LabelRw = new System.Windows.Forms.Label();
-            this.ComboBoxRx = new System.Windows.Forms.ComboBox();
-            this.TabPageRy = new System.Windows.Forms.TabPage();
-            this.ComboBoxRz = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSa = new System.Windows.Forms.ComboBox();
-            this.LabelSb = new System.Windows.Forms.Label();
-            this.LabelSc = new System.Windows.Forms.Label();
-            this.TabPageSd = new System.Windows.Forms.TabPage();
-            this.ComboBoxSe = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSf = new System.Windows.Forms.ComboBox();
-            this.LabelSg = new System.Windows.Forms.Label();
-            this.LabelSh = new System.Windows.Forms.Label();
-            this.ButtonSi = new System.Windows.Forms.Button();
-            this.ButtonSj = new System.Windows.Forms.Button();
-            this.RadioOptionFour = new System.Windows.Forms.RadioButton();
-            this.RadioOptionFive = new System.Windows.Forms.RadioButton();
-            this.RadioOptionSix = new System.Windows.Forms.RadioButton();
-            this.RadioOptionSeven = new System.Windows.Forms.RadioButton();
-            this.LabelSo = new System.Windows.Forms.Label();
-            this.LabelSp = new System.Windows.Forms.Label();
-            this.LabelSq = new System.Windows.Forms.Label();
-            this.ButtonSr = new System.Windows.Forms.Button();
-            this.LabelSs = new System.Windows.Forms.Label();
+            this.MainPlotAutoRangeCheckBox = new System.Windows.Forms.CheckBox();
+            this.MainPlotRatioBaseComboBox = new System.Windows.Forms.ComboBox();
+            this.MainPlotRatioBaseLabel = new System.Windows.Forms.Label();
+            this.PlotFourDataTabPage = new System.Windows.Forms.TabPage();
+            this.PlotFourYDataComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourXDataComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourXDataLabel = new System.Windows.Forms.Label();
+            this.PlotFourYDataLabel = new System.Windows.Forms.Label();
+            this.PlotThreeMarkerComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeMarkerLabel = new System.Windows.Forms.Label();
+            this.PlotThreeMarkerSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoMarkerComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoMarkerLabel = new System.Windows.Forms.Label();
+            this.PlotTwoMarkerSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeDataTabPage = new System.Windows.Forms.TabPage();
+            this.PlotThreeYDataComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeXDataComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeXDataLabel = new System.Windows.Forms.Label();
+            this.PlotThreeYDataLabel = new System.Windows.Forms.Label();
+            this.PlotTwoDataTabPage = new System.Windows.Forms.TabPage();
+            this.PlotTwoYDataComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoXDataComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoXDataLabel = new System.Windows.Forms.Label();
+            this.PlotTwoYDataLabel = new System.Windows.Forms.Label();
+            this.PlotThreeSaveImageButton = new System.Windows.Forms.Button();
+            this.PlotTwoSaveImageButton = new System.Windows.Forms.Button();
+            this.TopRightRadioButton = new System.Windows.Forms.RadioButton();
+            this.TopLeftRadioButton = new System.Windows.Forms.RadioButton();
+            this.RightColumnRadioButton = new System.Windows.Forms.RadioButton();
+            this.BottomRowRadioButton = new System.Windows.Forms.RadioButton();
+            this.DataListPlotLabel = new System.Windows.Forms.Label();
+            this.DataListNameLabel = new System.Windows.Forms.Label();
+            this.DataListColourLabel = new System.Windows.Forms.Label();
+            this.SingleColoursButton = new System.Windows.Forms.Button();
+            this.ColourLabel = new System.Windows.Forms.Label();
             this.Assigned_cl_btn = new System.Windows.Forms.Button();
             this.Assigned_cl_1_btn = new System.Windows.Forms.Button();
             this.Assigned_cl_3_btn = new System.Windows.Forms.Button();
@@ -315,311 +315,311 @@ namespace ChaDiPlo_Imp
             this.Assigned_cl_4_btn = new System.Windows.Forms.Button();
             this.Assigned_cl_2_btn = new System.Windows.Forms.Button();
             this.Data_N_cmbx = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSt = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSu = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSv = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSw = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSx = new System.Windows.Forms.ComboBox();
-            this.ComboBoxSy = new System.Windows.Forms.ComboBox();
-            this.ButtonSz = new System.Windows.Forms.Button();
-            this.ButtonTa = new System.Windows.Forms.Button();
-            this.ButtonTb = new System.Windows.Forms.Button();
-            this.ButtonTc = new System.Windows.Forms.Button();
-            this.xOffsetText = new System.Windows.Forms.TextBox();
-            this.LabelTe = new System.Windows.Forms.Label();
-            this.legendFontSizeCombo = new System.Windows.Forms.ComboBox();
-            this.LegendFontSizeBox = new System.Windows.Forms.ComboBox();
-            this.legendTwoFontSize = new System.Windows.Forms.ComboBox();
-            this.legendFourFontSize = new System.Windows.Forms.ComboBox();
-            this.ButtonTj = new System.Windows.Forms.Button();
-            this.LabelTk = new System.Windows.Forms.Label();
-            this.ButtonTl = new System.Windows.Forms.Button();
-            this.yOffsetText = new System.Windows.Forms.TextBox();
-            this.LabelTn = new System.Windows.Forms.Label();
+            this.PlotFourXScaleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourYScaleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeYScaleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeXScaleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoYScaleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoXScaleComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeRangeClearButton = new System.Windows.Forms.Button();
+            this.MainPlotRangeClearButton = new System.Windows.Forms.Button();
+            this.PlotFourRangeClearButton = new System.Windows.Forms.Button();
+            this.PlotTwoRangeClearButton = new System.Windows.Forms.Button();
+            this.CycleOffsetTextBox = new System.Windows.Forms.TextBox();
+            this.CycleOffsetLabel = new System.Windows.Forms.Label();
+            this.MainPlotLegendFontSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotThreeLegendFontSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotTwoLegendFontSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.PlotFourLegendFontSizeComboBox = new System.Windows.Forms.ComboBox();
+            this.CycleOffsetApplyButton = new System.Windows.Forms.Button();
+            this.OffsetLabel = new System.Windows.Forms.Label();
+            this.DataSetOffsetApplyButton = new System.Windows.Forms.Button();
+            this.DataSetOffsetTextBox = new System.Windows.Forms.TextBox();
+            this.DataSetOffsetLabel = new System.Windows.Forms.Label();
             this.mainTabControl.SuspendLayout();
-            this.TabPageIt.SuspendLayout();
-            this.GroupBoxIx.SuspendLayout();
-            this.GroupBoxJc.SuspendLayout();
-            this.TabPageJe.SuspendLayout();
-            this.TabPageJm.SuspendLayout();
+            this.PlotTabPage.SuspendLayout();
+            this.LayoutGroupBox.SuspendLayout();
+            this.PlotModeGroupBox.SuspendLayout();
+            this.DataTabPage.SuspendLayout();
+            this.DataListTabPage.SuspendLayout();
             this.layoutPanel.SuspendLayout();
-            this.TabControlKi.SuspendLayout();
-            this.TabPageKj.SuspendLayout();
-            this.TabPageKq.SuspendLayout();
-            this.TabPageLa.SuspendLayout();
-            this.TabPageLm.SuspendLayout();
-            this.TabPageLv.SuspendLayout();
-            this.TabControlMb.SuspendLayout();
-            this.TabPageMc.SuspendLayout();
-            this.TabPageMj.SuspendLayout();
-            this.TabPageMt.SuspendLayout();
-            this.TabPageNf.SuspendLayout();
-            this.TabPageNo.SuspendLayout();
-            this.TabControlNr.SuspendLayout();
-            this.TabPageNs.SuspendLayout();
-            this.TabPageOc.SuspendLayout();
-            this.TabPageOm.SuspendLayout();
-            this.TabPagePa.SuspendLayout();
-            this.TabPagePj.SuspendLayout();
-            this.TabControlPo.SuspendLayout();
-            this.TabPagePp.SuspendLayout();
-            this.TabPagePz.SuspendLayout();
-            this.TabPageQj.SuspendLayout();
-            this.TabPageQv.SuspendLayout();
-            this.TabPageRe.SuspendLayout();
-            this.TabPageRn.SuspendLayout();
-            this.TabPageRy.SuspendLayout();
-            this.TabPageSd.SuspendLayout();
+            this.PlotThreeTabControl.SuspendLayout();
+            this.PlotThreeLineTabPage.SuspendLayout();
+            this.PlotThreeRangeTabPage.SuspendLayout();
+            this.PlotThreeLabelsTabPage.SuspendLayout();
+            this.PlotThreeGridTabPage.SuspendLayout();
+            this.PlotThreeTitleTabPage.SuspendLayout();
+            this.PlotTwoTabControl.SuspendLayout();
+            this.PlotTwoLineTabPage.SuspendLayout();
+            this.PlotTwoRangeTabPage.SuspendLayout();
+            this.PlotTwoLabelsTabPage.SuspendLayout();
+            this.PlotTwoGridTabPage.SuspendLayout();
+            this.PlotTwoTitleTabPage.SuspendLayout();
+            this.PlotFourTabControl.SuspendLayout();
+            this.PlotFourLineTabPage.SuspendLayout();
+            this.PlotFourRangeTabPage.SuspendLayout();
+            this.PlotFourLabelsTabPage.SuspendLayout();
+            this.PlotFourGridTabPage.SuspendLayout();
+            this.PlotFourTitleTabPage.SuspendLayout();
+            this.MainPlotTabControl.SuspendLayout();
+            this.MainPlotLineTabPage.SuspendLayout();
+            this.MainPlotRangeTabPage.SuspendLayout();
+            this.MainPlotLabelsTabPage.SuspendLayout();
+            this.MainPlotGridTabPage.SuspendLayout();
+            this.MainPlotTitleTabPage.SuspendLayout();
+            this.PlotFourDataTabPage.SuspendLayout();
+            this.PlotThreeDataTabPage.SuspendLayout();
+            this.PlotTwoDataTabPage.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ButtonIj
+            // OpenFilesButton
             // 
-            this.ButtonIj.Location = new System.Drawing.Point(6, 6);
-            this.ButtonIj.Name = "ButtonIj";
-            this.ButtonIj.Size = new System.Drawing.Size(100, 28);
-            this.ButtonIj.TabIndex = 0;
-            this.ButtonIj.Text = "Open files";
-            this.ButtonIj.UseVisualStyleBackColor = true;
-            this.ButtonIj.Click += new System.EventHandler(this.OpenDataFiles);
+            this.OpenFilesButton.Location = new System.Drawing.Point(6, 6);
+            this.OpenFilesButton.Name = "OpenFilesButton";
+            this.OpenFilesButton.Size = new System.Drawing.Size(100, 28);
+            this.OpenFilesButton.TabIndex = 0;
+            this.OpenFilesButton.Text = "Open files";
+            this.OpenFilesButton.UseVisualStyleBackColor = true;
+            this.OpenFilesButton.Click += new System.EventHandler(this.OpenDataFiles);
             // 
-            // ButtonIk
+            // LoadSettingsButton
             // 
-            this.ButtonIk.Location = new System.Drawing.Point(112, 6);
-            this.ButtonIk.Name = "ButtonIk";
-            this.ButtonIk.Size = new System.Drawing.Size(100, 28);
-            this.ButtonIk.TabIndex = 1;
-            this.ButtonIk.Text = "Load settings";
-            this.ButtonIk.UseVisualStyleBackColor = true;
-            this.ButtonIk.Click += new System.EventHandler(this.OnImportClick);
+            this.LoadSettingsButton.Location = new System.Drawing.Point(112, 6);
+            this.LoadSettingsButton.Name = "LoadSettingsButton";
+            this.LoadSettingsButton.Size = new System.Drawing.Size(100, 28);
+            this.LoadSettingsButton.TabIndex = 1;
+            this.LoadSettingsButton.Text = "Load settings";
+            this.LoadSettingsButton.UseVisualStyleBackColor = true;
+            this.LoadSettingsButton.Click += new System.EventHandler(this.OnImportClick);
             // 
-            // ButtonIl
+            // SaveSettingsButton
             // 
-            this.ButtonIl.Location = new System.Drawing.Point(218, 6);
-            this.ButtonIl.Name = "ButtonIl";
-            this.ButtonIl.Size = new System.Drawing.Size(100, 28);
-            this.ButtonIl.TabIndex = 2;
-            this.ButtonIl.Text = "Save settings";
-            this.ButtonIl.UseVisualStyleBackColor = true;
-            this.ButtonIl.Click += new System.EventHandler(this.SaveReportToFile);
+            this.SaveSettingsButton.Location = new System.Drawing.Point(218, 6);
+            this.SaveSettingsButton.Name = "SaveSettingsButton";
+            this.SaveSettingsButton.Size = new System.Drawing.Size(100, 28);
+            this.SaveSettingsButton.TabIndex = 2;
+            this.SaveSettingsButton.Text = "Save settings";
+            this.SaveSettingsButton.UseVisualStyleBackColor = true;
+            this.SaveSettingsButton.Click += new System.EventHandler(this.SaveReportToFile);
             // 
-            // ButtonIm
+            // ExportExcelButton
             // 
-            this.ButtonIm.Location = new System.Drawing.Point(324, 6);
-            this.ButtonIm.Name = "ButtonIm";
-            this.ButtonIm.Size = new System.Drawing.Size(100, 28);
-            this.ButtonIm.TabIndex = 3;
-            this.ButtonIm.Text = "Export Excel";
-            this.ButtonIm.UseVisualStyleBackColor = true;
-            this.ButtonIm.Click += new System.EventHandler(this.ExportExcelReport);
+            this.ExportExcelButton.Location = new System.Drawing.Point(324, 6);
+            this.ExportExcelButton.Name = "ExportExcelButton";
+            this.ExportExcelButton.Size = new System.Drawing.Size(100, 28);
+            this.ExportExcelButton.TabIndex = 3;
+            this.ExportExcelButton.Text = "Export Excel";
+            this.ExportExcelButton.UseVisualStyleBackColor = true;
+            this.ExportExcelButton.Click += new System.EventHandler(this.ExportExcelReport);
             // 
-            // ButtonIo
+            // ResetButton
             // 
-            this.ButtonIo.Location = new System.Drawing.Point(430, 6);
-            this.ButtonIo.Name = "ButtonIo";
-            this.ButtonIo.Size = new System.Drawing.Size(100, 28);
-            this.ButtonIo.TabIndex = 4;
-            this.ButtonIo.Text = "Reset";
-            this.ButtonIo.UseVisualStyleBackColor = true;
-            this.ButtonIo.Click += new System.EventHandler(this.ConfirmAndReset);
+            this.ResetButton.Location = new System.Drawing.Point(430, 6);
+            this.ResetButton.Name = "ResetButton";
+            this.ResetButton.Size = new System.Drawing.Size(100, 28);
+            this.ResetButton.TabIndex = 4;
+            this.ResetButton.Text = "Reset";
+            this.ResetButton.UseVisualStyleBackColor = true;
+            this.ResetButton.Click += new System.EventHandler(this.ConfirmAndReset);
             // 
-            // ButtonIp
+            // PlotButton
             // 
-            this.ButtonIp.Location = new System.Drawing.Point(536, 6);
-            this.ButtonIp.Name = "ButtonIp";
-            this.ButtonIp.Size = new System.Drawing.Size(100, 28);
-            this.ButtonIp.TabIndex = 5;
-            this.ButtonIp.Text = "Plot";
-            this.ButtonIp.UseVisualStyleBackColor = true;
-            this.ButtonIp.Click += new System.EventHandler(this.PlotAllGraphs);
+            this.PlotButton.Location = new System.Drawing.Point(536, 6);
+            this.PlotButton.Name = "PlotButton";
+            this.PlotButton.Size = new System.Drawing.Size(100, 28);
+            this.PlotButton.TabIndex = 5;
+            this.PlotButton.Text = "Plot";
+            this.PlotButton.UseVisualStyleBackColor = true;
+            this.PlotButton.Click += new System.EventHandler(this.PlotAllGraphs);
             // 
-            // ButtonIq
+            // AboutButton
             // 
-            this.ButtonIq.Location = new System.Drawing.Point(642, 6);
-            this.ButtonIq.Name = "ButtonIq";
-            this.ButtonIq.Size = new System.Drawing.Size(100, 28);
-            this.ButtonIq.TabIndex = 6;
-            this.ButtonIq.Text = "About";
-            this.ButtonIq.UseVisualStyleBackColor = true;
-            this.ButtonIq.Click += new System.EventHandler(this.ShowAboutDialog);
+            this.AboutButton.Location = new System.Drawing.Point(642, 6);
+            this.AboutButton.Name = "AboutButton";
+            this.AboutButton.Size = new System.Drawing.Size(100, 28);
+            this.AboutButton.TabIndex = 6;
+            this.AboutButton.Text = "About";
+            this.AboutButton.UseVisualStyleBackColor = true;
+            this.AboutButton.Click += new System.EventHandler(this.ShowAboutDialog);
             // 
             // mainTabControl
             // 
             this.mainTabControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left));
-            this.mainTabControl.Controls.Add(this.TabPageIt);
-            this.mainTabControl.Controls.Add(this.TabPageJe);
-            this.mainTabControl.Controls.Add(this.TabPageJm);
+            this.mainTabControl.Controls.Add(this.PlotTabPage);
+            this.mainTabControl.Controls.Add(this.DataTabPage);
+            this.mainTabControl.Controls.Add(this.DataListTabPage);
             this.mainTabControl.Location = new System.Drawing.Point(6, 40);
             this.mainTabControl.Name = "mainTabControl";
             this.mainTabControl.SelectedIndex = 0;
             this.mainTabControl.Size = new System.Drawing.Size(330, 854);
             this.mainTabControl.TabIndex = 7;
             // 
-            // TabPageIt
+            // PlotTabPage
             // 
-            this.TabPageIt.Controls.Add(this.LabelJb);
-            this.TabPageIt.Controls.Add(this.TitleTextBox);
-            this.TabPageIt.Controls.Add(this.ButtonIu);
-            this.TabPageIt.Controls.Add(this.GroupBoxIx);
-            this.TabPageIt.Controls.Add(this.ButtonIv);
-            this.TabPageIt.Controls.Add(this.GroupBoxJc);
-            this.TabPageIt.Controls.Add(this.ButtonIw);
-            this.TabPageIt.Controls.Add(this.LabelTk);
-            this.TabPageIt.Controls.Add(this.LabelTe);
-            this.TabPageIt.Controls.Add(this.xOffsetText);
-            this.TabPageIt.Controls.Add(this.ButtonTj);
-            this.TabPageIt.Controls.Add(this.LabelTn);
-            this.TabPageIt.Controls.Add(this.yOffsetText);
-            this.TabPageIt.Controls.Add(this.ButtonTl);
-            this.TabPageIt.Location = new System.Drawing.Point(4, 22);
-            this.TabPageIt.Name = "TabPageIt";
-            this.TabPageIt.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageIt.Size = new System.Drawing.Size(322, 828);
-            this.TabPageIt.TabIndex = 0;
-            this.TabPageIt.Text = "Plot";
-            this.TabPageIt.UseVisualStyleBackColor = true;
+            this.PlotTabPage.Controls.Add(this.AllCyclesLabel);
+            this.PlotTabPage.Controls.Add(this.AllCyclesTextBox);
+            this.PlotTabPage.Controls.Add(this.ClearAllCyclesButton);
+            this.PlotTabPage.Controls.Add(this.LayoutGroupBox);
+            this.PlotTabPage.Controls.Add(this.LayoutReplotButton);
+            this.PlotTabPage.Controls.Add(this.PlotModeGroupBox);
+            this.PlotTabPage.Controls.Add(this.PlotModeReplotButton);
+            this.PlotTabPage.Controls.Add(this.OffsetLabel);
+            this.PlotTabPage.Controls.Add(this.CycleOffsetLabel);
+            this.PlotTabPage.Controls.Add(this.CycleOffsetTextBox);
+            this.PlotTabPage.Controls.Add(this.CycleOffsetApplyButton);
+            this.PlotTabPage.Controls.Add(this.DataSetOffsetLabel);
+            this.PlotTabPage.Controls.Add(this.DataSetOffsetTextBox);
+            this.PlotTabPage.Controls.Add(this.DataSetOffsetApplyButton);
+            this.PlotTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotTabPage.Name = "PlotTabPage";
+            this.PlotTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotTabPage.Size = new System.Drawing.Size(322, 828);
+            this.PlotTabPage.TabIndex = 0;
+            this.PlotTabPage.Text = "Plot";
+            this.PlotTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelJb
+            // AllCyclesLabel
             // 
-            this.LabelJb.AutoSize = true;
-            this.LabelJb.Location = new System.Drawing.Point(6, 8);
-            this.LabelJb.Name = "LabelJb";
-            this.LabelJb.Size = new System.Drawing.Size(208, 13);
-            this.LabelJb.TabIndex = 0;
-            this.LabelJb.Text = "Cycles for all data (e.g. 1,3,5-7)";
+            this.AllCyclesLabel.AutoSize = true;
+            this.AllCyclesLabel.Location = new System.Drawing.Point(6, 8);
+            this.AllCyclesLabel.Name = "AllCyclesLabel";
+            this.AllCyclesLabel.Size = new System.Drawing.Size(208, 13);
+            this.AllCyclesLabel.TabIndex = 0;
+            this.AllCyclesLabel.Text = "Cycles for all data (e.g. 1,3,5-7)";
             // 
-            // TitleTextBox
+            // AllCyclesTextBox
             // 
-            this.TitleTextBox.Location = new System.Drawing.Point(6, 26);
-            this.TitleTextBox.Name = "TitleTextBox";
-            this.TitleTextBox.Size = new System.Drawing.Size(300, 20);
-            this.TitleTextBox.TabIndex = 1;
+            this.AllCyclesTextBox.Location = new System.Drawing.Point(6, 26);
+            this.AllCyclesTextBox.Name = "AllCyclesTextBox";
+            this.AllCyclesTextBox.Size = new System.Drawing.Size(300, 20);
+            this.AllCyclesTextBox.TabIndex = 1;
             // 
-            // ButtonIu
+            // ClearAllCyclesButton
             // 
-            this.ButtonIu.Location = new System.Drawing.Point(6, 50);
-            this.ButtonIu.Name = "ButtonIu";
-            this.ButtonIu.Size = new System.Drawing.Size(100, 24);
-            this.ButtonIu.TabIndex = 2;
-            this.ButtonIu.Text = "Clear cycles";
-            this.ButtonIu.UseVisualStyleBackColor = true;
-            this.ButtonIu.Click += new System.EventHandler(this.ClearPlotTextBoxes);
+            this.ClearAllCyclesButton.Location = new System.Drawing.Point(6, 50);
+            this.ClearAllCyclesButton.Name = "ClearAllCyclesButton";
+            this.ClearAllCyclesButton.Size = new System.Drawing.Size(100, 24);
+            this.ClearAllCyclesButton.TabIndex = 2;
+            this.ClearAllCyclesButton.Text = "Clear cycles";
+            this.ClearAllCyclesButton.UseVisualStyleBackColor = true;
+            this.ClearAllCyclesButton.Click += new System.EventHandler(this.ClearPlotTextBoxes);
             // 
-            // GroupBoxIx
+            // LayoutGroupBox
             // 
-            this.GroupBoxIx.Controls.Add(this.RadioOptionOne);
-            this.GroupBoxIx.Controls.Add(this.RadioOptionTwo);
-            this.GroupBoxIx.Controls.Add(this.RadioOptionThree);
-            this.GroupBoxIx.Controls.Add(this.RadioOptionFour);
-            this.GroupBoxIx.Controls.Add(this.RadioOptionFive);
-            this.GroupBoxIx.Controls.Add(this.RadioOptionSix);
-            this.GroupBoxIx.Controls.Add(this.RadioOptionSeven);
-            this.GroupBoxIx.Location = new System.Drawing.Point(6, 84);
-            this.GroupBoxIx.Name = "GroupBoxIx";
-            this.GroupBoxIx.Size = new System.Drawing.Size(300, 194);
-            this.GroupBoxIx.TabIndex = 3;
-            this.GroupBoxIx.TabStop = false;
-            this.GroupBoxIx.Text = "Layout";
+            this.LayoutGroupBox.Controls.Add(this.LeftColumnRadioButton);
+            this.LayoutGroupBox.Controls.Add(this.TopRowRadioButton);
+            this.LayoutGroupBox.Controls.Add(this.AllPlotsRadioButton);
+            this.LayoutGroupBox.Controls.Add(this.TopRightRadioButton);
+            this.LayoutGroupBox.Controls.Add(this.TopLeftRadioButton);
+            this.LayoutGroupBox.Controls.Add(this.RightColumnRadioButton);
+            this.LayoutGroupBox.Controls.Add(this.BottomRowRadioButton);
+            this.LayoutGroupBox.Location = new System.Drawing.Point(6, 84);
+            this.LayoutGroupBox.Name = "LayoutGroupBox";
+            this.LayoutGroupBox.Size = new System.Drawing.Size(300, 194);
+            this.LayoutGroupBox.TabIndex = 3;
+            this.LayoutGroupBox.TabStop = false;
+            this.LayoutGroupBox.Text = "Layout";
             // 
-            // RadioOptionOne
+            // LeftColumnRadioButton
             // 
-            this.RadioOptionOne.AutoSize = true;
-            this.RadioOptionOne.Location = new System.Drawing.Point(10, 20);
-            this.RadioOptionOne.Name = "RadioOptionOne";
-            this.RadioOptionOne.Size = new System.Drawing.Size(90, 17);
-            this.RadioOptionOne.TabIndex = 0;
-            this.RadioOptionOne.Text = "Left column";
-            this.RadioOptionOne.UseVisualStyleBackColor = true;
-            this.RadioOptionOne.CheckedChanged += new System.EventHandler(this.ApplySingleColumnLayout);
+            this.LeftColumnRadioButton.AutoSize = true;
+            this.LeftColumnRadioButton.Location = new System.Drawing.Point(10, 20);
+            this.LeftColumnRadioButton.Name = "LeftColumnRadioButton";
+            this.LeftColumnRadioButton.Size = new System.Drawing.Size(90, 17);
+            this.LeftColumnRadioButton.TabIndex = 0;
+            this.LeftColumnRadioButton.Text = "Left column";
+            this.LeftColumnRadioButton.UseVisualStyleBackColor = true;
+            this.LeftColumnRadioButton.CheckedChanged += new System.EventHandler(this.ApplySingleColumnLayout);
             // 
-            // RadioOptionTwo
+            // TopRowRadioButton
             // 
-            this.RadioOptionTwo.AutoSize = true;
-            this.RadioOptionTwo.Location = new System.Drawing.Point(10, 44);
-            this.RadioOptionTwo.Name = "RadioOptionTwo";
-            this.RadioOptionTwo.Size = new System.Drawing.Size(66, 17);
-            this.RadioOptionTwo.TabIndex = 1;
-            this.RadioOptionTwo.Text = "Top row";
-            this.RadioOptionTwo.UseVisualStyleBackColor = true;
-            this.RadioOptionTwo.CheckedChanged += new System.EventHandler(this.ApplyWideLayout);
+            this.TopRowRadioButton.AutoSize = true;
+            this.TopRowRadioButton.Location = new System.Drawing.Point(10, 44);
+            this.TopRowRadioButton.Name = "TopRowRadioButton";
+            this.TopRowRadioButton.Size = new System.Drawing.Size(66, 17);
+            this.TopRowRadioButton.TabIndex = 1;
+            this.TopRowRadioButton.Text = "Top row";
+            this.TopRowRadioButton.UseVisualStyleBackColor = true;
+            this.TopRowRadioButton.CheckedChanged += new System.EventHandler(this.ApplyWideLayout);
             // 
-            // RadioOptionThree
+            // AllPlotsRadioButton
             // 
-            this.RadioOptionThree.AutoSize = true;
-            this.RadioOptionThree.Checked = true;
-            this.RadioOptionThree.Location = new System.Drawing.Point(10, 68);
-            this.RadioOptionThree.Name = "RadioOptionThree";
-            this.RadioOptionThree.Size = new System.Drawing.Size(108, 17);
-            this.RadioOptionThree.TabIndex = 2;
-            this.RadioOptionThree.TabStop = true;
-            this.RadioOptionThree.Text = "All four plots";
-            this.RadioOptionThree.UseVisualStyleBackColor = true;
-            this.RadioOptionThree.CheckedChanged += new System.EventHandler(this.ApplyFullLayout);
+            this.AllPlotsRadioButton.AutoSize = true;
+            this.AllPlotsRadioButton.Checked = true;
+            this.AllPlotsRadioButton.Location = new System.Drawing.Point(10, 68);
+            this.AllPlotsRadioButton.Name = "AllPlotsRadioButton";
+            this.AllPlotsRadioButton.Size = new System.Drawing.Size(108, 17);
+            this.AllPlotsRadioButton.TabIndex = 2;
+            this.AllPlotsRadioButton.TabStop = true;
+            this.AllPlotsRadioButton.Text = "All four plots";
+            this.AllPlotsRadioButton.UseVisualStyleBackColor = true;
+            this.AllPlotsRadioButton.CheckedChanged += new System.EventHandler(this.ApplyFullLayout);
             // 
-            // RadioOptionFour
+            // TopRightRadioButton
             // 
-            this.RadioOptionFour.AutoSize = true;
-            this.RadioOptionFour.Location = new System.Drawing.Point(10, 92);
-            this.RadioOptionFour.Name = "RadioOptionFour";
-            this.RadioOptionFour.Size = new System.Drawing.Size(108, 17);
-            this.RadioOptionFour.TabIndex = 3;
-            this.RadioOptionFour.Text = "Top right only";
-            this.RadioOptionFour.UseVisualStyleBackColor = true;
-            this.RadioOptionFour.CheckedChanged += new System.EventHandler(this.OnLayoutOneChecked);
+            this.TopRightRadioButton.AutoSize = true;
+            this.TopRightRadioButton.Location = new System.Drawing.Point(10, 92);
+            this.TopRightRadioButton.Name = "TopRightRadioButton";
+            this.TopRightRadioButton.Size = new System.Drawing.Size(108, 17);
+            this.TopRightRadioButton.TabIndex = 3;
+            this.TopRightRadioButton.Text = "Top right only";
+            this.TopRightRadioButton.UseVisualStyleBackColor = true;
+            this.TopRightRadioButton.CheckedChanged += new System.EventHandler(this.OnLayoutOneChecked);
             // 
-            // RadioOptionFive
+            // TopLeftRadioButton
             // 
-            this.RadioOptionFive.AutoSize = true;
-            this.RadioOptionFive.Location = new System.Drawing.Point(10, 116);
-            this.RadioOptionFive.Name = "RadioOptionFive";
-            this.RadioOptionFive.Size = new System.Drawing.Size(174, 17);
-            this.RadioOptionFive.TabIndex = 4;
-            this.RadioOptionFive.Text = "Top left only (main plot)";
-            this.RadioOptionFive.UseVisualStyleBackColor = true;
-            this.RadioOptionFive.CheckedChanged += new System.EventHandler(this.OnLayoutTwoChecked);
+            this.TopLeftRadioButton.AutoSize = true;
+            this.TopLeftRadioButton.Location = new System.Drawing.Point(10, 116);
+            this.TopLeftRadioButton.Name = "TopLeftRadioButton";
+            this.TopLeftRadioButton.Size = new System.Drawing.Size(174, 17);
+            this.TopLeftRadioButton.TabIndex = 4;
+            this.TopLeftRadioButton.Text = "Top left only (main plot)";
+            this.TopLeftRadioButton.UseVisualStyleBackColor = true;
+            this.TopLeftRadioButton.CheckedChanged += new System.EventHandler(this.OnLayoutTwoChecked);
             // 
-            // RadioOptionSix
+            // RightColumnRadioButton
             // 
-            this.RadioOptionSix.AutoSize = true;
-            this.RadioOptionSix.Location = new System.Drawing.Point(10, 140);
-            this.RadioOptionSix.Name = "RadioOptionSix";
-            this.RadioOptionSix.Size = new System.Drawing.Size(96, 17);
-            this.RadioOptionSix.TabIndex = 5;
-            this.RadioOptionSix.Text = "Right column";
-            this.RadioOptionSix.UseVisualStyleBackColor = true;
-            this.RadioOptionSix.CheckedChanged += new System.EventHandler(this.OnLayoutThreeChecked);
+            this.RightColumnRadioButton.AutoSize = true;
+            this.RightColumnRadioButton.Location = new System.Drawing.Point(10, 140);
+            this.RightColumnRadioButton.Name = "RightColumnRadioButton";
+            this.RightColumnRadioButton.Size = new System.Drawing.Size(96, 17);
+            this.RightColumnRadioButton.TabIndex = 5;
+            this.RightColumnRadioButton.Text = "Right column";
+            this.RightColumnRadioButton.UseVisualStyleBackColor = true;
+            this.RightColumnRadioButton.CheckedChanged += new System.EventHandler(this.OnLayoutThreeChecked);
             // 
-            // RadioOptionSeven
+            // BottomRowRadioButton
             // 
-            this.RadioOptionSeven.AutoSize = true;
-            this.RadioOptionSeven.Location = new System.Drawing.Point(10, 164);
-            this.RadioOptionSeven.Name = "RadioOptionSeven";
-            this.RadioOptionSeven.Size = new System.Drawing.Size(84, 17);
-            this.RadioOptionSeven.TabIndex = 6;
-            this.RadioOptionSeven.Text = "Bottom row";
-            this.RadioOptionSeven.UseVisualStyleBackColor = true;
-            this.RadioOptionSeven.CheckedChanged += new System.EventHandler(this.ApplyCompactLayout);
+            this.BottomRowRadioButton.AutoSize = true;
+            this.BottomRowRadioButton.Location = new System.Drawing.Point(10, 164);
+            this.BottomRowRadioButton.Name = "BottomRowRadioButton";
+            this.BottomRowRadioButton.Size = new System.Drawing.Size(84, 17);
+            this.BottomRowRadioButton.TabIndex = 6;
+            this.BottomRowRadioButton.Text = "Bottom row";
+            this.BottomRowRadioButton.UseVisualStyleBackColor = true;
+            this.BottomRowRadioButton.CheckedChanged += new System.EventHandler(this.ApplyCompactLayout);
             // 
-            // ButtonIv
+            // LayoutReplotButton
             // 
-            this.ButtonIv.Location = new System.Drawing.Point(6, 284);
-            this.ButtonIv.Name = "ButtonIv";
-            this.ButtonIv.Size = new System.Drawing.Size(100, 24);
-            this.ButtonIv.TabIndex = 4;
-            this.ButtonIv.Text = "Replot";
-            this.ButtonIv.UseVisualStyleBackColor = true;
-            this.ButtonIv.Click += new System.EventHandler(this.RedrawOnLayoutChange);
+            this.LayoutReplotButton.Location = new System.Drawing.Point(6, 284);
+            this.LayoutReplotButton.Name = "LayoutReplotButton";
+            this.LayoutReplotButton.Size = new System.Drawing.Size(100, 24);
+            this.LayoutReplotButton.TabIndex = 4;
+            this.LayoutReplotButton.Text = "Replot";
+            this.LayoutReplotButton.UseVisualStyleBackColor = true;
+            this.LayoutReplotButton.Click += new System.EventHandler(this.RedrawOnLayoutChange);
             // 
-            // GroupBoxJc
+            // PlotModeGroupBox
             // 
-            this.GroupBoxJc.Controls.Add(this.Plot_mode_S_rbt);
-            this.GroupBoxJc.Controls.Add(this.Single_Plot_N_cmbx);
-            this.GroupBoxJc.Controls.Add(this.Plot_mode_M_rbt);
-            this.GroupBoxJc.Location = new System.Drawing.Point(6, 318);
-            this.GroupBoxJc.Name = "GroupBoxJc";
-            this.GroupBoxJc.Size = new System.Drawing.Size(300, 76);
-            this.GroupBoxJc.TabIndex = 5;
-            this.GroupBoxJc.TabStop = false;
-            this.GroupBoxJc.Text = "Plot mode";
+            this.PlotModeGroupBox.Controls.Add(this.Plot_mode_S_rbt);
+            this.PlotModeGroupBox.Controls.Add(this.Single_Plot_N_cmbx);
+            this.PlotModeGroupBox.Controls.Add(this.Plot_mode_M_rbt);
+            this.PlotModeGroupBox.Location = new System.Drawing.Point(6, 318);
+            this.PlotModeGroupBox.Name = "PlotModeGroupBox";
+            this.PlotModeGroupBox.Size = new System.Drawing.Size(300, 76);
+            this.PlotModeGroupBox.TabIndex = 5;
+            this.PlotModeGroupBox.TabStop = false;
+            this.PlotModeGroupBox.Text = "Plot mode";
             // 
             // Plot_mode_S_rbt
             // 
@@ -676,106 +676,106 @@ namespace ChaDiPlo_Imp
             this.Plot_mode_M_rbt.UseVisualStyleBackColor = true;
             this.Plot_mode_M_rbt.CheckedChanged += new System.EventHandler(this.MultiModeChecked);
             // 
-            // ButtonIw
+            // PlotModeReplotButton
             // 
-            this.ButtonIw.Location = new System.Drawing.Point(6, 400);
-            this.ButtonIw.Name = "ButtonIw";
-            this.ButtonIw.Size = new System.Drawing.Size(100, 24);
-            this.ButtonIw.TabIndex = 6;
-            this.ButtonIw.Text = "Replot";
-            this.ButtonIw.UseVisualStyleBackColor = true;
-            this.ButtonIw.Click += new System.EventHandler(this.RedrawOnStyleChange);
+            this.PlotModeReplotButton.Location = new System.Drawing.Point(6, 400);
+            this.PlotModeReplotButton.Name = "PlotModeReplotButton";
+            this.PlotModeReplotButton.Size = new System.Drawing.Size(100, 24);
+            this.PlotModeReplotButton.TabIndex = 6;
+            this.PlotModeReplotButton.Text = "Replot";
+            this.PlotModeReplotButton.UseVisualStyleBackColor = true;
+            this.PlotModeReplotButton.Click += new System.EventHandler(this.RedrawOnStyleChange);
             // 
-            // LabelTk
+            // OffsetLabel
             // 
-            this.LabelTk.AutoSize = true;
-            this.LabelTk.Location = new System.Drawing.Point(6, 440);
-            this.LabelTk.Name = "LabelTk";
-            this.LabelTk.Size = new System.Drawing.Size(160, 13);
-            this.LabelTk.TabIndex = 7;
-            this.LabelTk.Text = "Y offsets of the main plot";
+            this.OffsetLabel.AutoSize = true;
+            this.OffsetLabel.Location = new System.Drawing.Point(6, 440);
+            this.OffsetLabel.Name = "OffsetLabel";
+            this.OffsetLabel.Size = new System.Drawing.Size(160, 13);
+            this.OffsetLabel.TabIndex = 7;
+            this.OffsetLabel.Text = "Y offsets of the main plot";
             // 
-            // LabelTe
+            // CycleOffsetLabel
             // 
-            this.LabelTe.AutoSize = true;
-            this.LabelTe.Location = new System.Drawing.Point(6, 463);
-            this.LabelTe.Name = "LabelTe";
-            this.LabelTe.Size = new System.Drawing.Size(58, 13);
-            this.LabelTe.TabIndex = 8;
-            this.LabelTe.Text = "Per cycle";
+            this.CycleOffsetLabel.AutoSize = true;
+            this.CycleOffsetLabel.Location = new System.Drawing.Point(6, 463);
+            this.CycleOffsetLabel.Name = "CycleOffsetLabel";
+            this.CycleOffsetLabel.Size = new System.Drawing.Size(58, 13);
+            this.CycleOffsetLabel.TabIndex = 8;
+            this.CycleOffsetLabel.Text = "Per cycle";
             // 
-            // xOffsetText
+            // CycleOffsetTextBox
             // 
-            this.xOffsetText.Location = new System.Drawing.Point(100, 460);
-            this.xOffsetText.Name = "xOffsetText";
-            this.xOffsetText.Size = new System.Drawing.Size(80, 20);
-            this.xOffsetText.TabIndex = 9;
+            this.CycleOffsetTextBox.Location = new System.Drawing.Point(100, 460);
+            this.CycleOffsetTextBox.Name = "CycleOffsetTextBox";
+            this.CycleOffsetTextBox.Size = new System.Drawing.Size(80, 20);
+            this.CycleOffsetTextBox.TabIndex = 9;
             // 
-            // ButtonTj
+            // CycleOffsetApplyButton
             // 
-            this.ButtonTj.Location = new System.Drawing.Point(190, 458);
-            this.ButtonTj.Name = "ButtonTj";
-            this.ButtonTj.Size = new System.Drawing.Size(70, 24);
-            this.ButtonTj.TabIndex = 10;
-            this.ButtonTj.Text = "Apply";
-            this.ButtonTj.UseVisualStyleBackColor = true;
-            this.ButtonTj.Click += new System.EventHandler(this.RedrawOnLayoutChange);
+            this.CycleOffsetApplyButton.Location = new System.Drawing.Point(190, 458);
+            this.CycleOffsetApplyButton.Name = "CycleOffsetApplyButton";
+            this.CycleOffsetApplyButton.Size = new System.Drawing.Size(70, 24);
+            this.CycleOffsetApplyButton.TabIndex = 10;
+            this.CycleOffsetApplyButton.Text = "Apply";
+            this.CycleOffsetApplyButton.UseVisualStyleBackColor = true;
+            this.CycleOffsetApplyButton.Click += new System.EventHandler(this.RedrawOnLayoutChange);
             // 
-            // LabelTn
+            // DataSetOffsetLabel
             // 
-            this.LabelTn.AutoSize = true;
-            this.LabelTn.Location = new System.Drawing.Point(6, 491);
-            this.LabelTn.Name = "LabelTn";
-            this.LabelTn.Size = new System.Drawing.Size(76, 13);
-            this.LabelTn.TabIndex = 11;
-            this.LabelTn.Text = "Per data set";
+            this.DataSetOffsetLabel.AutoSize = true;
+            this.DataSetOffsetLabel.Location = new System.Drawing.Point(6, 491);
+            this.DataSetOffsetLabel.Name = "DataSetOffsetLabel";
+            this.DataSetOffsetLabel.Size = new System.Drawing.Size(76, 13);
+            this.DataSetOffsetLabel.TabIndex = 11;
+            this.DataSetOffsetLabel.Text = "Per data set";
             // 
-            // yOffsetText
+            // DataSetOffsetTextBox
             // 
-            this.yOffsetText.Location = new System.Drawing.Point(100, 488);
-            this.yOffsetText.Name = "yOffsetText";
-            this.yOffsetText.Size = new System.Drawing.Size(80, 20);
-            this.yOffsetText.TabIndex = 12;
+            this.DataSetOffsetTextBox.Location = new System.Drawing.Point(100, 488);
+            this.DataSetOffsetTextBox.Name = "DataSetOffsetTextBox";
+            this.DataSetOffsetTextBox.Size = new System.Drawing.Size(80, 20);
+            this.DataSetOffsetTextBox.TabIndex = 12;
             // 
-            // ButtonTl
+            // DataSetOffsetApplyButton
             // 
-            this.ButtonTl.Location = new System.Drawing.Point(190, 486);
-            this.ButtonTl.Name = "ButtonTl";
-            this.ButtonTl.Size = new System.Drawing.Size(70, 24);
-            this.ButtonTl.TabIndex = 13;
-            this.ButtonTl.Text = "Apply";
-            this.ButtonTl.UseVisualStyleBackColor = true;
-            this.ButtonTl.Click += new System.EventHandler(this.RedrawOnStyleChange);
+            this.DataSetOffsetApplyButton.Location = new System.Drawing.Point(190, 486);
+            this.DataSetOffsetApplyButton.Name = "DataSetOffsetApplyButton";
+            this.DataSetOffsetApplyButton.Size = new System.Drawing.Size(70, 24);
+            this.DataSetOffsetApplyButton.TabIndex = 13;
+            this.DataSetOffsetApplyButton.Text = "Apply";
+            this.DataSetOffsetApplyButton.UseVisualStyleBackColor = true;
+            this.DataSetOffsetApplyButton.Click += new System.EventHandler(this.RedrawOnStyleChange);
             // 
-            // TabPageJe
+            // DataTabPage
             // 
-            this.TabPageJe.Controls.Add(this.LabelJh);
-            this.TabPageJe.Controls.Add(this.Data_N_cmbx);
-            this.TabPageJe.Controls.Add(this.LabelJi);
-            this.TabPageJe.Controls.Add(this.SelectedDataNameTextBox);
-            this.TabPageJe.Controls.Add(this.LabelJk);
-            this.TabPageJe.Controls.Add(this.text_cycle);
-            this.TabPageJe.Controls.Add(this.LabelSs);
-            this.TabPageJe.Controls.Add(this.Assigned_cl_btn);
-            this.TabPageJe.Controls.Add(this.ButtonJf);
-            this.TabPageJe.Controls.Add(this.ButtonJg);
-            this.TabPageJe.Controls.Add(this.ButtonSr);
-            this.TabPageJe.Location = new System.Drawing.Point(4, 22);
-            this.TabPageJe.Name = "TabPageJe";
-            this.TabPageJe.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageJe.Size = new System.Drawing.Size(322, 828);
-            this.TabPageJe.TabIndex = 1;
-            this.TabPageJe.Text = "Data";
-            this.TabPageJe.UseVisualStyleBackColor = true;
+            this.DataTabPage.Controls.Add(this.DataNumberLabel);
+            this.DataTabPage.Controls.Add(this.Data_N_cmbx);
+            this.DataTabPage.Controls.Add(this.DataNameLabel);
+            this.DataTabPage.Controls.Add(this.SelectedDataNameTextBox);
+            this.DataTabPage.Controls.Add(this.CyclesLabel);
+            this.DataTabPage.Controls.Add(this.text_cycle);
+            this.DataTabPage.Controls.Add(this.ColourLabel);
+            this.DataTabPage.Controls.Add(this.Assigned_cl_btn);
+            this.DataTabPage.Controls.Add(this.DataApplyButton);
+            this.DataTabPage.Controls.Add(this.ClearCyclesButton);
+            this.DataTabPage.Controls.Add(this.SingleColoursButton);
+            this.DataTabPage.Location = new System.Drawing.Point(4, 22);
+            this.DataTabPage.Name = "DataTabPage";
+            this.DataTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.DataTabPage.Size = new System.Drawing.Size(322, 828);
+            this.DataTabPage.TabIndex = 1;
+            this.DataTabPage.Text = "Data";
+            this.DataTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelJh
+            // DataNumberLabel
             // 
-            this.LabelJh.AutoSize = true;
-            this.LabelJh.Location = new System.Drawing.Point(6, 10);
-            this.LabelJh.Name = "LabelJh";
-            this.LabelJh.Size = new System.Drawing.Size(52, 13);
-            this.LabelJh.TabIndex = 0;
-            this.LabelJh.Text = "Data No.";
+            this.DataNumberLabel.AutoSize = true;
+            this.DataNumberLabel.Location = new System.Drawing.Point(6, 10);
+            this.DataNumberLabel.Name = "DataNumberLabel";
+            this.DataNumberLabel.Size = new System.Drawing.Size(52, 13);
+            this.DataNumberLabel.TabIndex = 0;
+            this.DataNumberLabel.Text = "Data No.";
             // 
             // Data_N_cmbx
             // 
@@ -808,14 +808,14 @@ namespace ChaDiPlo_Imp
             this.Data_N_cmbx.Text = "1";
             this.Data_N_cmbx.SelectedIndexChanged += new System.EventHandler(this.LoadSelectedEntry);
             // 
-            // LabelJi
+            // DataNameLabel
             // 
-            this.LabelJi.AutoSize = true;
-            this.LabelJi.Location = new System.Drawing.Point(6, 39);
-            this.LabelJi.Name = "LabelJi";
-            this.LabelJi.Size = new System.Drawing.Size(28, 13);
-            this.LabelJi.TabIndex = 2;
-            this.LabelJi.Text = "Name";
+            this.DataNameLabel.AutoSize = true;
+            this.DataNameLabel.Location = new System.Drawing.Point(6, 39);
+            this.DataNameLabel.Name = "DataNameLabel";
+            this.DataNameLabel.Size = new System.Drawing.Size(28, 13);
+            this.DataNameLabel.TabIndex = 2;
+            this.DataNameLabel.Text = "Name";
             // 
             // SelectedDataNameTextBox
             // 
@@ -825,14 +825,14 @@ namespace ChaDiPlo_Imp
             this.SelectedDataNameTextBox.TabIndex = 3;
             this.SelectedDataNameTextBox.Leave += new System.EventHandler(this.HandleNameEdited);
             // 
-            // LabelJk
+            // CyclesLabel
             // 
-            this.LabelJk.AutoSize = true;
-            this.LabelJk.Location = new System.Drawing.Point(6, 67);
-            this.LabelJk.Name = "LabelJk";
-            this.LabelJk.Size = new System.Drawing.Size(40, 13);
-            this.LabelJk.TabIndex = 4;
-            this.LabelJk.Text = "Cycles";
+            this.CyclesLabel.AutoSize = true;
+            this.CyclesLabel.Location = new System.Drawing.Point(6, 67);
+            this.CyclesLabel.Name = "CyclesLabel";
+            this.CyclesLabel.Size = new System.Drawing.Size(40, 13);
+            this.CyclesLabel.TabIndex = 4;
+            this.CyclesLabel.Text = "Cycles";
             // 
             // text_cycle
             // 
@@ -841,14 +841,14 @@ namespace ChaDiPlo_Imp
             this.text_cycle.Size = new System.Drawing.Size(226, 20);
             this.text_cycle.TabIndex = 5;
             // 
-            // LabelSs
+            // ColourLabel
             // 
-            this.LabelSs.AutoSize = true;
-            this.LabelSs.Location = new System.Drawing.Point(6, 97);
-            this.LabelSs.Name = "LabelSs";
-            this.LabelSs.Size = new System.Drawing.Size(40, 13);
-            this.LabelSs.TabIndex = 6;
-            this.LabelSs.Text = "Colour";
+            this.ColourLabel.AutoSize = true;
+            this.ColourLabel.Location = new System.Drawing.Point(6, 97);
+            this.ColourLabel.Name = "ColourLabel";
+            this.ColourLabel.Size = new System.Drawing.Size(40, 13);
+            this.ColourLabel.TabIndex = 6;
+            this.ColourLabel.Text = "Colour";
             // 
             // Assigned_cl_btn
             // 
@@ -860,135 +860,135 @@ namespace ChaDiPlo_Imp
             this.Assigned_cl_btn.UseVisualStyleBackColor = false;
             this.Assigned_cl_btn.Click += new System.EventHandler(this.OpenColorPadFromCombo);
             // 
-            // ButtonJf
+            // DataApplyButton
             // 
-            this.ButtonJf.Location = new System.Drawing.Point(6, 126);
-            this.ButtonJf.Name = "ButtonJf";
-            this.ButtonJf.Size = new System.Drawing.Size(100, 24);
-            this.ButtonJf.TabIndex = 8;
-            this.ButtonJf.Text = "Apply";
-            this.ButtonJf.UseVisualStyleBackColor = true;
-            this.ButtonJf.Click += new System.EventHandler(this.SaveAndLoadEntries);
+            this.DataApplyButton.Location = new System.Drawing.Point(6, 126);
+            this.DataApplyButton.Name = "DataApplyButton";
+            this.DataApplyButton.Size = new System.Drawing.Size(100, 24);
+            this.DataApplyButton.TabIndex = 8;
+            this.DataApplyButton.Text = "Apply";
+            this.DataApplyButton.UseVisualStyleBackColor = true;
+            this.DataApplyButton.Click += new System.EventHandler(this.SaveAndLoadEntries);
             // 
-            // ButtonJg
+            // ClearCyclesButton
             // 
-            this.ButtonJg.Location = new System.Drawing.Point(112, 126);
-            this.ButtonJg.Name = "ButtonJg";
-            this.ButtonJg.Size = new System.Drawing.Size(100, 24);
-            this.ButtonJg.TabIndex = 9;
-            this.ButtonJg.Text = "Clear cycles";
-            this.ButtonJg.UseVisualStyleBackColor = true;
-            this.ButtonJg.Click += new System.EventHandler(this.ClearResultBoxes);
+            this.ClearCyclesButton.Location = new System.Drawing.Point(112, 126);
+            this.ClearCyclesButton.Name = "ClearCyclesButton";
+            this.ClearCyclesButton.Size = new System.Drawing.Size(100, 24);
+            this.ClearCyclesButton.TabIndex = 9;
+            this.ClearCyclesButton.Text = "Clear cycles";
+            this.ClearCyclesButton.UseVisualStyleBackColor = true;
+            this.ClearCyclesButton.Click += new System.EventHandler(this.ClearResultBoxes);
             // 
-            // ButtonSr
+            // SingleColoursButton
             // 
-            this.ButtonSr.Location = new System.Drawing.Point(6, 158);
-            this.ButtonSr.Name = "ButtonSr";
-            this.ButtonSr.Size = new System.Drawing.Size(206, 24);
-            this.ButtonSr.TabIndex = 10;
-            this.ButtonSr.Text = "Single-mode colours...";
-            this.ButtonSr.UseVisualStyleBackColor = true;
-            this.ButtonSr.Click += new System.EventHandler(this.ShowSingleColorAssignment);
+            this.SingleColoursButton.Location = new System.Drawing.Point(6, 158);
+            this.SingleColoursButton.Name = "SingleColoursButton";
+            this.SingleColoursButton.Size = new System.Drawing.Size(206, 24);
+            this.SingleColoursButton.TabIndex = 10;
+            this.SingleColoursButton.Text = "Single-mode colours...";
+            this.SingleColoursButton.UseVisualStyleBackColor = true;
+            this.SingleColoursButton.Click += new System.EventHandler(this.ShowSingleColorAssignment);
             // 
-            // TabPageJm
+            // DataListTabPage
             // 
-            this.TabPageJm.Controls.Add(this.LabelSo);
-            this.TabPageJm.Controls.Add(this.LabelSp);
-            this.TabPageJm.Controls.Add(this.LabelSq);
-            this.TabPageJm.Controls.Add(this.Plot_01_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox0);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_1_btn);
-            this.TabPageJm.Controls.Add(this.Plot_02_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox1);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_2_btn);
-            this.TabPageJm.Controls.Add(this.Plot_03_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox2);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_3_btn);
-            this.TabPageJm.Controls.Add(this.Plot_04_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox3);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_4_btn);
-            this.TabPageJm.Controls.Add(this.Plot_05_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox4);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_5_btn);
-            this.TabPageJm.Controls.Add(this.Plot_06_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox5);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_6_btn);
-            this.TabPageJm.Controls.Add(this.Plot_07_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox6);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_7_btn);
-            this.TabPageJm.Controls.Add(this.Plot_08_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox7);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_8_btn);
-            this.TabPageJm.Controls.Add(this.Plot_09_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox8);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_9_btn);
-            this.TabPageJm.Controls.Add(this.Plot_10_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox9);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_10_btn);
-            this.TabPageJm.Controls.Add(this.Plot_11_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox10);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_11_btn);
-            this.TabPageJm.Controls.Add(this.Plot_12_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox11);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_12_btn);
-            this.TabPageJm.Controls.Add(this.Plot_13_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox12);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_13_btn);
-            this.TabPageJm.Controls.Add(this.Plot_14_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox13);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_14_btn);
-            this.TabPageJm.Controls.Add(this.Plot_15_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox14);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_15_btn);
-            this.TabPageJm.Controls.Add(this.Plot_16_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox15);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_16_btn);
-            this.TabPageJm.Controls.Add(this.Plot_17_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox16);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_17_btn);
-            this.TabPageJm.Controls.Add(this.Plot_18_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox17);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_18_btn);
-            this.TabPageJm.Controls.Add(this.Plot_19_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox18);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_19_btn);
-            this.TabPageJm.Controls.Add(this.Plot_20_cbx);
-            this.TabPageJm.Controls.Add(this.DataNameTextBox19);
-            this.TabPageJm.Controls.Add(this.Assigned_cl_20_btn);
-            this.TabPageJm.Location = new System.Drawing.Point(4, 22);
-            this.TabPageJm.Name = "TabPageJm";
-            this.TabPageJm.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageJm.Size = new System.Drawing.Size(322, 828);
-            this.TabPageJm.TabIndex = 2;
-            this.TabPageJm.Text = "Data list";
-            this.TabPageJm.UseVisualStyleBackColor = true;
+            this.DataListTabPage.Controls.Add(this.DataListPlotLabel);
+            this.DataListTabPage.Controls.Add(this.DataListNameLabel);
+            this.DataListTabPage.Controls.Add(this.DataListColourLabel);
+            this.DataListTabPage.Controls.Add(this.Plot_01_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox0);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_1_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_02_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox1);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_2_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_03_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox2);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_3_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_04_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox3);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_4_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_05_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox4);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_5_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_06_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox5);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_6_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_07_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox6);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_7_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_08_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox7);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_8_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_09_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox8);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_9_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_10_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox9);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_10_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_11_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox10);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_11_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_12_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox11);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_12_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_13_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox12);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_13_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_14_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox13);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_14_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_15_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox14);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_15_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_16_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox15);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_16_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_17_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox16);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_17_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_18_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox17);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_18_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_19_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox18);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_19_btn);
+            this.DataListTabPage.Controls.Add(this.Plot_20_cbx);
+            this.DataListTabPage.Controls.Add(this.DataNameTextBox19);
+            this.DataListTabPage.Controls.Add(this.Assigned_cl_20_btn);
+            this.DataListTabPage.Location = new System.Drawing.Point(4, 22);
+            this.DataListTabPage.Name = "DataListTabPage";
+            this.DataListTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.DataListTabPage.Size = new System.Drawing.Size(322, 828);
+            this.DataListTabPage.TabIndex = 2;
+            this.DataListTabPage.Text = "Data list";
+            this.DataListTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelSo
+            // DataListPlotLabel
             // 
-            this.LabelSo.AutoSize = true;
-            this.LabelSo.Location = new System.Drawing.Point(6, 6);
-            this.LabelSo.Name = "LabelSo";
-            this.LabelSo.Size = new System.Drawing.Size(28, 13);
-            this.LabelSo.TabIndex = 0;
-            this.LabelSo.Text = "Plot";
+            this.DataListPlotLabel.AutoSize = true;
+            this.DataListPlotLabel.Location = new System.Drawing.Point(6, 6);
+            this.DataListPlotLabel.Name = "DataListPlotLabel";
+            this.DataListPlotLabel.Size = new System.Drawing.Size(28, 13);
+            this.DataListPlotLabel.TabIndex = 0;
+            this.DataListPlotLabel.Text = "Plot";
             // 
-            // LabelSp
+            // DataListNameLabel
             // 
-            this.LabelSp.AutoSize = true;
-            this.LabelSp.Location = new System.Drawing.Point(60, 6);
-            this.LabelSp.Name = "LabelSp";
-            this.LabelSp.Size = new System.Drawing.Size(58, 13);
-            this.LabelSp.TabIndex = 1;
-            this.LabelSp.Text = "Data name";
+            this.DataListNameLabel.AutoSize = true;
+            this.DataListNameLabel.Location = new System.Drawing.Point(60, 6);
+            this.DataListNameLabel.Name = "DataListNameLabel";
+            this.DataListNameLabel.Size = new System.Drawing.Size(58, 13);
+            this.DataListNameLabel.TabIndex = 1;
+            this.DataListNameLabel.Text = "Data name";
             // 
-            // LabelSq
+            // DataListColourLabel
             // 
-            this.LabelSq.AutoSize = true;
-            this.LabelSq.Location = new System.Drawing.Point(250, 6);
-            this.LabelSq.Name = "LabelSq";
-            this.LabelSq.Size = new System.Drawing.Size(40, 13);
-            this.LabelSq.TabIndex = 2;
-            this.LabelSq.Text = "Colour";
+            this.DataListColourLabel.AutoSize = true;
+            this.DataListColourLabel.Location = new System.Drawing.Point(250, 6);
+            this.DataListColourLabel.Name = "DataListColourLabel";
+            this.DataListColourLabel.Size = new System.Drawing.Size(40, 13);
+            this.DataListColourLabel.TabIndex = 2;
+            this.DataListColourLabel.Text = "Colour";
             // 
             // Plot_01_cbx
             // 
@@ -1576,14 +1576,14 @@ namespace ChaDiPlo_Imp
             this.layoutPanel.ColumnCount = 2;
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.layoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.layoutPanel.Controls.Add(this.TabControlPo, 0, 0);
+            this.layoutPanel.Controls.Add(this.MainPlotTabControl, 0, 0);
             this.layoutPanel.Controls.Add(this.mainPlot, 0, 1);
-            this.layoutPanel.Controls.Add(this.TabControlMb, 1, 0);
+            this.layoutPanel.Controls.Add(this.PlotTwoTabControl, 1, 0);
             this.layoutPanel.Controls.Add(this.plotTwo, 1, 1);
-            this.layoutPanel.Controls.Add(this.TabControlKi, 0, 2);
-            this.layoutPanel.Controls.Add(this.PlotControl, 0, 3);
-            this.layoutPanel.Controls.Add(this.TabControlNr, 1, 2);
-            this.layoutPanel.Controls.Add(this.firstPlot, 1, 3);
+            this.layoutPanel.Controls.Add(this.PlotThreeTabControl, 0, 2);
+            this.layoutPanel.Controls.Add(this.plotThree, 0, 3);
+            this.layoutPanel.Controls.Add(this.PlotFourTabControl, 1, 2);
+            this.layoutPanel.Controls.Add(this.plotFour, 1, 3);
             this.layoutPanel.Location = new System.Drawing.Point(342, 40);
             this.layoutPanel.Name = "layoutPanel";
             this.layoutPanel.RowCount = 4;
@@ -1594,53 +1594,53 @@ namespace ChaDiPlo_Imp
             this.layoutPanel.Size = new System.Drawing.Size(1052, 854);
             this.layoutPanel.TabIndex = 8;
             // 
-            // TabControlPo
+            // MainPlotTabControl
             // 
-            this.TabControlPo.Controls.Add(this.TabPagePp);
-            this.TabControlPo.Controls.Add(this.TabPagePz);
-            this.TabControlPo.Controls.Add(this.TabPageQj);
-            this.TabControlPo.Controls.Add(this.TabPageQv);
-            this.TabControlPo.Controls.Add(this.TabPageRe);
-            this.TabControlPo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TabControlPo.Location = new System.Drawing.Point(3, 3);
-            this.TabControlPo.Name = "TabControlPo";
-            this.TabControlPo.SelectedIndex = 0;
-            this.TabControlPo.Size = new System.Drawing.Size(520, 107);
-            this.TabControlPo.TabIndex = 0;
+            this.MainPlotTabControl.Controls.Add(this.MainPlotLineTabPage);
+            this.MainPlotTabControl.Controls.Add(this.MainPlotRangeTabPage);
+            this.MainPlotTabControl.Controls.Add(this.MainPlotLabelsTabPage);
+            this.MainPlotTabControl.Controls.Add(this.MainPlotGridTabPage);
+            this.MainPlotTabControl.Controls.Add(this.MainPlotTitleTabPage);
+            this.MainPlotTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MainPlotTabControl.Location = new System.Drawing.Point(3, 3);
+            this.MainPlotTabControl.Name = "MainPlotTabControl";
+            this.MainPlotTabControl.SelectedIndex = 0;
+            this.MainPlotTabControl.Size = new System.Drawing.Size(520, 107);
+            this.MainPlotTabControl.TabIndex = 0;
             // 
-            // TabPagePp
+            // MainPlotLineTabPage
             // 
-            this.TabPagePp.Controls.Add(this.LabelPs);
-            this.TabPagePp.Controls.Add(this.ComboBoxPq);
-            this.TabPagePp.Controls.Add(this.legendFontSizeCombo);
-            this.TabPagePp.Controls.Add(this.LabelPt);
-            this.TabPagePp.Controls.Add(this.ComboBoxPu);
-            this.TabPagePp.Controls.Add(this.ComboBoxPw);
-            this.TabPagePp.Controls.Add(this.LabelPx);
-            this.TabPagePp.Controls.Add(this.ComboBoxPv);
-            this.TabPagePp.Controls.Add(this.ComboBoxPy);
-            this.TabPagePp.Controls.Add(this.ButtonPr);
-            this.TabPagePp.Location = new System.Drawing.Point(4, 22);
-            this.TabPagePp.Name = "TabPagePp";
-            this.TabPagePp.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPagePp.Size = new System.Drawing.Size(512, 81);
-            this.TabPagePp.TabIndex = 0;
-            this.TabPagePp.Text = "Line";
-            this.TabPagePp.UseVisualStyleBackColor = true;
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotLegendLabel);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotLegendComboBox);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotLegendFontSizeComboBox);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotLineLabel);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotLineStyleComboBox);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotLineWidthComboBox);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotMarkerLabel);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotMarkerComboBox);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotMarkerSizeComboBox);
+            this.MainPlotLineTabPage.Controls.Add(this.MainPlotLineRefreshButton);
+            this.MainPlotLineTabPage.Location = new System.Drawing.Point(4, 22);
+            this.MainPlotLineTabPage.Name = "MainPlotLineTabPage";
+            this.MainPlotLineTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.MainPlotLineTabPage.Size = new System.Drawing.Size(512, 81);
+            this.MainPlotLineTabPage.TabIndex = 0;
+            this.MainPlotLineTabPage.Text = "Line";
+            this.MainPlotLineTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelPs
+            // MainPlotLegendLabel
             // 
-            this.LabelPs.AutoSize = true;
-            this.LabelPs.Location = new System.Drawing.Point(4, 7);
-            this.LabelPs.Name = "LabelPs";
-            this.LabelPs.Size = new System.Drawing.Size(40, 13);
-            this.LabelPs.TabIndex = 0;
-            this.LabelPs.Text = "Legend";
+            this.MainPlotLegendLabel.AutoSize = true;
+            this.MainPlotLegendLabel.Location = new System.Drawing.Point(4, 7);
+            this.MainPlotLegendLabel.Name = "MainPlotLegendLabel";
+            this.MainPlotLegendLabel.Size = new System.Drawing.Size(40, 13);
+            this.MainPlotLegendLabel.TabIndex = 0;
+            this.MainPlotLegendLabel.Text = "Legend";
             // 
-            // ComboBoxPq
+            // MainPlotLegendComboBox
             // 
-            this.ComboBoxPq.FormattingEnabled = true;
-            this.ComboBoxPq.Items.AddRange(new object[] {
+            this.MainPlotLegendComboBox.FormattingEnabled = true;
+            this.MainPlotLegendComboBox.Items.AddRange(new object[] {
                         "None",
                         "UpperLeft",
                         "UpperCenter",
@@ -1651,17 +1651,17 @@ namespace ChaDiPlo_Imp
                         "LowerLeft",
                         "LowerCenter",
                         "LowerRight"});
-            this.ComboBoxPq.Location = new System.Drawing.Point(60, 4);
-            this.ComboBoxPq.Name = "ComboBoxPq";
-            this.ComboBoxPq.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxPq.TabIndex = 1;
-            this.ComboBoxPq.Text = "LowerRight";
-            this.ComboBoxPq.SelectedIndexChanged += new System.EventHandler(this.PlotOneLegendChanged);
+            this.MainPlotLegendComboBox.Location = new System.Drawing.Point(60, 4);
+            this.MainPlotLegendComboBox.Name = "MainPlotLegendComboBox";
+            this.MainPlotLegendComboBox.Size = new System.Drawing.Size(110, 21);
+            this.MainPlotLegendComboBox.TabIndex = 1;
+            this.MainPlotLegendComboBox.Text = "LowerRight";
+            this.MainPlotLegendComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotOneLegendChanged);
             // 
-            // legendFontSizeCombo
+            // MainPlotLegendFontSizeComboBox
             // 
-            this.legendFontSizeCombo.FormattingEnabled = true;
-            this.legendFontSizeCombo.Items.AddRange(new object[] {
+            this.MainPlotLegendFontSizeComboBox.FormattingEnabled = true;
+            this.MainPlotLegendFontSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -1675,42 +1675,42 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.legendFontSizeCombo.Location = new System.Drawing.Point(176, 4);
-            this.legendFontSizeCombo.Name = "legendFontSizeCombo";
-            this.legendFontSizeCombo.Size = new System.Drawing.Size(50, 21);
-            this.legendFontSizeCombo.TabIndex = 2;
-            this.legendFontSizeCombo.Text = "12";
-            this.legendFontSizeCombo.SelectedIndexChanged += new System.EventHandler(this.PlotOneLegendChanged);
+            this.MainPlotLegendFontSizeComboBox.Location = new System.Drawing.Point(176, 4);
+            this.MainPlotLegendFontSizeComboBox.Name = "MainPlotLegendFontSizeComboBox";
+            this.MainPlotLegendFontSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotLegendFontSizeComboBox.TabIndex = 2;
+            this.MainPlotLegendFontSizeComboBox.Text = "12";
+            this.MainPlotLegendFontSizeComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotOneLegendChanged);
             // 
-            // LabelPt
+            // MainPlotLineLabel
             // 
-            this.LabelPt.AutoSize = true;
-            this.LabelPt.Location = new System.Drawing.Point(4, 33);
-            this.LabelPt.Name = "LabelPt";
-            this.LabelPt.Size = new System.Drawing.Size(28, 13);
-            this.LabelPt.TabIndex = 3;
-            this.LabelPt.Text = "Line";
+            this.MainPlotLineLabel.AutoSize = true;
+            this.MainPlotLineLabel.Location = new System.Drawing.Point(4, 33);
+            this.MainPlotLineLabel.Name = "MainPlotLineLabel";
+            this.MainPlotLineLabel.Size = new System.Drawing.Size(28, 13);
+            this.MainPlotLineLabel.TabIndex = 3;
+            this.MainPlotLineLabel.Text = "Line";
             // 
-            // ComboBoxPu
+            // MainPlotLineStyleComboBox
             // 
-            this.ComboBoxPu.FormattingEnabled = true;
-            this.ComboBoxPu.Items.AddRange(new object[] {
+            this.MainPlotLineStyleComboBox.FormattingEnabled = true;
+            this.MainPlotLineStyleComboBox.Items.AddRange(new object[] {
                         "Solid",
                         "Dot",
                         "Dash",
                         "DashDot",
                         "DashDotDot",
                         "None"});
-            this.ComboBoxPu.Location = new System.Drawing.Point(60, 30);
-            this.ComboBoxPu.Name = "ComboBoxPu";
-            this.ComboBoxPu.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxPu.TabIndex = 4;
-            this.ComboBoxPu.Text = "Solid";
+            this.MainPlotLineStyleComboBox.Location = new System.Drawing.Point(60, 30);
+            this.MainPlotLineStyleComboBox.Name = "MainPlotLineStyleComboBox";
+            this.MainPlotLineStyleComboBox.Size = new System.Drawing.Size(110, 21);
+            this.MainPlotLineStyleComboBox.TabIndex = 4;
+            this.MainPlotLineStyleComboBox.Text = "Solid";
             // 
-            // ComboBoxPw
+            // MainPlotLineWidthComboBox
             // 
-            this.ComboBoxPw.FormattingEnabled = true;
-            this.ComboBoxPw.Items.AddRange(new object[] {
+            this.MainPlotLineWidthComboBox.FormattingEnabled = true;
+            this.MainPlotLineWidthComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -1722,25 +1722,25 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxPw.Location = new System.Drawing.Point(176, 30);
-            this.ComboBoxPw.Name = "ComboBoxPw";
-            this.ComboBoxPw.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxPw.TabIndex = 5;
-            this.ComboBoxPw.Text = "1";
+            this.MainPlotLineWidthComboBox.Location = new System.Drawing.Point(176, 30);
+            this.MainPlotLineWidthComboBox.Name = "MainPlotLineWidthComboBox";
+            this.MainPlotLineWidthComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotLineWidthComboBox.TabIndex = 5;
+            this.MainPlotLineWidthComboBox.Text = "1";
             // 
-            // LabelPx
+            // MainPlotMarkerLabel
             // 
-            this.LabelPx.AutoSize = true;
-            this.LabelPx.Location = new System.Drawing.Point(4, 59);
-            this.LabelPx.Name = "LabelPx";
-            this.LabelPx.Size = new System.Drawing.Size(40, 13);
-            this.LabelPx.TabIndex = 6;
-            this.LabelPx.Text = "Marker";
+            this.MainPlotMarkerLabel.AutoSize = true;
+            this.MainPlotMarkerLabel.Location = new System.Drawing.Point(4, 59);
+            this.MainPlotMarkerLabel.Name = "MainPlotMarkerLabel";
+            this.MainPlotMarkerLabel.Size = new System.Drawing.Size(40, 13);
+            this.MainPlotMarkerLabel.TabIndex = 6;
+            this.MainPlotMarkerLabel.Text = "Marker";
             // 
-            // ComboBoxPv
+            // MainPlotMarkerComboBox
             // 
-            this.ComboBoxPv.FormattingEnabled = true;
-            this.ComboBoxPv.Items.AddRange(new object[] {
+            this.MainPlotMarkerComboBox.FormattingEnabled = true;
+            this.MainPlotMarkerComboBox.Items.AddRange(new object[] {
                         "none",
                         "asterisk",
                         "cross",
@@ -1755,16 +1755,16 @@ namespace ChaDiPlo_Imp
                         "triDown",
                         "triUp",
                         "verticalBar"});
-            this.ComboBoxPv.Location = new System.Drawing.Point(60, 56);
-            this.ComboBoxPv.Name = "ComboBoxPv";
-            this.ComboBoxPv.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxPv.TabIndex = 7;
-            this.ComboBoxPv.Text = "filledCircle";
+            this.MainPlotMarkerComboBox.Location = new System.Drawing.Point(60, 56);
+            this.MainPlotMarkerComboBox.Name = "MainPlotMarkerComboBox";
+            this.MainPlotMarkerComboBox.Size = new System.Drawing.Size(110, 21);
+            this.MainPlotMarkerComboBox.TabIndex = 7;
+            this.MainPlotMarkerComboBox.Text = "filledCircle";
             // 
-            // ComboBoxPy
+            // MainPlotMarkerSizeComboBox
             // 
-            this.ComboBoxPy.FormattingEnabled = true;
-            this.ComboBoxPy.Items.AddRange(new object[] {
+            this.MainPlotMarkerSizeComboBox.FormattingEnabled = true;
+            this.MainPlotMarkerSizeComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -1780,231 +1780,231 @@ namespace ChaDiPlo_Imp
                         "14",
                         "16",
                         "20"});
-            this.ComboBoxPy.Location = new System.Drawing.Point(176, 56);
-            this.ComboBoxPy.Name = "ComboBoxPy";
-            this.ComboBoxPy.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxPy.TabIndex = 8;
-            this.ComboBoxPy.Text = "5";
+            this.MainPlotMarkerSizeComboBox.Location = new System.Drawing.Point(176, 56);
+            this.MainPlotMarkerSizeComboBox.Name = "MainPlotMarkerSizeComboBox";
+            this.MainPlotMarkerSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotMarkerSizeComboBox.TabIndex = 8;
+            this.MainPlotMarkerSizeComboBox.Text = "5";
             // 
-            // ButtonPr
+            // MainPlotLineRefreshButton
             // 
-            this.ButtonPr.Location = new System.Drawing.Point(240, 4);
-            this.ButtonPr.Name = "ButtonPr";
-            this.ButtonPr.Size = new System.Drawing.Size(80, 24);
-            this.ButtonPr.TabIndex = 9;
-            this.ButtonPr.Text = "Refresh";
-            this.ButtonPr.UseVisualStyleBackColor = true;
-            this.ButtonPr.Click += new System.EventHandler(this.PlotOneRefreshed);
+            this.MainPlotLineRefreshButton.Location = new System.Drawing.Point(240, 4);
+            this.MainPlotLineRefreshButton.Name = "MainPlotLineRefreshButton";
+            this.MainPlotLineRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.MainPlotLineRefreshButton.TabIndex = 9;
+            this.MainPlotLineRefreshButton.Text = "Refresh";
+            this.MainPlotLineRefreshButton.UseVisualStyleBackColor = true;
+            this.MainPlotLineRefreshButton.Click += new System.EventHandler(this.PlotOneRefreshed);
             // 
-            // TabPagePz
+            // MainPlotRangeTabPage
             // 
-            this.TabPagePz.Controls.Add(this.LabelQd);
-            this.TabPagePz.Controls.Add(this.TextBoxQb);
-            this.TabPagePz.Controls.Add(this.LabelQf);
-            this.TabPagePz.Controls.Add(this.TextBoxQi);
-            this.TabPagePz.Controls.Add(this.LabelQg);
-            this.TabPagePz.Controls.Add(this.TextBoxQc);
-            this.TabPagePz.Controls.Add(this.LabelQh);
-            this.TabPagePz.Controls.Add(this.TextBoxQe);
-            this.TabPagePz.Controls.Add(this.ButtonQa);
-            this.TabPagePz.Controls.Add(this.ButtonTa);
-            this.TabPagePz.Controls.Add(this.CheckBoxRk);
-            this.TabPagePz.Controls.Add(this.LabelRm);
-            this.TabPagePz.Controls.Add(this.ComboBoxRl);
-            this.TabPagePz.Location = new System.Drawing.Point(4, 22);
-            this.TabPagePz.Name = "TabPagePz";
-            this.TabPagePz.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPagePz.Size = new System.Drawing.Size(512, 81);
-            this.TabPagePz.TabIndex = 1;
-            this.TabPagePz.Text = "Range";
-            this.TabPagePz.UseVisualStyleBackColor = true;
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotXMinLabel);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotXMinTextBox);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotXMaxLabel);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotXMaxTextBox);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotYMinLabel);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotYMinTextBox);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotYMaxLabel);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotYMaxTextBox);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotRangeApplyButton);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotRangeClearButton);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotAutoRangeCheckBox);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotRatioBaseLabel);
+            this.MainPlotRangeTabPage.Controls.Add(this.MainPlotRatioBaseComboBox);
+            this.MainPlotRangeTabPage.Location = new System.Drawing.Point(4, 22);
+            this.MainPlotRangeTabPage.Name = "MainPlotRangeTabPage";
+            this.MainPlotRangeTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.MainPlotRangeTabPage.Size = new System.Drawing.Size(512, 81);
+            this.MainPlotRangeTabPage.TabIndex = 1;
+            this.MainPlotRangeTabPage.Text = "Range";
+            this.MainPlotRangeTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelQd
+            // MainPlotXMinLabel
             // 
-            this.LabelQd.AutoSize = true;
-            this.LabelQd.Location = new System.Drawing.Point(4, 7);
-            this.LabelQd.Name = "LabelQd";
-            this.LabelQd.Size = new System.Drawing.Size(34, 13);
-            this.LabelQd.TabIndex = 0;
-            this.LabelQd.Text = "X min";
+            this.MainPlotXMinLabel.AutoSize = true;
+            this.MainPlotXMinLabel.Location = new System.Drawing.Point(4, 7);
+            this.MainPlotXMinLabel.Name = "MainPlotXMinLabel";
+            this.MainPlotXMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.MainPlotXMinLabel.TabIndex = 0;
+            this.MainPlotXMinLabel.Text = "X min";
             // 
-            // TextBoxQb
+            // MainPlotXMinTextBox
             // 
-            this.TextBoxQb.Enabled = false;
-            this.TextBoxQb.Location = new System.Drawing.Point(50, 4);
-            this.TextBoxQb.Name = "TextBoxQb";
-            this.TextBoxQb.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxQb.TabIndex = 1;
-            this.TextBoxQb.TextChanged += new System.EventHandler(this.PlotOneUpdated);
+            this.MainPlotXMinTextBox.Enabled = false;
+            this.MainPlotXMinTextBox.Location = new System.Drawing.Point(50, 4);
+            this.MainPlotXMinTextBox.Name = "MainPlotXMinTextBox";
+            this.MainPlotXMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.MainPlotXMinTextBox.TabIndex = 1;
+            this.MainPlotXMinTextBox.TextChanged += new System.EventHandler(this.PlotOneUpdated);
             // 
-            // LabelQf
+            // MainPlotXMaxLabel
             // 
-            this.LabelQf.AutoSize = true;
-            this.LabelQf.Location = new System.Drawing.Point(126, 7);
-            this.LabelQf.Name = "LabelQf";
-            this.LabelQf.Size = new System.Drawing.Size(34, 13);
-            this.LabelQf.TabIndex = 2;
-            this.LabelQf.Text = "X max";
+            this.MainPlotXMaxLabel.AutoSize = true;
+            this.MainPlotXMaxLabel.Location = new System.Drawing.Point(126, 7);
+            this.MainPlotXMaxLabel.Name = "MainPlotXMaxLabel";
+            this.MainPlotXMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.MainPlotXMaxLabel.TabIndex = 2;
+            this.MainPlotXMaxLabel.Text = "X max";
             // 
-            // TextBoxQi
+            // MainPlotXMaxTextBox
             // 
-            this.TextBoxQi.Enabled = false;
-            this.TextBoxQi.Location = new System.Drawing.Point(172, 4);
-            this.TextBoxQi.Name = "TextBoxQi";
-            this.TextBoxQi.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxQi.TabIndex = 3;
-            this.TextBoxQi.TextChanged += new System.EventHandler(this.RangeOptionTwoChanged);
+            this.MainPlotXMaxTextBox.Enabled = false;
+            this.MainPlotXMaxTextBox.Location = new System.Drawing.Point(172, 4);
+            this.MainPlotXMaxTextBox.Name = "MainPlotXMaxTextBox";
+            this.MainPlotXMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.MainPlotXMaxTextBox.TabIndex = 3;
+            this.MainPlotXMaxTextBox.TextChanged += new System.EventHandler(this.RangeOptionTwoChanged);
             // 
-            // LabelQg
+            // MainPlotYMinLabel
             // 
-            this.LabelQg.AutoSize = true;
-            this.LabelQg.Location = new System.Drawing.Point(4, 33);
-            this.LabelQg.Name = "LabelQg";
-            this.LabelQg.Size = new System.Drawing.Size(34, 13);
-            this.LabelQg.TabIndex = 4;
-            this.LabelQg.Text = "Y min";
+            this.MainPlotYMinLabel.AutoSize = true;
+            this.MainPlotYMinLabel.Location = new System.Drawing.Point(4, 33);
+            this.MainPlotYMinLabel.Name = "MainPlotYMinLabel";
+            this.MainPlotYMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.MainPlotYMinLabel.TabIndex = 4;
+            this.MainPlotYMinLabel.Text = "Y min";
             // 
-            // TextBoxQc
+            // MainPlotYMinTextBox
             // 
-            this.TextBoxQc.Enabled = false;
-            this.TextBoxQc.Location = new System.Drawing.Point(50, 30);
-            this.TextBoxQc.Name = "TextBoxQc";
-            this.TextBoxQc.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxQc.TabIndex = 5;
-            this.TextBoxQc.TextChanged += new System.EventHandler(this.PlotOneUpdated);
+            this.MainPlotYMinTextBox.Enabled = false;
+            this.MainPlotYMinTextBox.Location = new System.Drawing.Point(50, 30);
+            this.MainPlotYMinTextBox.Name = "MainPlotYMinTextBox";
+            this.MainPlotYMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.MainPlotYMinTextBox.TabIndex = 5;
+            this.MainPlotYMinTextBox.TextChanged += new System.EventHandler(this.PlotOneUpdated);
             // 
-            // LabelQh
+            // MainPlotYMaxLabel
             // 
-            this.LabelQh.AutoSize = true;
-            this.LabelQh.Location = new System.Drawing.Point(126, 33);
-            this.LabelQh.Name = "LabelQh";
-            this.LabelQh.Size = new System.Drawing.Size(34, 13);
-            this.LabelQh.TabIndex = 6;
-            this.LabelQh.Text = "Y max";
+            this.MainPlotYMaxLabel.AutoSize = true;
+            this.MainPlotYMaxLabel.Location = new System.Drawing.Point(126, 33);
+            this.MainPlotYMaxLabel.Name = "MainPlotYMaxLabel";
+            this.MainPlotYMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.MainPlotYMaxLabel.TabIndex = 6;
+            this.MainPlotYMaxLabel.Text = "Y max";
             // 
-            // TextBoxQe
+            // MainPlotYMaxTextBox
             // 
-            this.TextBoxQe.Enabled = false;
-            this.TextBoxQe.Location = new System.Drawing.Point(172, 30);
-            this.TextBoxQe.Name = "TextBoxQe";
-            this.TextBoxQe.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxQe.TabIndex = 7;
-            this.TextBoxQe.TextChanged += new System.EventHandler(this.RangeOptionOneChanged);
+            this.MainPlotYMaxTextBox.Enabled = false;
+            this.MainPlotYMaxTextBox.Location = new System.Drawing.Point(172, 30);
+            this.MainPlotYMaxTextBox.Name = "MainPlotYMaxTextBox";
+            this.MainPlotYMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.MainPlotYMaxTextBox.TabIndex = 7;
+            this.MainPlotYMaxTextBox.TextChanged += new System.EventHandler(this.RangeOptionOneChanged);
             // 
-            // ButtonQa
+            // MainPlotRangeApplyButton
             // 
-            this.ButtonQa.Location = new System.Drawing.Point(420, 4);
-            this.ButtonQa.Name = "ButtonQa";
-            this.ButtonQa.Size = new System.Drawing.Size(80, 24);
-            this.ButtonQa.TabIndex = 8;
-            this.ButtonQa.Text = "Apply";
-            this.ButtonQa.UseVisualStyleBackColor = true;
-            this.ButtonQa.Click += new System.EventHandler(this.PlotOneResetClicked);
+            this.MainPlotRangeApplyButton.Location = new System.Drawing.Point(420, 4);
+            this.MainPlotRangeApplyButton.Name = "MainPlotRangeApplyButton";
+            this.MainPlotRangeApplyButton.Size = new System.Drawing.Size(80, 24);
+            this.MainPlotRangeApplyButton.TabIndex = 8;
+            this.MainPlotRangeApplyButton.Text = "Apply";
+            this.MainPlotRangeApplyButton.UseVisualStyleBackColor = true;
+            this.MainPlotRangeApplyButton.Click += new System.EventHandler(this.PlotOneResetClicked);
             // 
-            // ButtonTa
+            // MainPlotRangeClearButton
             // 
-            this.ButtonTa.Location = new System.Drawing.Point(420, 30);
-            this.ButtonTa.Name = "ButtonTa";
-            this.ButtonTa.Size = new System.Drawing.Size(80, 24);
-            this.ButtonTa.TabIndex = 9;
-            this.ButtonTa.Text = "Clear";
-            this.ButtonTa.UseVisualStyleBackColor = true;
-            this.ButtonTa.Click += new System.EventHandler(this.ClearSecondGroup);
+            this.MainPlotRangeClearButton.Location = new System.Drawing.Point(420, 30);
+            this.MainPlotRangeClearButton.Name = "MainPlotRangeClearButton";
+            this.MainPlotRangeClearButton.Size = new System.Drawing.Size(80, 24);
+            this.MainPlotRangeClearButton.TabIndex = 9;
+            this.MainPlotRangeClearButton.Text = "Clear";
+            this.MainPlotRangeClearButton.UseVisualStyleBackColor = true;
+            this.MainPlotRangeClearButton.Click += new System.EventHandler(this.ClearSecondGroup);
             // 
-            // CheckBoxRk
+            // MainPlotAutoRangeCheckBox
             // 
-            this.CheckBoxRk.AutoSize = true;
-            this.CheckBoxRk.Checked = true;
-            this.CheckBoxRk.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.CheckBoxRk.Location = new System.Drawing.Point(4, 58);
-            this.CheckBoxRk.Name = "CheckBoxRk";
-            this.CheckBoxRk.Size = new System.Drawing.Size(162, 17);
-            this.CheckBoxRk.TabIndex = 10;
-            this.CheckBoxRk.Text = "Auto range, equal scale";
-            this.CheckBoxRk.UseVisualStyleBackColor = true;
-            this.CheckBoxRk.CheckedChanged += new System.EventHandler(this.ToggleInputEnabled);
+            this.MainPlotAutoRangeCheckBox.AutoSize = true;
+            this.MainPlotAutoRangeCheckBox.Checked = true;
+            this.MainPlotAutoRangeCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MainPlotAutoRangeCheckBox.Location = new System.Drawing.Point(4, 58);
+            this.MainPlotAutoRangeCheckBox.Name = "MainPlotAutoRangeCheckBox";
+            this.MainPlotAutoRangeCheckBox.Size = new System.Drawing.Size(162, 17);
+            this.MainPlotAutoRangeCheckBox.TabIndex = 10;
+            this.MainPlotAutoRangeCheckBox.Text = "Auto range, equal scale";
+            this.MainPlotAutoRangeCheckBox.UseVisualStyleBackColor = true;
+            this.MainPlotAutoRangeCheckBox.CheckedChanged += new System.EventHandler(this.ToggleInputEnabled);
             // 
-            // LabelRm
+            // MainPlotRatioBaseLabel
             // 
-            this.LabelRm.AutoSize = true;
-            this.LabelRm.Location = new System.Drawing.Point(250, 7);
-            this.LabelRm.Name = "LabelRm";
-            this.LabelRm.Size = new System.Drawing.Size(64, 13);
-            this.LabelRm.TabIndex = 11;
-            this.LabelRm.Text = "Ratio base";
+            this.MainPlotRatioBaseLabel.AutoSize = true;
+            this.MainPlotRatioBaseLabel.Location = new System.Drawing.Point(250, 7);
+            this.MainPlotRatioBaseLabel.Name = "MainPlotRatioBaseLabel";
+            this.MainPlotRatioBaseLabel.Size = new System.Drawing.Size(64, 13);
+            this.MainPlotRatioBaseLabel.TabIndex = 11;
+            this.MainPlotRatioBaseLabel.Text = "Ratio base";
             // 
-            // ComboBoxRl
+            // MainPlotRatioBaseComboBox
             // 
-            this.ComboBoxRl.FormattingEnabled = true;
-            this.ComboBoxRl.Items.AddRange(new object[] {
+            this.MainPlotRatioBaseComboBox.FormattingEnabled = true;
+            this.MainPlotRatioBaseComboBox.Items.AddRange(new object[] {
                         "None",
                         "X axis",
                         "Y axis"});
-            this.ComboBoxRl.Location = new System.Drawing.Point(320, 4);
-            this.ComboBoxRl.Name = "ComboBoxRl";
-            this.ComboBoxRl.Size = new System.Drawing.Size(80, 21);
-            this.ComboBoxRl.TabIndex = 12;
-            this.ComboBoxRl.Text = "None";
+            this.MainPlotRatioBaseComboBox.Location = new System.Drawing.Point(320, 4);
+            this.MainPlotRatioBaseComboBox.Name = "MainPlotRatioBaseComboBox";
+            this.MainPlotRatioBaseComboBox.Size = new System.Drawing.Size(80, 21);
+            this.MainPlotRatioBaseComboBox.TabIndex = 12;
+            this.MainPlotRatioBaseComboBox.Text = "None";
             // 
-            // TabPageQj
+            // MainPlotLabelsTabPage
             // 
-            this.TabPageQj.Controls.Add(this.LabelQs);
-            this.TabPageQj.Controls.Add(this.LabelQu);
-            this.TabPageQj.Controls.Add(this.LabelQm);
-            this.TabPageQj.Controls.Add(this.TextBoxQl);
-            this.TabPageQj.Controls.Add(this.ComboBoxQn);
-            this.TabPageQj.Controls.Add(this.ComboBoxQr);
-            this.TabPageQj.Controls.Add(this.LabelQq);
-            this.TabPageQj.Controls.Add(this.SubjectBox);
-            this.TabPageQj.Controls.Add(this.ComboBoxQt);
-            this.TabPageQj.Controls.Add(this.ComboBoxQp);
-            this.TabPageQj.Controls.Add(this.ButtonQk);
-            this.TabPageQj.Location = new System.Drawing.Point(4, 22);
-            this.TabPageQj.Name = "TabPageQj";
-            this.TabPageQj.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageQj.Size = new System.Drawing.Size(512, 81);
-            this.TabPageQj.TabIndex = 2;
-            this.TabPageQj.Text = "Labels";
-            this.TabPageQj.UseVisualStyleBackColor = true;
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotLabelSizeLabel);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotTickFontLabel);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotXLabelLabel);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotXLabelTextBox);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotXLabelSizeComboBox);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotXTickFontComboBox);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotYLabelLabel);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotYLabelTextBox);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotYLabelSizeComboBox);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotYTickFontComboBox);
+            this.MainPlotLabelsTabPage.Controls.Add(this.MainPlotLabelsRefreshButton);
+            this.MainPlotLabelsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.MainPlotLabelsTabPage.Name = "MainPlotLabelsTabPage";
+            this.MainPlotLabelsTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.MainPlotLabelsTabPage.Size = new System.Drawing.Size(512, 81);
+            this.MainPlotLabelsTabPage.TabIndex = 2;
+            this.MainPlotLabelsTabPage.Text = "Labels";
+            this.MainPlotLabelsTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelQs
+            // MainPlotLabelSizeLabel
             // 
-            this.LabelQs.AutoSize = true;
-            this.LabelQs.Location = new System.Drawing.Point(226, 4);
-            this.LabelQs.Name = "LabelQs";
-            this.LabelQs.Size = new System.Drawing.Size(28, 13);
-            this.LabelQs.TabIndex = 0;
-            this.LabelQs.Text = "Size";
+            this.MainPlotLabelSizeLabel.AutoSize = true;
+            this.MainPlotLabelSizeLabel.Location = new System.Drawing.Point(226, 4);
+            this.MainPlotLabelSizeLabel.Name = "MainPlotLabelSizeLabel";
+            this.MainPlotLabelSizeLabel.Size = new System.Drawing.Size(28, 13);
+            this.MainPlotLabelSizeLabel.TabIndex = 0;
+            this.MainPlotLabelSizeLabel.Text = "Size";
             // 
-            // LabelQu
+            // MainPlotTickFontLabel
             // 
-            this.LabelQu.AutoSize = true;
-            this.LabelQu.Location = new System.Drawing.Point(282, 4);
-            this.LabelQu.Name = "LabelQu";
-            this.LabelQu.Size = new System.Drawing.Size(58, 13);
-            this.LabelQu.TabIndex = 1;
-            this.LabelQu.Text = "Tick font";
+            this.MainPlotTickFontLabel.AutoSize = true;
+            this.MainPlotTickFontLabel.Location = new System.Drawing.Point(282, 4);
+            this.MainPlotTickFontLabel.Name = "MainPlotTickFontLabel";
+            this.MainPlotTickFontLabel.Size = new System.Drawing.Size(58, 13);
+            this.MainPlotTickFontLabel.TabIndex = 1;
+            this.MainPlotTickFontLabel.Text = "Tick font";
             // 
-            // LabelQm
+            // MainPlotXLabelLabel
             // 
-            this.LabelQm.AutoSize = true;
-            this.LabelQm.Location = new System.Drawing.Point(4, 25);
-            this.LabelQm.Name = "LabelQm";
-            this.LabelQm.Size = new System.Drawing.Size(46, 13);
-            this.LabelQm.TabIndex = 2;
-            this.LabelQm.Text = "X label";
+            this.MainPlotXLabelLabel.AutoSize = true;
+            this.MainPlotXLabelLabel.Location = new System.Drawing.Point(4, 25);
+            this.MainPlotXLabelLabel.Name = "MainPlotXLabelLabel";
+            this.MainPlotXLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.MainPlotXLabelLabel.TabIndex = 2;
+            this.MainPlotXLabelLabel.Text = "X label";
             // 
-            // TextBoxQl
+            // MainPlotXLabelTextBox
             // 
-            this.TextBoxQl.Location = new System.Drawing.Point(60, 22);
-            this.TextBoxQl.Name = "TextBoxQl";
-            this.TextBoxQl.Size = new System.Drawing.Size(160, 20);
-            this.TextBoxQl.TabIndex = 3;
+            this.MainPlotXLabelTextBox.Location = new System.Drawing.Point(60, 22);
+            this.MainPlotXLabelTextBox.Name = "MainPlotXLabelTextBox";
+            this.MainPlotXLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.MainPlotXLabelTextBox.TabIndex = 3;
             // 
-            // ComboBoxQn
+            // MainPlotXLabelSizeComboBox
             // 
-            this.ComboBoxQn.FormattingEnabled = true;
-            this.ComboBoxQn.Items.AddRange(new object[] {
+            this.MainPlotXLabelSizeComboBox.FormattingEnabled = true;
+            this.MainPlotXLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2018,16 +2018,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxQn.Location = new System.Drawing.Point(226, 22);
-            this.ComboBoxQn.Name = "ComboBoxQn";
-            this.ComboBoxQn.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxQn.TabIndex = 4;
-            this.ComboBoxQn.Text = "14";
+            this.MainPlotXLabelSizeComboBox.Location = new System.Drawing.Point(226, 22);
+            this.MainPlotXLabelSizeComboBox.Name = "MainPlotXLabelSizeComboBox";
+            this.MainPlotXLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotXLabelSizeComboBox.TabIndex = 4;
+            this.MainPlotXLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxQr
+            // MainPlotXTickFontComboBox
             // 
-            this.ComboBoxQr.FormattingEnabled = true;
-            this.ComboBoxQr.Items.AddRange(new object[] {
+            this.MainPlotXTickFontComboBox.FormattingEnabled = true;
+            this.MainPlotXTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2041,32 +2041,32 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxQr.Location = new System.Drawing.Point(282, 22);
-            this.ComboBoxQr.Name = "ComboBoxQr";
-            this.ComboBoxQr.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxQr.TabIndex = 5;
-            this.ComboBoxQr.Text = "12";
+            this.MainPlotXTickFontComboBox.Location = new System.Drawing.Point(282, 22);
+            this.MainPlotXTickFontComboBox.Name = "MainPlotXTickFontComboBox";
+            this.MainPlotXTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotXTickFontComboBox.TabIndex = 5;
+            this.MainPlotXTickFontComboBox.Text = "12";
             // 
-            // LabelQq
+            // MainPlotYLabelLabel
             // 
-            this.LabelQq.AutoSize = true;
-            this.LabelQq.Location = new System.Drawing.Point(4, 51);
-            this.LabelQq.Name = "LabelQq";
-            this.LabelQq.Size = new System.Drawing.Size(46, 13);
-            this.LabelQq.TabIndex = 6;
-            this.LabelQq.Text = "Y label";
+            this.MainPlotYLabelLabel.AutoSize = true;
+            this.MainPlotYLabelLabel.Location = new System.Drawing.Point(4, 51);
+            this.MainPlotYLabelLabel.Name = "MainPlotYLabelLabel";
+            this.MainPlotYLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.MainPlotYLabelLabel.TabIndex = 6;
+            this.MainPlotYLabelLabel.Text = "Y label";
             // 
-            // SubjectBox
+            // MainPlotYLabelTextBox
             // 
-            this.SubjectBox.Location = new System.Drawing.Point(60, 48);
-            this.SubjectBox.Name = "SubjectBox";
-            this.SubjectBox.Size = new System.Drawing.Size(160, 20);
-            this.SubjectBox.TabIndex = 7;
+            this.MainPlotYLabelTextBox.Location = new System.Drawing.Point(60, 48);
+            this.MainPlotYLabelTextBox.Name = "MainPlotYLabelTextBox";
+            this.MainPlotYLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.MainPlotYLabelTextBox.TabIndex = 7;
             // 
-            // ComboBoxQt
+            // MainPlotYLabelSizeComboBox
             // 
-            this.ComboBoxQt.FormattingEnabled = true;
-            this.ComboBoxQt.Items.AddRange(new object[] {
+            this.MainPlotYLabelSizeComboBox.FormattingEnabled = true;
+            this.MainPlotYLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2080,16 +2080,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxQt.Location = new System.Drawing.Point(226, 48);
-            this.ComboBoxQt.Name = "ComboBoxQt";
-            this.ComboBoxQt.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxQt.TabIndex = 8;
-            this.ComboBoxQt.Text = "14";
+            this.MainPlotYLabelSizeComboBox.Location = new System.Drawing.Point(226, 48);
+            this.MainPlotYLabelSizeComboBox.Name = "MainPlotYLabelSizeComboBox";
+            this.MainPlotYLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotYLabelSizeComboBox.TabIndex = 8;
+            this.MainPlotYLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxQp
+            // MainPlotYTickFontComboBox
             // 
-            this.ComboBoxQp.FormattingEnabled = true;
-            this.ComboBoxQp.Items.AddRange(new object[] {
+            this.MainPlotYTickFontComboBox.FormattingEnabled = true;
+            this.MainPlotYTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2103,73 +2103,73 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxQp.Location = new System.Drawing.Point(282, 48);
-            this.ComboBoxQp.Name = "ComboBoxQp";
-            this.ComboBoxQp.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxQp.TabIndex = 9;
-            this.ComboBoxQp.Text = "12";
+            this.MainPlotYTickFontComboBox.Location = new System.Drawing.Point(282, 48);
+            this.MainPlotYTickFontComboBox.Name = "MainPlotYTickFontComboBox";
+            this.MainPlotYTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotYTickFontComboBox.TabIndex = 9;
+            this.MainPlotYTickFontComboBox.Text = "12";
             // 
-            // ButtonQk
+            // MainPlotLabelsRefreshButton
             // 
-            this.ButtonQk.Location = new System.Drawing.Point(420, 22);
-            this.ButtonQk.Name = "ButtonQk";
-            this.ButtonQk.Size = new System.Drawing.Size(80, 24);
-            this.ButtonQk.TabIndex = 10;
-            this.ButtonQk.Text = "Refresh";
-            this.ButtonQk.UseVisualStyleBackColor = true;
-            this.ButtonQk.Click += new System.EventHandler(this.OnResetClicked);
+            this.MainPlotLabelsRefreshButton.Location = new System.Drawing.Point(420, 22);
+            this.MainPlotLabelsRefreshButton.Name = "MainPlotLabelsRefreshButton";
+            this.MainPlotLabelsRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.MainPlotLabelsRefreshButton.TabIndex = 10;
+            this.MainPlotLabelsRefreshButton.Text = "Refresh";
+            this.MainPlotLabelsRefreshButton.UseVisualStyleBackColor = true;
+            this.MainPlotLabelsRefreshButton.Click += new System.EventHandler(this.OnResetClicked);
             // 
-            // TabPageQv
+            // MainPlotGridTabPage
             // 
-            this.TabPageQv.Controls.Add(this.CheckBoxQz);
-            this.TabPageQv.Controls.Add(this.CheckBoxQx);
-            this.TabPageQv.Controls.Add(this.LabelRc);
-            this.TabPageQv.Controls.Add(this.ComboBoxRd);
-            this.TabPageQv.Controls.Add(this.CheckBoxQy);
-            this.TabPageQv.Controls.Add(this.CheckBoxQw);
-            this.TabPageQv.Controls.Add(this.LabelRb);
-            this.TabPageQv.Controls.Add(this.ComboBoxRa);
-            this.TabPageQv.Location = new System.Drawing.Point(4, 22);
-            this.TabPageQv.Name = "TabPageQv";
-            this.TabPageQv.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageQv.Size = new System.Drawing.Size(512, 81);
-            this.TabPageQv.TabIndex = 3;
-            this.TabPageQv.Text = "Grid";
-            this.TabPageQv.UseVisualStyleBackColor = true;
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotXGridCheckBox);
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotXMinorTicksCheckBox);
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotXTickDensityLabel);
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotXTickDensityComboBox);
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotYGridCheckBox);
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotYMinorTicksCheckBox);
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotYTickDensityLabel);
+            this.MainPlotGridTabPage.Controls.Add(this.MainPlotYTickDensityComboBox);
+            this.MainPlotGridTabPage.Location = new System.Drawing.Point(4, 22);
+            this.MainPlotGridTabPage.Name = "MainPlotGridTabPage";
+            this.MainPlotGridTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.MainPlotGridTabPage.Size = new System.Drawing.Size(512, 81);
+            this.MainPlotGridTabPage.TabIndex = 3;
+            this.MainPlotGridTabPage.Text = "Grid";
+            this.MainPlotGridTabPage.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxQz
+            // MainPlotXGridCheckBox
             // 
-            this.CheckBoxQz.AutoSize = true;
-            this.CheckBoxQz.Location = new System.Drawing.Point(4, 6);
-            this.CheckBoxQz.Name = "CheckBoxQz";
-            this.CheckBoxQz.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxQz.TabIndex = 0;
-            this.CheckBoxQz.Text = "X minor grid";
-            this.CheckBoxQz.UseVisualStyleBackColor = true;
+            this.MainPlotXGridCheckBox.AutoSize = true;
+            this.MainPlotXGridCheckBox.Location = new System.Drawing.Point(4, 6);
+            this.MainPlotXGridCheckBox.Name = "MainPlotXGridCheckBox";
+            this.MainPlotXGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.MainPlotXGridCheckBox.TabIndex = 0;
+            this.MainPlotXGridCheckBox.Text = "X minor grid";
+            this.MainPlotXGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxQx
+            // MainPlotXMinorTicksCheckBox
             // 
-            this.CheckBoxQx.AutoSize = true;
-            this.CheckBoxQx.Location = new System.Drawing.Point(120, 6);
-            this.CheckBoxQx.Name = "CheckBoxQx";
-            this.CheckBoxQx.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxQx.TabIndex = 1;
-            this.CheckBoxQx.Text = "X minor ticks";
-            this.CheckBoxQx.UseVisualStyleBackColor = true;
+            this.MainPlotXMinorTicksCheckBox.AutoSize = true;
+            this.MainPlotXMinorTicksCheckBox.Location = new System.Drawing.Point(120, 6);
+            this.MainPlotXMinorTicksCheckBox.Name = "MainPlotXMinorTicksCheckBox";
+            this.MainPlotXMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.MainPlotXMinorTicksCheckBox.TabIndex = 1;
+            this.MainPlotXMinorTicksCheckBox.Text = "X minor ticks";
+            this.MainPlotXMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelRc
+            // MainPlotXTickDensityLabel
             // 
-            this.LabelRc.AutoSize = true;
-            this.LabelRc.Location = new System.Drawing.Point(240, 7);
-            this.LabelRc.Name = "LabelRc";
-            this.LabelRc.Size = new System.Drawing.Size(88, 13);
-            this.LabelRc.TabIndex = 2;
-            this.LabelRc.Text = "X tick density";
+            this.MainPlotXTickDensityLabel.AutoSize = true;
+            this.MainPlotXTickDensityLabel.Location = new System.Drawing.Point(240, 7);
+            this.MainPlotXTickDensityLabel.Name = "MainPlotXTickDensityLabel";
+            this.MainPlotXTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.MainPlotXTickDensityLabel.TabIndex = 2;
+            this.MainPlotXTickDensityLabel.Text = "X tick density";
             // 
-            // ComboBoxRd
+            // MainPlotXTickDensityComboBox
             // 
-            this.ComboBoxRd.FormattingEnabled = true;
-            this.ComboBoxRd.Items.AddRange(new object[] {
+            this.MainPlotXTickDensityComboBox.FormattingEnabled = true;
+            this.MainPlotXTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -2180,45 +2180,45 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxRd.Location = new System.Drawing.Point(330, 4);
-            this.ComboBoxRd.Name = "ComboBoxRd";
-            this.ComboBoxRd.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxRd.TabIndex = 3;
-            this.ComboBoxRd.Text = "1";
+            this.MainPlotXTickDensityComboBox.Location = new System.Drawing.Point(330, 4);
+            this.MainPlotXTickDensityComboBox.Name = "MainPlotXTickDensityComboBox";
+            this.MainPlotXTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotXTickDensityComboBox.TabIndex = 3;
+            this.MainPlotXTickDensityComboBox.Text = "1";
             // 
-            // CheckBoxQy
+            // MainPlotYGridCheckBox
             // 
-            this.CheckBoxQy.AutoSize = true;
-            this.CheckBoxQy.Location = new System.Drawing.Point(4, 32);
-            this.CheckBoxQy.Name = "CheckBoxQy";
-            this.CheckBoxQy.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxQy.TabIndex = 4;
-            this.CheckBoxQy.Text = "Y minor grid";
-            this.CheckBoxQy.UseVisualStyleBackColor = true;
+            this.MainPlotYGridCheckBox.AutoSize = true;
+            this.MainPlotYGridCheckBox.Location = new System.Drawing.Point(4, 32);
+            this.MainPlotYGridCheckBox.Name = "MainPlotYGridCheckBox";
+            this.MainPlotYGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.MainPlotYGridCheckBox.TabIndex = 4;
+            this.MainPlotYGridCheckBox.Text = "Y minor grid";
+            this.MainPlotYGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxQw
+            // MainPlotYMinorTicksCheckBox
             // 
-            this.CheckBoxQw.AutoSize = true;
-            this.CheckBoxQw.Location = new System.Drawing.Point(120, 32);
-            this.CheckBoxQw.Name = "CheckBoxQw";
-            this.CheckBoxQw.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxQw.TabIndex = 5;
-            this.CheckBoxQw.Text = "Y minor ticks";
-            this.CheckBoxQw.UseVisualStyleBackColor = true;
+            this.MainPlotYMinorTicksCheckBox.AutoSize = true;
+            this.MainPlotYMinorTicksCheckBox.Location = new System.Drawing.Point(120, 32);
+            this.MainPlotYMinorTicksCheckBox.Name = "MainPlotYMinorTicksCheckBox";
+            this.MainPlotYMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.MainPlotYMinorTicksCheckBox.TabIndex = 5;
+            this.MainPlotYMinorTicksCheckBox.Text = "Y minor ticks";
+            this.MainPlotYMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelRb
+            // MainPlotYTickDensityLabel
             // 
-            this.LabelRb.AutoSize = true;
-            this.LabelRb.Location = new System.Drawing.Point(240, 33);
-            this.LabelRb.Name = "LabelRb";
-            this.LabelRb.Size = new System.Drawing.Size(88, 13);
-            this.LabelRb.TabIndex = 6;
-            this.LabelRb.Text = "Y tick density";
+            this.MainPlotYTickDensityLabel.AutoSize = true;
+            this.MainPlotYTickDensityLabel.Location = new System.Drawing.Point(240, 33);
+            this.MainPlotYTickDensityLabel.Name = "MainPlotYTickDensityLabel";
+            this.MainPlotYTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.MainPlotYTickDensityLabel.TabIndex = 6;
+            this.MainPlotYTickDensityLabel.Text = "Y tick density";
             // 
-            // ComboBoxRa
+            // MainPlotYTickDensityComboBox
             // 
-            this.ComboBoxRa.FormattingEnabled = true;
-            this.ComboBoxRa.Items.AddRange(new object[] {
+            this.MainPlotYTickDensityComboBox.FormattingEnabled = true;
+            this.MainPlotYTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -2229,50 +2229,50 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxRa.Location = new System.Drawing.Point(330, 30);
-            this.ComboBoxRa.Name = "ComboBoxRa";
-            this.ComboBoxRa.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxRa.TabIndex = 7;
-            this.ComboBoxRa.Text = "1";
+            this.MainPlotYTickDensityComboBox.Location = new System.Drawing.Point(330, 30);
+            this.MainPlotYTickDensityComboBox.Name = "MainPlotYTickDensityComboBox";
+            this.MainPlotYTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.MainPlotYTickDensityComboBox.TabIndex = 7;
+            this.MainPlotYTickDensityComboBox.Text = "1";
             // 
-            // TabPageRe
+            // MainPlotTitleTabPage
             // 
-            this.TabPageRe.Controls.Add(this.LabelRg);
-            this.TabPageRe.Controls.Add(this.ChartTitleTextBox);
-            this.TabPageRe.Controls.Add(this.ButtonRh);
-            this.TabPageRe.Location = new System.Drawing.Point(4, 22);
-            this.TabPageRe.Name = "TabPageRe";
-            this.TabPageRe.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageRe.Size = new System.Drawing.Size(512, 81);
-            this.TabPageRe.TabIndex = 4;
-            this.TabPageRe.Text = "Title";
-            this.TabPageRe.UseVisualStyleBackColor = true;
+            this.MainPlotTitleTabPage.Controls.Add(this.MainPlotTitleLabel);
+            this.MainPlotTitleTabPage.Controls.Add(this.MainPlotTitleTextBox);
+            this.MainPlotTitleTabPage.Controls.Add(this.MainPlotSaveImageButton);
+            this.MainPlotTitleTabPage.Location = new System.Drawing.Point(4, 22);
+            this.MainPlotTitleTabPage.Name = "MainPlotTitleTabPage";
+            this.MainPlotTitleTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.MainPlotTitleTabPage.Size = new System.Drawing.Size(512, 81);
+            this.MainPlotTitleTabPage.TabIndex = 4;
+            this.MainPlotTitleTabPage.Text = "Title";
+            this.MainPlotTitleTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelRg
+            // MainPlotTitleLabel
             // 
-            this.LabelRg.AutoSize = true;
-            this.LabelRg.Location = new System.Drawing.Point(4, 7);
-            this.LabelRg.Name = "LabelRg";
-            this.LabelRg.Size = new System.Drawing.Size(34, 13);
-            this.LabelRg.TabIndex = 0;
-            this.LabelRg.Text = "Title";
+            this.MainPlotTitleLabel.AutoSize = true;
+            this.MainPlotTitleLabel.Location = new System.Drawing.Point(4, 7);
+            this.MainPlotTitleLabel.Name = "MainPlotTitleLabel";
+            this.MainPlotTitleLabel.Size = new System.Drawing.Size(34, 13);
+            this.MainPlotTitleLabel.TabIndex = 0;
+            this.MainPlotTitleLabel.Text = "Title";
             // 
-            // ChartTitleTextBox
+            // MainPlotTitleTextBox
             // 
-            this.ChartTitleTextBox.Location = new System.Drawing.Point(60, 4);
-            this.ChartTitleTextBox.Name = "ChartTitleTextBox";
-            this.ChartTitleTextBox.Size = new System.Drawing.Size(260, 20);
-            this.ChartTitleTextBox.TabIndex = 1;
+            this.MainPlotTitleTextBox.Location = new System.Drawing.Point(60, 4);
+            this.MainPlotTitleTextBox.Name = "MainPlotTitleTextBox";
+            this.MainPlotTitleTextBox.Size = new System.Drawing.Size(260, 20);
+            this.MainPlotTitleTextBox.TabIndex = 1;
             // 
-            // ButtonRh
+            // MainPlotSaveImageButton
             // 
-            this.ButtonRh.Location = new System.Drawing.Point(60, 30);
-            this.ButtonRh.Name = "ButtonRh";
-            this.ButtonRh.Size = new System.Drawing.Size(100, 24);
-            this.ButtonRh.TabIndex = 2;
-            this.ButtonRh.Text = "Save image";
-            this.ButtonRh.UseVisualStyleBackColor = true;
-            this.ButtonRh.Click += new System.EventHandler(this.PlotOneSaveClicked);
+            this.MainPlotSaveImageButton.Location = new System.Drawing.Point(60, 30);
+            this.MainPlotSaveImageButton.Name = "MainPlotSaveImageButton";
+            this.MainPlotSaveImageButton.Size = new System.Drawing.Size(100, 24);
+            this.MainPlotSaveImageButton.TabIndex = 2;
+            this.MainPlotSaveImageButton.Text = "Save image";
+            this.MainPlotSaveImageButton.UseVisualStyleBackColor = true;
+            this.MainPlotSaveImageButton.Click += new System.EventHandler(this.PlotOneSaveClicked);
             // 
             // mainPlot
             // 
@@ -2282,54 +2282,54 @@ namespace ChaDiPlo_Imp
             this.mainPlot.Size = new System.Drawing.Size(520, 308);
             this.mainPlot.TabIndex = 1;
             // 
-            // TabControlMb
+            // PlotTwoTabControl
             // 
-            this.TabControlMb.Controls.Add(this.TabPageMc);
-            this.TabControlMb.Controls.Add(this.TabPageMj);
-            this.TabControlMb.Controls.Add(this.TabPageMt);
-            this.TabControlMb.Controls.Add(this.TabPageNf);
-            this.TabControlMb.Controls.Add(this.TabPageNo);
-            this.TabControlMb.Controls.Add(this.TabPageSd);
-            this.TabControlMb.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TabControlMb.Location = new System.Drawing.Point(529, 3);
-            this.TabControlMb.Name = "TabControlMb";
-            this.TabControlMb.SelectedIndex = 0;
-            this.TabControlMb.Size = new System.Drawing.Size(520, 107);
-            this.TabControlMb.TabIndex = 2;
+            this.PlotTwoTabControl.Controls.Add(this.PlotTwoLineTabPage);
+            this.PlotTwoTabControl.Controls.Add(this.PlotTwoRangeTabPage);
+            this.PlotTwoTabControl.Controls.Add(this.PlotTwoLabelsTabPage);
+            this.PlotTwoTabControl.Controls.Add(this.PlotTwoGridTabPage);
+            this.PlotTwoTabControl.Controls.Add(this.PlotTwoTitleTabPage);
+            this.PlotTwoTabControl.Controls.Add(this.PlotTwoDataTabPage);
+            this.PlotTwoTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PlotTwoTabControl.Location = new System.Drawing.Point(529, 3);
+            this.PlotTwoTabControl.Name = "PlotTwoTabControl";
+            this.PlotTwoTabControl.SelectedIndex = 0;
+            this.PlotTwoTabControl.Size = new System.Drawing.Size(520, 107);
+            this.PlotTwoTabControl.TabIndex = 2;
             // 
-            // TabPageMc
+            // PlotTwoLineTabPage
             // 
-            this.TabPageMc.Controls.Add(this.LabelMf);
-            this.TabPageMc.Controls.Add(this.ComboBoxMe);
-            this.TabPageMc.Controls.Add(this.legendTwoFontSize);
-            this.TabPageMc.Controls.Add(this.LabelMh);
-            this.TabPageMc.Controls.Add(this.ComboBoxMg);
-            this.TabPageMc.Controls.Add(this.ComboBoxMi);
-            this.TabPageMc.Controls.Add(this.LabelRw);
-            this.TabPageMc.Controls.Add(this.ComboBoxRv);
-            this.TabPageMc.Controls.Add(this.ComboBoxRx);
-            this.TabPageMc.Controls.Add(this.ButtonMd);
-            this.TabPageMc.Location = new System.Drawing.Point(4, 22);
-            this.TabPageMc.Name = "TabPageMc";
-            this.TabPageMc.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageMc.Size = new System.Drawing.Size(512, 81);
-            this.TabPageMc.TabIndex = 0;
-            this.TabPageMc.Text = "Line";
-            this.TabPageMc.UseVisualStyleBackColor = true;
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoLegendLabel);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoLegendComboBox);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoLegendFontSizeComboBox);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoLineLabel);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoLineStyleComboBox);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoLineWidthComboBox);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoMarkerLabel);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoMarkerComboBox);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoMarkerSizeComboBox);
+            this.PlotTwoLineTabPage.Controls.Add(this.PlotTwoLineRefreshButton);
+            this.PlotTwoLineTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotTwoLineTabPage.Name = "PlotTwoLineTabPage";
+            this.PlotTwoLineTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotTwoLineTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotTwoLineTabPage.TabIndex = 0;
+            this.PlotTwoLineTabPage.Text = "Line";
+            this.PlotTwoLineTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelMf
+            // PlotTwoLegendLabel
             // 
-            this.LabelMf.AutoSize = true;
-            this.LabelMf.Location = new System.Drawing.Point(4, 7);
-            this.LabelMf.Name = "LabelMf";
-            this.LabelMf.Size = new System.Drawing.Size(40, 13);
-            this.LabelMf.TabIndex = 0;
-            this.LabelMf.Text = "Legend";
+            this.PlotTwoLegendLabel.AutoSize = true;
+            this.PlotTwoLegendLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotTwoLegendLabel.Name = "PlotTwoLegendLabel";
+            this.PlotTwoLegendLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotTwoLegendLabel.TabIndex = 0;
+            this.PlotTwoLegendLabel.Text = "Legend";
             // 
-            // ComboBoxMe
+            // PlotTwoLegendComboBox
             // 
-            this.ComboBoxMe.FormattingEnabled = true;
-            this.ComboBoxMe.Items.AddRange(new object[] {
+            this.PlotTwoLegendComboBox.FormattingEnabled = true;
+            this.PlotTwoLegendComboBox.Items.AddRange(new object[] {
                         "None",
                         "UpperLeft",
                         "UpperCenter",
@@ -2340,17 +2340,17 @@ namespace ChaDiPlo_Imp
                         "LowerLeft",
                         "LowerCenter",
                         "LowerRight"});
-            this.ComboBoxMe.Location = new System.Drawing.Point(60, 4);
-            this.ComboBoxMe.Name = "ComboBoxMe";
-            this.ComboBoxMe.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxMe.TabIndex = 1;
-            this.ComboBoxMe.Text = "LowerRight";
-            this.ComboBoxMe.SelectedIndexChanged += new System.EventHandler(this.PlotTwoLegendChanged);
+            this.PlotTwoLegendComboBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotTwoLegendComboBox.Name = "PlotTwoLegendComboBox";
+            this.PlotTwoLegendComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotTwoLegendComboBox.TabIndex = 1;
+            this.PlotTwoLegendComboBox.Text = "LowerRight";
+            this.PlotTwoLegendComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoLegendChanged);
             // 
-            // legendTwoFontSize
+            // PlotTwoLegendFontSizeComboBox
             // 
-            this.legendTwoFontSize.FormattingEnabled = true;
-            this.legendTwoFontSize.Items.AddRange(new object[] {
+            this.PlotTwoLegendFontSizeComboBox.FormattingEnabled = true;
+            this.PlotTwoLegendFontSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2364,42 +2364,42 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.legendTwoFontSize.Location = new System.Drawing.Point(176, 4);
-            this.legendTwoFontSize.Name = "legendTwoFontSize";
-            this.legendTwoFontSize.Size = new System.Drawing.Size(50, 21);
-            this.legendTwoFontSize.TabIndex = 2;
-            this.legendTwoFontSize.Text = "12";
-            this.legendTwoFontSize.SelectedIndexChanged += new System.EventHandler(this.PlotTwoLegendChanged);
+            this.PlotTwoLegendFontSizeComboBox.Location = new System.Drawing.Point(176, 4);
+            this.PlotTwoLegendFontSizeComboBox.Name = "PlotTwoLegendFontSizeComboBox";
+            this.PlotTwoLegendFontSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoLegendFontSizeComboBox.TabIndex = 2;
+            this.PlotTwoLegendFontSizeComboBox.Text = "12";
+            this.PlotTwoLegendFontSizeComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoLegendChanged);
             // 
-            // LabelMh
+            // PlotTwoLineLabel
             // 
-            this.LabelMh.AutoSize = true;
-            this.LabelMh.Location = new System.Drawing.Point(4, 33);
-            this.LabelMh.Name = "LabelMh";
-            this.LabelMh.Size = new System.Drawing.Size(28, 13);
-            this.LabelMh.TabIndex = 3;
-            this.LabelMh.Text = "Line";
+            this.PlotTwoLineLabel.AutoSize = true;
+            this.PlotTwoLineLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotTwoLineLabel.Name = "PlotTwoLineLabel";
+            this.PlotTwoLineLabel.Size = new System.Drawing.Size(28, 13);
+            this.PlotTwoLineLabel.TabIndex = 3;
+            this.PlotTwoLineLabel.Text = "Line";
             // 
-            // ComboBoxMg
+            // PlotTwoLineStyleComboBox
             // 
-            this.ComboBoxMg.FormattingEnabled = true;
-            this.ComboBoxMg.Items.AddRange(new object[] {
+            this.PlotTwoLineStyleComboBox.FormattingEnabled = true;
+            this.PlotTwoLineStyleComboBox.Items.AddRange(new object[] {
                         "Solid",
                         "Dot",
                         "Dash",
                         "DashDot",
                         "DashDotDot",
                         "None"});
-            this.ComboBoxMg.Location = new System.Drawing.Point(60, 30);
-            this.ComboBoxMg.Name = "ComboBoxMg";
-            this.ComboBoxMg.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxMg.TabIndex = 4;
-            this.ComboBoxMg.Text = "Solid";
+            this.PlotTwoLineStyleComboBox.Location = new System.Drawing.Point(60, 30);
+            this.PlotTwoLineStyleComboBox.Name = "PlotTwoLineStyleComboBox";
+            this.PlotTwoLineStyleComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotTwoLineStyleComboBox.TabIndex = 4;
+            this.PlotTwoLineStyleComboBox.Text = "Solid";
             // 
-            // ComboBoxMi
+            // PlotTwoLineWidthComboBox
             // 
-            this.ComboBoxMi.FormattingEnabled = true;
-            this.ComboBoxMi.Items.AddRange(new object[] {
+            this.PlotTwoLineWidthComboBox.FormattingEnabled = true;
+            this.PlotTwoLineWidthComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -2411,25 +2411,25 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxMi.Location = new System.Drawing.Point(176, 30);
-            this.ComboBoxMi.Name = "ComboBoxMi";
-            this.ComboBoxMi.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxMi.TabIndex = 5;
-            this.ComboBoxMi.Text = "1";
+            this.PlotTwoLineWidthComboBox.Location = new System.Drawing.Point(176, 30);
+            this.PlotTwoLineWidthComboBox.Name = "PlotTwoLineWidthComboBox";
+            this.PlotTwoLineWidthComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoLineWidthComboBox.TabIndex = 5;
+            this.PlotTwoLineWidthComboBox.Text = "1";
             // 
-            // LabelRw
+            // PlotTwoMarkerLabel
             // 
-            this.LabelRw.AutoSize = true;
-            this.LabelRw.Location = new System.Drawing.Point(4, 59);
-            this.LabelRw.Name = "LabelRw";
-            this.LabelRw.Size = new System.Drawing.Size(40, 13);
-            this.LabelRw.TabIndex = 6;
-            this.LabelRw.Text = "Marker";
+            this.PlotTwoMarkerLabel.AutoSize = true;
+            this.PlotTwoMarkerLabel.Location = new System.Drawing.Point(4, 59);
+            this.PlotTwoMarkerLabel.Name = "PlotTwoMarkerLabel";
+            this.PlotTwoMarkerLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotTwoMarkerLabel.TabIndex = 6;
+            this.PlotTwoMarkerLabel.Text = "Marker";
             // 
-            // ComboBoxRv
+            // PlotTwoMarkerComboBox
             // 
-            this.ComboBoxRv.FormattingEnabled = true;
-            this.ComboBoxRv.Items.AddRange(new object[] {
+            this.PlotTwoMarkerComboBox.FormattingEnabled = true;
+            this.PlotTwoMarkerComboBox.Items.AddRange(new object[] {
                         "none",
                         "asterisk",
                         "cross",
@@ -2444,16 +2444,16 @@ namespace ChaDiPlo_Imp
                         "triDown",
                         "triUp",
                         "verticalBar"});
-            this.ComboBoxRv.Location = new System.Drawing.Point(60, 56);
-            this.ComboBoxRv.Name = "ComboBoxRv";
-            this.ComboBoxRv.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxRv.TabIndex = 7;
-            this.ComboBoxRv.Text = "filledCircle";
+            this.PlotTwoMarkerComboBox.Location = new System.Drawing.Point(60, 56);
+            this.PlotTwoMarkerComboBox.Name = "PlotTwoMarkerComboBox";
+            this.PlotTwoMarkerComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotTwoMarkerComboBox.TabIndex = 7;
+            this.PlotTwoMarkerComboBox.Text = "filledCircle";
             // 
-            // ComboBoxRx
+            // PlotTwoMarkerSizeComboBox
             // 
-            this.ComboBoxRx.FormattingEnabled = true;
-            this.ComboBoxRx.Items.AddRange(new object[] {
+            this.PlotTwoMarkerSizeComboBox.FormattingEnabled = true;
+            this.PlotTwoMarkerSizeComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -2469,185 +2469,185 @@ namespace ChaDiPlo_Imp
                         "14",
                         "16",
                         "20"});
-            this.ComboBoxRx.Location = new System.Drawing.Point(176, 56);
-            this.ComboBoxRx.Name = "ComboBoxRx";
-            this.ComboBoxRx.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxRx.TabIndex = 8;
-            this.ComboBoxRx.Text = "5";
+            this.PlotTwoMarkerSizeComboBox.Location = new System.Drawing.Point(176, 56);
+            this.PlotTwoMarkerSizeComboBox.Name = "PlotTwoMarkerSizeComboBox";
+            this.PlotTwoMarkerSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoMarkerSizeComboBox.TabIndex = 8;
+            this.PlotTwoMarkerSizeComboBox.Text = "5";
             // 
-            // ButtonMd
+            // PlotTwoLineRefreshButton
             // 
-            this.ButtonMd.Location = new System.Drawing.Point(240, 4);
-            this.ButtonMd.Name = "ButtonMd";
-            this.ButtonMd.Size = new System.Drawing.Size(80, 24);
-            this.ButtonMd.TabIndex = 9;
-            this.ButtonMd.Text = "Refresh";
-            this.ButtonMd.UseVisualStyleBackColor = true;
-            this.ButtonMd.Click += new System.EventHandler(this.PlotTwoRefreshed);
+            this.PlotTwoLineRefreshButton.Location = new System.Drawing.Point(240, 4);
+            this.PlotTwoLineRefreshButton.Name = "PlotTwoLineRefreshButton";
+            this.PlotTwoLineRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotTwoLineRefreshButton.TabIndex = 9;
+            this.PlotTwoLineRefreshButton.Text = "Refresh";
+            this.PlotTwoLineRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotTwoLineRefreshButton.Click += new System.EventHandler(this.PlotTwoRefreshed);
             // 
-            // TabPageMj
+            // PlotTwoRangeTabPage
             // 
-            this.TabPageMj.Controls.Add(this.LabelMl);
-            this.TabPageMj.Controls.Add(this.TextBoxMn);
-            this.TabPageMj.Controls.Add(this.LabelMo);
-            this.TabPageMj.Controls.Add(this.TextBoxMp);
-            this.TabPageMj.Controls.Add(this.LabelMr);
-            this.TabPageMj.Controls.Add(this.TextBoxMm);
-            this.TabPageMj.Controls.Add(this.LabelMs);
-            this.TabPageMj.Controls.Add(this.TextBoxMq);
-            this.TabPageMj.Controls.Add(this.ButtonMk);
-            this.TabPageMj.Controls.Add(this.ButtonTc);
-            this.TabPageMj.Location = new System.Drawing.Point(4, 22);
-            this.TabPageMj.Name = "TabPageMj";
-            this.TabPageMj.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageMj.Size = new System.Drawing.Size(512, 81);
-            this.TabPageMj.TabIndex = 1;
-            this.TabPageMj.Text = "Range";
-            this.TabPageMj.UseVisualStyleBackColor = true;
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoXMinLabel);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoXMinTextBox);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoXMaxLabel);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoXMaxTextBox);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoYMinLabel);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoYMinTextBox);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoYMaxLabel);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoYMaxTextBox);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoRangeRefreshButton);
+            this.PlotTwoRangeTabPage.Controls.Add(this.PlotTwoRangeClearButton);
+            this.PlotTwoRangeTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotTwoRangeTabPage.Name = "PlotTwoRangeTabPage";
+            this.PlotTwoRangeTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotTwoRangeTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotTwoRangeTabPage.TabIndex = 1;
+            this.PlotTwoRangeTabPage.Text = "Range";
+            this.PlotTwoRangeTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelMl
+            // PlotTwoXMinLabel
             // 
-            this.LabelMl.AutoSize = true;
-            this.LabelMl.Location = new System.Drawing.Point(4, 7);
-            this.LabelMl.Name = "LabelMl";
-            this.LabelMl.Size = new System.Drawing.Size(34, 13);
-            this.LabelMl.TabIndex = 0;
-            this.LabelMl.Text = "X min";
+            this.PlotTwoXMinLabel.AutoSize = true;
+            this.PlotTwoXMinLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotTwoXMinLabel.Name = "PlotTwoXMinLabel";
+            this.PlotTwoXMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotTwoXMinLabel.TabIndex = 0;
+            this.PlotTwoXMinLabel.Text = "X min";
             // 
-            // TextBoxMn
+            // PlotTwoXMinTextBox
             // 
-            this.TextBoxMn.Location = new System.Drawing.Point(50, 4);
-            this.TextBoxMn.Name = "TextBoxMn";
-            this.TextBoxMn.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxMn.TabIndex = 1;
+            this.PlotTwoXMinTextBox.Location = new System.Drawing.Point(50, 4);
+            this.PlotTwoXMinTextBox.Name = "PlotTwoXMinTextBox";
+            this.PlotTwoXMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotTwoXMinTextBox.TabIndex = 1;
             // 
-            // LabelMo
+            // PlotTwoXMaxLabel
             // 
-            this.LabelMo.AutoSize = true;
-            this.LabelMo.Location = new System.Drawing.Point(126, 7);
-            this.LabelMo.Name = "LabelMo";
-            this.LabelMo.Size = new System.Drawing.Size(34, 13);
-            this.LabelMo.TabIndex = 2;
-            this.LabelMo.Text = "X max";
+            this.PlotTwoXMaxLabel.AutoSize = true;
+            this.PlotTwoXMaxLabel.Location = new System.Drawing.Point(126, 7);
+            this.PlotTwoXMaxLabel.Name = "PlotTwoXMaxLabel";
+            this.PlotTwoXMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotTwoXMaxLabel.TabIndex = 2;
+            this.PlotTwoXMaxLabel.Text = "X max";
             // 
-            // TextBoxMp
+            // PlotTwoXMaxTextBox
             // 
-            this.TextBoxMp.Location = new System.Drawing.Point(172, 4);
-            this.TextBoxMp.Name = "TextBoxMp";
-            this.TextBoxMp.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxMp.TabIndex = 3;
+            this.PlotTwoXMaxTextBox.Location = new System.Drawing.Point(172, 4);
+            this.PlotTwoXMaxTextBox.Name = "PlotTwoXMaxTextBox";
+            this.PlotTwoXMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotTwoXMaxTextBox.TabIndex = 3;
             // 
-            // LabelMr
+            // PlotTwoYMinLabel
             // 
-            this.LabelMr.AutoSize = true;
-            this.LabelMr.Location = new System.Drawing.Point(4, 33);
-            this.LabelMr.Name = "LabelMr";
-            this.LabelMr.Size = new System.Drawing.Size(34, 13);
-            this.LabelMr.TabIndex = 4;
-            this.LabelMr.Text = "Y min";
+            this.PlotTwoYMinLabel.AutoSize = true;
+            this.PlotTwoYMinLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotTwoYMinLabel.Name = "PlotTwoYMinLabel";
+            this.PlotTwoYMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotTwoYMinLabel.TabIndex = 4;
+            this.PlotTwoYMinLabel.Text = "Y min";
             // 
-            // TextBoxMm
+            // PlotTwoYMinTextBox
             // 
-            this.TextBoxMm.Location = new System.Drawing.Point(50, 30);
-            this.TextBoxMm.Name = "TextBoxMm";
-            this.TextBoxMm.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxMm.TabIndex = 5;
+            this.PlotTwoYMinTextBox.Location = new System.Drawing.Point(50, 30);
+            this.PlotTwoYMinTextBox.Name = "PlotTwoYMinTextBox";
+            this.PlotTwoYMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotTwoYMinTextBox.TabIndex = 5;
             // 
-            // LabelMs
+            // PlotTwoYMaxLabel
             // 
-            this.LabelMs.AutoSize = true;
-            this.LabelMs.Location = new System.Drawing.Point(126, 33);
-            this.LabelMs.Name = "LabelMs";
-            this.LabelMs.Size = new System.Drawing.Size(34, 13);
-            this.LabelMs.TabIndex = 6;
-            this.LabelMs.Text = "Y max";
+            this.PlotTwoYMaxLabel.AutoSize = true;
+            this.PlotTwoYMaxLabel.Location = new System.Drawing.Point(126, 33);
+            this.PlotTwoYMaxLabel.Name = "PlotTwoYMaxLabel";
+            this.PlotTwoYMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotTwoYMaxLabel.TabIndex = 6;
+            this.PlotTwoYMaxLabel.Text = "Y max";
             // 
-            // TextBoxMq
+            // PlotTwoYMaxTextBox
             // 
-            this.TextBoxMq.Location = new System.Drawing.Point(172, 30);
-            this.TextBoxMq.Name = "TextBoxMq";
-            this.TextBoxMq.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxMq.TabIndex = 7;
+            this.PlotTwoYMaxTextBox.Location = new System.Drawing.Point(172, 30);
+            this.PlotTwoYMaxTextBox.Name = "PlotTwoYMaxTextBox";
+            this.PlotTwoYMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotTwoYMaxTextBox.TabIndex = 7;
             // 
-            // ButtonMk
+            // PlotTwoRangeRefreshButton
             // 
-            this.ButtonMk.Location = new System.Drawing.Point(420, 4);
-            this.ButtonMk.Name = "ButtonMk";
-            this.ButtonMk.Size = new System.Drawing.Size(80, 24);
-            this.ButtonMk.TabIndex = 8;
-            this.ButtonMk.Text = "Refresh";
-            this.ButtonMk.UseVisualStyleBackColor = true;
-            this.ButtonMk.Click += new System.EventHandler(this.PlotTwoRefreshed);
+            this.PlotTwoRangeRefreshButton.Location = new System.Drawing.Point(420, 4);
+            this.PlotTwoRangeRefreshButton.Name = "PlotTwoRangeRefreshButton";
+            this.PlotTwoRangeRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotTwoRangeRefreshButton.TabIndex = 8;
+            this.PlotTwoRangeRefreshButton.Text = "Refresh";
+            this.PlotTwoRangeRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotTwoRangeRefreshButton.Click += new System.EventHandler(this.PlotTwoRefreshed);
             // 
-            // ButtonTc
+            // PlotTwoRangeClearButton
             // 
-            this.ButtonTc.Location = new System.Drawing.Point(420, 30);
-            this.ButtonTc.Name = "ButtonTc";
-            this.ButtonTc.Size = new System.Drawing.Size(80, 24);
-            this.ButtonTc.TabIndex = 9;
-            this.ButtonTc.Text = "Clear";
-            this.ButtonTc.UseVisualStyleBackColor = true;
-            this.ButtonTc.Click += new System.EventHandler(this.ClearFourthGroup);
+            this.PlotTwoRangeClearButton.Location = new System.Drawing.Point(420, 30);
+            this.PlotTwoRangeClearButton.Name = "PlotTwoRangeClearButton";
+            this.PlotTwoRangeClearButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotTwoRangeClearButton.TabIndex = 9;
+            this.PlotTwoRangeClearButton.Text = "Clear";
+            this.PlotTwoRangeClearButton.UseVisualStyleBackColor = true;
+            this.PlotTwoRangeClearButton.Click += new System.EventHandler(this.ClearFourthGroup);
             // 
-            // TabPageMt
+            // PlotTwoLabelsTabPage
             // 
-            this.TabPageMt.Controls.Add(this.LabelNc);
-            this.TabPageMt.Controls.Add(this.LabelNd);
-            this.TabPageMt.Controls.Add(this.LabelMw);
-            this.TabPageMt.Controls.Add(this.TextBoxNb);
-            this.TabPageMt.Controls.Add(this.ComboBoxNe);
-            this.TabPageMt.Controls.Add(this.ComboBoxMy);
-            this.TabPageMt.Controls.Add(this.LabelMx);
-            this.TabPageMt.Controls.Add(this.TextBoxMz);
-            this.TabPageMt.Controls.Add(this.ComboBoxNa);
-            this.TabPageMt.Controls.Add(this.ComboBoxMv);
-            this.TabPageMt.Controls.Add(this.ButtonMu);
-            this.TabPageMt.Location = new System.Drawing.Point(4, 22);
-            this.TabPageMt.Name = "TabPageMt";
-            this.TabPageMt.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageMt.Size = new System.Drawing.Size(512, 81);
-            this.TabPageMt.TabIndex = 2;
-            this.TabPageMt.Text = "Labels";
-            this.TabPageMt.UseVisualStyleBackColor = true;
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoLabelSizeLabel);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoTickFontLabel);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoXLabelLabel);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoXLabelTextBox);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoXLabelSizeComboBox);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoXTickFontComboBox);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoYLabelLabel);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoYLabelTextBox);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoYLabelSizeComboBox);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoYTickFontComboBox);
+            this.PlotTwoLabelsTabPage.Controls.Add(this.PlotTwoLabelsRefreshButton);
+            this.PlotTwoLabelsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotTwoLabelsTabPage.Name = "PlotTwoLabelsTabPage";
+            this.PlotTwoLabelsTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotTwoLabelsTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotTwoLabelsTabPage.TabIndex = 2;
+            this.PlotTwoLabelsTabPage.Text = "Labels";
+            this.PlotTwoLabelsTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelNc
+            // PlotTwoLabelSizeLabel
             // 
-            this.LabelNc.AutoSize = true;
-            this.LabelNc.Location = new System.Drawing.Point(226, 4);
-            this.LabelNc.Name = "LabelNc";
-            this.LabelNc.Size = new System.Drawing.Size(28, 13);
-            this.LabelNc.TabIndex = 0;
-            this.LabelNc.Text = "Size";
+            this.PlotTwoLabelSizeLabel.AutoSize = true;
+            this.PlotTwoLabelSizeLabel.Location = new System.Drawing.Point(226, 4);
+            this.PlotTwoLabelSizeLabel.Name = "PlotTwoLabelSizeLabel";
+            this.PlotTwoLabelSizeLabel.Size = new System.Drawing.Size(28, 13);
+            this.PlotTwoLabelSizeLabel.TabIndex = 0;
+            this.PlotTwoLabelSizeLabel.Text = "Size";
             // 
-            // LabelNd
+            // PlotTwoTickFontLabel
             // 
-            this.LabelNd.AutoSize = true;
-            this.LabelNd.Location = new System.Drawing.Point(282, 4);
-            this.LabelNd.Name = "LabelNd";
-            this.LabelNd.Size = new System.Drawing.Size(58, 13);
-            this.LabelNd.TabIndex = 1;
-            this.LabelNd.Text = "Tick font";
+            this.PlotTwoTickFontLabel.AutoSize = true;
+            this.PlotTwoTickFontLabel.Location = new System.Drawing.Point(282, 4);
+            this.PlotTwoTickFontLabel.Name = "PlotTwoTickFontLabel";
+            this.PlotTwoTickFontLabel.Size = new System.Drawing.Size(58, 13);
+            this.PlotTwoTickFontLabel.TabIndex = 1;
+            this.PlotTwoTickFontLabel.Text = "Tick font";
             // 
-            // LabelMw
+            // PlotTwoXLabelLabel
             // 
-            this.LabelMw.AutoSize = true;
-            this.LabelMw.Location = new System.Drawing.Point(4, 25);
-            this.LabelMw.Name = "LabelMw";
-            this.LabelMw.Size = new System.Drawing.Size(46, 13);
-            this.LabelMw.TabIndex = 2;
-            this.LabelMw.Text = "X label";
+            this.PlotTwoXLabelLabel.AutoSize = true;
+            this.PlotTwoXLabelLabel.Location = new System.Drawing.Point(4, 25);
+            this.PlotTwoXLabelLabel.Name = "PlotTwoXLabelLabel";
+            this.PlotTwoXLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.PlotTwoXLabelLabel.TabIndex = 2;
+            this.PlotTwoXLabelLabel.Text = "X label";
             // 
-            // TextBoxNb
+            // PlotTwoXLabelTextBox
             // 
-            this.TextBoxNb.Location = new System.Drawing.Point(60, 22);
-            this.TextBoxNb.Name = "TextBoxNb";
-            this.TextBoxNb.Size = new System.Drawing.Size(160, 20);
-            this.TextBoxNb.TabIndex = 3;
+            this.PlotTwoXLabelTextBox.Location = new System.Drawing.Point(60, 22);
+            this.PlotTwoXLabelTextBox.Name = "PlotTwoXLabelTextBox";
+            this.PlotTwoXLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.PlotTwoXLabelTextBox.TabIndex = 3;
             // 
-            // ComboBoxNe
+            // PlotTwoXLabelSizeComboBox
             // 
-            this.ComboBoxNe.FormattingEnabled = true;
-            this.ComboBoxNe.Items.AddRange(new object[] {
+            this.PlotTwoXLabelSizeComboBox.FormattingEnabled = true;
+            this.PlotTwoXLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2661,16 +2661,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxNe.Location = new System.Drawing.Point(226, 22);
-            this.ComboBoxNe.Name = "ComboBoxNe";
-            this.ComboBoxNe.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxNe.TabIndex = 4;
-            this.ComboBoxNe.Text = "14";
+            this.PlotTwoXLabelSizeComboBox.Location = new System.Drawing.Point(226, 22);
+            this.PlotTwoXLabelSizeComboBox.Name = "PlotTwoXLabelSizeComboBox";
+            this.PlotTwoXLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoXLabelSizeComboBox.TabIndex = 4;
+            this.PlotTwoXLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxMy
+            // PlotTwoXTickFontComboBox
             // 
-            this.ComboBoxMy.FormattingEnabled = true;
-            this.ComboBoxMy.Items.AddRange(new object[] {
+            this.PlotTwoXTickFontComboBox.FormattingEnabled = true;
+            this.PlotTwoXTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2684,32 +2684,32 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxMy.Location = new System.Drawing.Point(282, 22);
-            this.ComboBoxMy.Name = "ComboBoxMy";
-            this.ComboBoxMy.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxMy.TabIndex = 5;
-            this.ComboBoxMy.Text = "12";
+            this.PlotTwoXTickFontComboBox.Location = new System.Drawing.Point(282, 22);
+            this.PlotTwoXTickFontComboBox.Name = "PlotTwoXTickFontComboBox";
+            this.PlotTwoXTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoXTickFontComboBox.TabIndex = 5;
+            this.PlotTwoXTickFontComboBox.Text = "12";
             // 
-            // LabelMx
+            // PlotTwoYLabelLabel
             // 
-            this.LabelMx.AutoSize = true;
-            this.LabelMx.Location = new System.Drawing.Point(4, 51);
-            this.LabelMx.Name = "LabelMx";
-            this.LabelMx.Size = new System.Drawing.Size(46, 13);
-            this.LabelMx.TabIndex = 6;
-            this.LabelMx.Text = "Y label";
+            this.PlotTwoYLabelLabel.AutoSize = true;
+            this.PlotTwoYLabelLabel.Location = new System.Drawing.Point(4, 51);
+            this.PlotTwoYLabelLabel.Name = "PlotTwoYLabelLabel";
+            this.PlotTwoYLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.PlotTwoYLabelLabel.TabIndex = 6;
+            this.PlotTwoYLabelLabel.Text = "Y label";
             // 
-            // TextBoxMz
+            // PlotTwoYLabelTextBox
             // 
-            this.TextBoxMz.Location = new System.Drawing.Point(60, 48);
-            this.TextBoxMz.Name = "TextBoxMz";
-            this.TextBoxMz.Size = new System.Drawing.Size(160, 20);
-            this.TextBoxMz.TabIndex = 7;
+            this.PlotTwoYLabelTextBox.Location = new System.Drawing.Point(60, 48);
+            this.PlotTwoYLabelTextBox.Name = "PlotTwoYLabelTextBox";
+            this.PlotTwoYLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.PlotTwoYLabelTextBox.TabIndex = 7;
             // 
-            // ComboBoxNa
+            // PlotTwoYLabelSizeComboBox
             // 
-            this.ComboBoxNa.FormattingEnabled = true;
-            this.ComboBoxNa.Items.AddRange(new object[] {
+            this.PlotTwoYLabelSizeComboBox.FormattingEnabled = true;
+            this.PlotTwoYLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2723,16 +2723,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxNa.Location = new System.Drawing.Point(226, 48);
-            this.ComboBoxNa.Name = "ComboBoxNa";
-            this.ComboBoxNa.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxNa.TabIndex = 8;
-            this.ComboBoxNa.Text = "14";
+            this.PlotTwoYLabelSizeComboBox.Location = new System.Drawing.Point(226, 48);
+            this.PlotTwoYLabelSizeComboBox.Name = "PlotTwoYLabelSizeComboBox";
+            this.PlotTwoYLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoYLabelSizeComboBox.TabIndex = 8;
+            this.PlotTwoYLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxMv
+            // PlotTwoYTickFontComboBox
             // 
-            this.ComboBoxMv.FormattingEnabled = true;
-            this.ComboBoxMv.Items.AddRange(new object[] {
+            this.PlotTwoYTickFontComboBox.FormattingEnabled = true;
+            this.PlotTwoYTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -2746,73 +2746,73 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxMv.Location = new System.Drawing.Point(282, 48);
-            this.ComboBoxMv.Name = "ComboBoxMv";
-            this.ComboBoxMv.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxMv.TabIndex = 9;
-            this.ComboBoxMv.Text = "12";
+            this.PlotTwoYTickFontComboBox.Location = new System.Drawing.Point(282, 48);
+            this.PlotTwoYTickFontComboBox.Name = "PlotTwoYTickFontComboBox";
+            this.PlotTwoYTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoYTickFontComboBox.TabIndex = 9;
+            this.PlotTwoYTickFontComboBox.Text = "12";
             // 
-            // ButtonMu
+            // PlotTwoLabelsRefreshButton
             // 
-            this.ButtonMu.Location = new System.Drawing.Point(420, 22);
-            this.ButtonMu.Name = "ButtonMu";
-            this.ButtonMu.Size = new System.Drawing.Size(80, 24);
-            this.ButtonMu.TabIndex = 10;
-            this.ButtonMu.Text = "Refresh";
-            this.ButtonMu.UseVisualStyleBackColor = true;
-            this.ButtonMu.Click += new System.EventHandler(this.PlotTwoRefreshed);
+            this.PlotTwoLabelsRefreshButton.Location = new System.Drawing.Point(420, 22);
+            this.PlotTwoLabelsRefreshButton.Name = "PlotTwoLabelsRefreshButton";
+            this.PlotTwoLabelsRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotTwoLabelsRefreshButton.TabIndex = 10;
+            this.PlotTwoLabelsRefreshButton.Text = "Refresh";
+            this.PlotTwoLabelsRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotTwoLabelsRefreshButton.Click += new System.EventHandler(this.PlotTwoRefreshed);
             // 
-            // TabPageNf
+            // PlotTwoGridTabPage
             // 
-            this.TabPageNf.Controls.Add(this.CheckBoxNj);
-            this.TabPageNf.Controls.Add(this.CheckBoxNh);
-            this.TabPageNf.Controls.Add(this.LabelNm);
-            this.TabPageNf.Controls.Add(this.ComboBoxNn);
-            this.TabPageNf.Controls.Add(this.CheckBoxNi);
-            this.TabPageNf.Controls.Add(this.CheckBoxNg);
-            this.TabPageNf.Controls.Add(this.LabelNl);
-            this.TabPageNf.Controls.Add(this.ComboBoxNk);
-            this.TabPageNf.Location = new System.Drawing.Point(4, 22);
-            this.TabPageNf.Name = "TabPageNf";
-            this.TabPageNf.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageNf.Size = new System.Drawing.Size(512, 81);
-            this.TabPageNf.TabIndex = 3;
-            this.TabPageNf.Text = "Grid";
-            this.TabPageNf.UseVisualStyleBackColor = true;
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoXGridCheckBox);
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoXMinorTicksCheckBox);
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoXTickDensityLabel);
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoXTickDensityComboBox);
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoYGridCheckBox);
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoYMinorTicksCheckBox);
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoYTickDensityLabel);
+            this.PlotTwoGridTabPage.Controls.Add(this.PlotTwoYTickDensityComboBox);
+            this.PlotTwoGridTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotTwoGridTabPage.Name = "PlotTwoGridTabPage";
+            this.PlotTwoGridTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotTwoGridTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotTwoGridTabPage.TabIndex = 3;
+            this.PlotTwoGridTabPage.Text = "Grid";
+            this.PlotTwoGridTabPage.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxNj
+            // PlotTwoXGridCheckBox
             // 
-            this.CheckBoxNj.AutoSize = true;
-            this.CheckBoxNj.Location = new System.Drawing.Point(4, 6);
-            this.CheckBoxNj.Name = "CheckBoxNj";
-            this.CheckBoxNj.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxNj.TabIndex = 0;
-            this.CheckBoxNj.Text = "X minor grid";
-            this.CheckBoxNj.UseVisualStyleBackColor = true;
+            this.PlotTwoXGridCheckBox.AutoSize = true;
+            this.PlotTwoXGridCheckBox.Location = new System.Drawing.Point(4, 6);
+            this.PlotTwoXGridCheckBox.Name = "PlotTwoXGridCheckBox";
+            this.PlotTwoXGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.PlotTwoXGridCheckBox.TabIndex = 0;
+            this.PlotTwoXGridCheckBox.Text = "X minor grid";
+            this.PlotTwoXGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxNh
+            // PlotTwoXMinorTicksCheckBox
             // 
-            this.CheckBoxNh.AutoSize = true;
-            this.CheckBoxNh.Location = new System.Drawing.Point(120, 6);
-            this.CheckBoxNh.Name = "CheckBoxNh";
-            this.CheckBoxNh.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxNh.TabIndex = 1;
-            this.CheckBoxNh.Text = "X minor ticks";
-            this.CheckBoxNh.UseVisualStyleBackColor = true;
+            this.PlotTwoXMinorTicksCheckBox.AutoSize = true;
+            this.PlotTwoXMinorTicksCheckBox.Location = new System.Drawing.Point(120, 6);
+            this.PlotTwoXMinorTicksCheckBox.Name = "PlotTwoXMinorTicksCheckBox";
+            this.PlotTwoXMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.PlotTwoXMinorTicksCheckBox.TabIndex = 1;
+            this.PlotTwoXMinorTicksCheckBox.Text = "X minor ticks";
+            this.PlotTwoXMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelNm
+            // PlotTwoXTickDensityLabel
             // 
-            this.LabelNm.AutoSize = true;
-            this.LabelNm.Location = new System.Drawing.Point(240, 7);
-            this.LabelNm.Name = "LabelNm";
-            this.LabelNm.Size = new System.Drawing.Size(88, 13);
-            this.LabelNm.TabIndex = 2;
-            this.LabelNm.Text = "X tick density";
+            this.PlotTwoXTickDensityLabel.AutoSize = true;
+            this.PlotTwoXTickDensityLabel.Location = new System.Drawing.Point(240, 7);
+            this.PlotTwoXTickDensityLabel.Name = "PlotTwoXTickDensityLabel";
+            this.PlotTwoXTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.PlotTwoXTickDensityLabel.TabIndex = 2;
+            this.PlotTwoXTickDensityLabel.Text = "X tick density";
             // 
-            // ComboBoxNn
+            // PlotTwoXTickDensityComboBox
             // 
-            this.ComboBoxNn.FormattingEnabled = true;
-            this.ComboBoxNn.Items.AddRange(new object[] {
+            this.PlotTwoXTickDensityComboBox.FormattingEnabled = true;
+            this.PlotTwoXTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -2823,45 +2823,45 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxNn.Location = new System.Drawing.Point(330, 4);
-            this.ComboBoxNn.Name = "ComboBoxNn";
-            this.ComboBoxNn.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxNn.TabIndex = 3;
-            this.ComboBoxNn.Text = "1";
+            this.PlotTwoXTickDensityComboBox.Location = new System.Drawing.Point(330, 4);
+            this.PlotTwoXTickDensityComboBox.Name = "PlotTwoXTickDensityComboBox";
+            this.PlotTwoXTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoXTickDensityComboBox.TabIndex = 3;
+            this.PlotTwoXTickDensityComboBox.Text = "1";
             // 
-            // CheckBoxNi
+            // PlotTwoYGridCheckBox
             // 
-            this.CheckBoxNi.AutoSize = true;
-            this.CheckBoxNi.Location = new System.Drawing.Point(4, 32);
-            this.CheckBoxNi.Name = "CheckBoxNi";
-            this.CheckBoxNi.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxNi.TabIndex = 4;
-            this.CheckBoxNi.Text = "Y minor grid";
-            this.CheckBoxNi.UseVisualStyleBackColor = true;
+            this.PlotTwoYGridCheckBox.AutoSize = true;
+            this.PlotTwoYGridCheckBox.Location = new System.Drawing.Point(4, 32);
+            this.PlotTwoYGridCheckBox.Name = "PlotTwoYGridCheckBox";
+            this.PlotTwoYGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.PlotTwoYGridCheckBox.TabIndex = 4;
+            this.PlotTwoYGridCheckBox.Text = "Y minor grid";
+            this.PlotTwoYGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxNg
+            // PlotTwoYMinorTicksCheckBox
             // 
-            this.CheckBoxNg.AutoSize = true;
-            this.CheckBoxNg.Location = new System.Drawing.Point(120, 32);
-            this.CheckBoxNg.Name = "CheckBoxNg";
-            this.CheckBoxNg.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxNg.TabIndex = 5;
-            this.CheckBoxNg.Text = "Y minor ticks";
-            this.CheckBoxNg.UseVisualStyleBackColor = true;
+            this.PlotTwoYMinorTicksCheckBox.AutoSize = true;
+            this.PlotTwoYMinorTicksCheckBox.Location = new System.Drawing.Point(120, 32);
+            this.PlotTwoYMinorTicksCheckBox.Name = "PlotTwoYMinorTicksCheckBox";
+            this.PlotTwoYMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.PlotTwoYMinorTicksCheckBox.TabIndex = 5;
+            this.PlotTwoYMinorTicksCheckBox.Text = "Y minor ticks";
+            this.PlotTwoYMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelNl
+            // PlotTwoYTickDensityLabel
             // 
-            this.LabelNl.AutoSize = true;
-            this.LabelNl.Location = new System.Drawing.Point(240, 33);
-            this.LabelNl.Name = "LabelNl";
-            this.LabelNl.Size = new System.Drawing.Size(88, 13);
-            this.LabelNl.TabIndex = 6;
-            this.LabelNl.Text = "Y tick density";
+            this.PlotTwoYTickDensityLabel.AutoSize = true;
+            this.PlotTwoYTickDensityLabel.Location = new System.Drawing.Point(240, 33);
+            this.PlotTwoYTickDensityLabel.Name = "PlotTwoYTickDensityLabel";
+            this.PlotTwoYTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.PlotTwoYTickDensityLabel.TabIndex = 6;
+            this.PlotTwoYTickDensityLabel.Text = "Y tick density";
             // 
-            // ComboBoxNk
+            // PlotTwoYTickDensityComboBox
             // 
-            this.ComboBoxNk.FormattingEnabled = true;
-            this.ComboBoxNk.Items.AddRange(new object[] {
+            this.PlotTwoYTickDensityComboBox.FormattingEnabled = true;
+            this.PlotTwoYTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -2872,80 +2872,80 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxNk.Location = new System.Drawing.Point(330, 30);
-            this.ComboBoxNk.Name = "ComboBoxNk";
-            this.ComboBoxNk.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxNk.TabIndex = 7;
-            this.ComboBoxNk.Text = "1";
+            this.PlotTwoYTickDensityComboBox.Location = new System.Drawing.Point(330, 30);
+            this.PlotTwoYTickDensityComboBox.Name = "PlotTwoYTickDensityComboBox";
+            this.PlotTwoYTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotTwoYTickDensityComboBox.TabIndex = 7;
+            this.PlotTwoYTickDensityComboBox.Text = "1";
             // 
-            // TabPageNo
+            // PlotTwoTitleTabPage
             // 
-            this.TabPageNo.Controls.Add(this.LabelNq);
-            this.TabPageNo.Controls.Add(this.TextBoxNp);
-            this.TabPageNo.Controls.Add(this.ButtonSj);
-            this.TabPageNo.Location = new System.Drawing.Point(4, 22);
-            this.TabPageNo.Name = "TabPageNo";
-            this.TabPageNo.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageNo.Size = new System.Drawing.Size(512, 81);
-            this.TabPageNo.TabIndex = 4;
-            this.TabPageNo.Text = "Title";
-            this.TabPageNo.UseVisualStyleBackColor = true;
+            this.PlotTwoTitleTabPage.Controls.Add(this.PlotTwoTitleLabel);
+            this.PlotTwoTitleTabPage.Controls.Add(this.PlotTwoTitleTextBox);
+            this.PlotTwoTitleTabPage.Controls.Add(this.PlotTwoSaveImageButton);
+            this.PlotTwoTitleTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotTwoTitleTabPage.Name = "PlotTwoTitleTabPage";
+            this.PlotTwoTitleTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotTwoTitleTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotTwoTitleTabPage.TabIndex = 4;
+            this.PlotTwoTitleTabPage.Text = "Title";
+            this.PlotTwoTitleTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelNq
+            // PlotTwoTitleLabel
             // 
-            this.LabelNq.AutoSize = true;
-            this.LabelNq.Location = new System.Drawing.Point(4, 7);
-            this.LabelNq.Name = "LabelNq";
-            this.LabelNq.Size = new System.Drawing.Size(34, 13);
-            this.LabelNq.TabIndex = 0;
-            this.LabelNq.Text = "Title";
+            this.PlotTwoTitleLabel.AutoSize = true;
+            this.PlotTwoTitleLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotTwoTitleLabel.Name = "PlotTwoTitleLabel";
+            this.PlotTwoTitleLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotTwoTitleLabel.TabIndex = 0;
+            this.PlotTwoTitleLabel.Text = "Title";
             // 
-            // TextBoxNp
+            // PlotTwoTitleTextBox
             // 
-            this.TextBoxNp.Location = new System.Drawing.Point(60, 4);
-            this.TextBoxNp.Name = "TextBoxNp";
-            this.TextBoxNp.Size = new System.Drawing.Size(260, 20);
-            this.TextBoxNp.TabIndex = 1;
+            this.PlotTwoTitleTextBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotTwoTitleTextBox.Name = "PlotTwoTitleTextBox";
+            this.PlotTwoTitleTextBox.Size = new System.Drawing.Size(260, 20);
+            this.PlotTwoTitleTextBox.TabIndex = 1;
             // 
-            // ButtonSj
+            // PlotTwoSaveImageButton
             // 
-            this.ButtonSj.Location = new System.Drawing.Point(60, 30);
-            this.ButtonSj.Name = "ButtonSj";
-            this.ButtonSj.Size = new System.Drawing.Size(100, 24);
-            this.ButtonSj.TabIndex = 2;
-            this.ButtonSj.Text = "Save image";
-            this.ButtonSj.UseVisualStyleBackColor = true;
-            this.ButtonSj.Click += new System.EventHandler(this.PlotTwoSaveClicked);
+            this.PlotTwoSaveImageButton.Location = new System.Drawing.Point(60, 30);
+            this.PlotTwoSaveImageButton.Name = "PlotTwoSaveImageButton";
+            this.PlotTwoSaveImageButton.Size = new System.Drawing.Size(100, 24);
+            this.PlotTwoSaveImageButton.TabIndex = 2;
+            this.PlotTwoSaveImageButton.Text = "Save image";
+            this.PlotTwoSaveImageButton.UseVisualStyleBackColor = true;
+            this.PlotTwoSaveImageButton.Click += new System.EventHandler(this.PlotTwoSaveClicked);
             // 
-            // TabPageSd
+            // PlotTwoDataTabPage
             // 
-            this.TabPageSd.Controls.Add(this.LabelSg);
-            this.TabPageSd.Controls.Add(this.ComboBoxSf);
-            this.TabPageSd.Controls.Add(this.ComboBoxSy);
-            this.TabPageSd.Controls.Add(this.LabelSh);
-            this.TabPageSd.Controls.Add(this.ComboBoxSe);
-            this.TabPageSd.Controls.Add(this.ComboBoxSx);
-            this.TabPageSd.Location = new System.Drawing.Point(4, 22);
-            this.TabPageSd.Name = "TabPageSd";
-            this.TabPageSd.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageSd.Size = new System.Drawing.Size(512, 81);
-            this.TabPageSd.TabIndex = 5;
-            this.TabPageSd.Text = "Data";
-            this.TabPageSd.UseVisualStyleBackColor = true;
+            this.PlotTwoDataTabPage.Controls.Add(this.PlotTwoXDataLabel);
+            this.PlotTwoDataTabPage.Controls.Add(this.PlotTwoXDataComboBox);
+            this.PlotTwoDataTabPage.Controls.Add(this.PlotTwoXScaleComboBox);
+            this.PlotTwoDataTabPage.Controls.Add(this.PlotTwoYDataLabel);
+            this.PlotTwoDataTabPage.Controls.Add(this.PlotTwoYDataComboBox);
+            this.PlotTwoDataTabPage.Controls.Add(this.PlotTwoYScaleComboBox);
+            this.PlotTwoDataTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotTwoDataTabPage.Name = "PlotTwoDataTabPage";
+            this.PlotTwoDataTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotTwoDataTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotTwoDataTabPage.TabIndex = 5;
+            this.PlotTwoDataTabPage.Text = "Data";
+            this.PlotTwoDataTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelSg
+            // PlotTwoXDataLabel
             // 
-            this.LabelSg.AutoSize = true;
-            this.LabelSg.Location = new System.Drawing.Point(4, 7);
-            this.LabelSg.Name = "LabelSg";
-            this.LabelSg.Size = new System.Drawing.Size(40, 13);
-            this.LabelSg.TabIndex = 0;
-            this.LabelSg.Text = "X data";
+            this.PlotTwoXDataLabel.AutoSize = true;
+            this.PlotTwoXDataLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotTwoXDataLabel.Name = "PlotTwoXDataLabel";
+            this.PlotTwoXDataLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotTwoXDataLabel.TabIndex = 0;
+            this.PlotTwoXDataLabel.Text = "X data";
             // 
-            // ComboBoxSf
+            // PlotTwoXDataComboBox
             // 
-            this.ComboBoxSf.FormattingEnabled = true;
-            this.ComboBoxSf.Items.AddRange(new object[] {
+            this.PlotTwoXDataComboBox.FormattingEnabled = true;
+            this.PlotTwoXDataComboBox.Items.AddRange(new object[] {
                         "None",
                         "|Z|",
                         "-Z''",
@@ -2956,40 +2956,40 @@ namespace ChaDiPlo_Imp
                         "p'",
                         "p''",
                         "θp''"});
-            this.ComboBoxSf.Location = new System.Drawing.Point(60, 4);
-            this.ComboBoxSf.Name = "ComboBoxSf";
-            this.ComboBoxSf.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSf.TabIndex = 1;
-            this.ComboBoxSf.Text = "Cp'";
-            this.ComboBoxSf.SelectedIndexChanged += new System.EventHandler(this.PlotTwoTypeAChanged);
+            this.PlotTwoXDataComboBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotTwoXDataComboBox.Name = "PlotTwoXDataComboBox";
+            this.PlotTwoXDataComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotTwoXDataComboBox.TabIndex = 1;
+            this.PlotTwoXDataComboBox.Text = "Cp'";
+            this.PlotTwoXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoTypeAChanged);
             // 
-            // ComboBoxSy
+            // PlotTwoXScaleComboBox
             // 
-            this.ComboBoxSy.FormattingEnabled = true;
-            this.ComboBoxSy.Items.AddRange(new object[] {
+            this.PlotTwoXScaleComboBox.FormattingEnabled = true;
+            this.PlotTwoXScaleComboBox.Items.AddRange(new object[] {
                         "linear",
                         "logaritmic",
                         "Logaritmic -"});
-            this.ComboBoxSy.Location = new System.Drawing.Point(166, 4);
-            this.ComboBoxSy.Name = "ComboBoxSy";
-            this.ComboBoxSy.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSy.TabIndex = 2;
-            this.ComboBoxSy.Text = "linear";
-            this.ComboBoxSy.SelectedIndexChanged += new System.EventHandler(this.ToggleNnText);
+            this.PlotTwoXScaleComboBox.Location = new System.Drawing.Point(166, 4);
+            this.PlotTwoXScaleComboBox.Name = "PlotTwoXScaleComboBox";
+            this.PlotTwoXScaleComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotTwoXScaleComboBox.TabIndex = 2;
+            this.PlotTwoXScaleComboBox.Text = "linear";
+            this.PlotTwoXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleNnText);
             // 
-            // LabelSh
+            // PlotTwoYDataLabel
             // 
-            this.LabelSh.AutoSize = true;
-            this.LabelSh.Location = new System.Drawing.Point(4, 33);
-            this.LabelSh.Name = "LabelSh";
-            this.LabelSh.Size = new System.Drawing.Size(40, 13);
-            this.LabelSh.TabIndex = 3;
-            this.LabelSh.Text = "Y data";
+            this.PlotTwoYDataLabel.AutoSize = true;
+            this.PlotTwoYDataLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotTwoYDataLabel.Name = "PlotTwoYDataLabel";
+            this.PlotTwoYDataLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotTwoYDataLabel.TabIndex = 3;
+            this.PlotTwoYDataLabel.Text = "Y data";
             // 
-            // ComboBoxSe
+            // PlotTwoYDataComboBox
             // 
-            this.ComboBoxSe.FormattingEnabled = true;
-            this.ComboBoxSe.Items.AddRange(new object[] {
+            this.PlotTwoYDataComboBox.FormattingEnabled = true;
+            this.PlotTwoYDataComboBox.Items.AddRange(new object[] {
                         "None",
                         "|Z|",
                         "-Z''",
@@ -3000,26 +3000,26 @@ namespace ChaDiPlo_Imp
                         "p'",
                         "p''",
                         "θp''"});
-            this.ComboBoxSe.Location = new System.Drawing.Point(60, 30);
-            this.ComboBoxSe.Name = "ComboBoxSe";
-            this.ComboBoxSe.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSe.TabIndex = 4;
-            this.ComboBoxSe.Text = "-Cp''";
-            this.ComboBoxSe.SelectedIndexChanged += new System.EventHandler(this.PlotTwoTypeBChanged);
+            this.PlotTwoYDataComboBox.Location = new System.Drawing.Point(60, 30);
+            this.PlotTwoYDataComboBox.Name = "PlotTwoYDataComboBox";
+            this.PlotTwoYDataComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotTwoYDataComboBox.TabIndex = 4;
+            this.PlotTwoYDataComboBox.Text = "-Cp''";
+            this.PlotTwoYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoTypeBChanged);
             // 
-            // ComboBoxSx
+            // PlotTwoYScaleComboBox
             // 
-            this.ComboBoxSx.FormattingEnabled = true;
-            this.ComboBoxSx.Items.AddRange(new object[] {
+            this.PlotTwoYScaleComboBox.FormattingEnabled = true;
+            this.PlotTwoYScaleComboBox.Items.AddRange(new object[] {
                         "linear",
                         "logaritmic",
                         "Logaritmic -"});
-            this.ComboBoxSx.Location = new System.Drawing.Point(166, 30);
-            this.ComboBoxSx.Name = "ComboBoxSx";
-            this.ComboBoxSx.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSx.TabIndex = 5;
-            this.ComboBoxSx.Text = "linear";
-            this.ComboBoxSx.SelectedIndexChanged += new System.EventHandler(this.ToggleNkText);
+            this.PlotTwoYScaleComboBox.Location = new System.Drawing.Point(166, 30);
+            this.PlotTwoYScaleComboBox.Name = "PlotTwoYScaleComboBox";
+            this.PlotTwoYScaleComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotTwoYScaleComboBox.TabIndex = 5;
+            this.PlotTwoYScaleComboBox.Text = "linear";
+            this.PlotTwoYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleNkText);
             // 
             // plotTwo
             // 
@@ -3029,54 +3029,54 @@ namespace ChaDiPlo_Imp
             this.plotTwo.Size = new System.Drawing.Size(520, 308);
             this.plotTwo.TabIndex = 3;
             // 
-            // TabControlKi
+            // PlotThreeTabControl
             // 
-            this.TabControlKi.Controls.Add(this.TabPageKj);
-            this.TabControlKi.Controls.Add(this.TabPageKq);
-            this.TabControlKi.Controls.Add(this.TabPageLa);
-            this.TabControlKi.Controls.Add(this.TabPageLm);
-            this.TabControlKi.Controls.Add(this.TabPageLv);
-            this.TabControlKi.Controls.Add(this.TabPageRy);
-            this.TabControlKi.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TabControlKi.Location = new System.Drawing.Point(3, 430);
-            this.TabControlKi.Name = "TabControlKi";
-            this.TabControlKi.SelectedIndex = 0;
-            this.TabControlKi.Size = new System.Drawing.Size(520, 107);
-            this.TabControlKi.TabIndex = 4;
+            this.PlotThreeTabControl.Controls.Add(this.PlotThreeLineTabPage);
+            this.PlotThreeTabControl.Controls.Add(this.PlotThreeRangeTabPage);
+            this.PlotThreeTabControl.Controls.Add(this.PlotThreeLabelsTabPage);
+            this.PlotThreeTabControl.Controls.Add(this.PlotThreeGridTabPage);
+            this.PlotThreeTabControl.Controls.Add(this.PlotThreeTitleTabPage);
+            this.PlotThreeTabControl.Controls.Add(this.PlotThreeDataTabPage);
+            this.PlotThreeTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PlotThreeTabControl.Location = new System.Drawing.Point(3, 430);
+            this.PlotThreeTabControl.Name = "PlotThreeTabControl";
+            this.PlotThreeTabControl.SelectedIndex = 0;
+            this.PlotThreeTabControl.Size = new System.Drawing.Size(520, 107);
+            this.PlotThreeTabControl.TabIndex = 4;
             // 
-            // TabPageKj
+            // PlotThreeLineTabPage
             // 
-            this.TabPageKj.Controls.Add(this.LabelKm);
-            this.TabPageKj.Controls.Add(this.ComboBoxKl);
-            this.TabPageKj.Controls.Add(this.LegendFontSizeBox);
-            this.TabPageKj.Controls.Add(this.LabelKp);
-            this.TabPageKj.Controls.Add(this.ComboBoxKn);
-            this.TabPageKj.Controls.Add(this.ComboBoxKo);
-            this.TabPageKj.Controls.Add(this.LabelRt);
-            this.TabPageKj.Controls.Add(this.ComboBoxRs);
-            this.TabPageKj.Controls.Add(this.ComboBoxRu);
-            this.TabPageKj.Controls.Add(this.ButtonKk);
-            this.TabPageKj.Location = new System.Drawing.Point(4, 22);
-            this.TabPageKj.Name = "TabPageKj";
-            this.TabPageKj.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageKj.Size = new System.Drawing.Size(512, 81);
-            this.TabPageKj.TabIndex = 0;
-            this.TabPageKj.Text = "Line";
-            this.TabPageKj.UseVisualStyleBackColor = true;
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeLegendLabel);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeLegendComboBox);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeLegendFontSizeComboBox);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeLineLabel);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeLineStyleComboBox);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeLineWidthComboBox);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeMarkerLabel);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeMarkerComboBox);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeMarkerSizeComboBox);
+            this.PlotThreeLineTabPage.Controls.Add(this.PlotThreeLineRefreshButton);
+            this.PlotThreeLineTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotThreeLineTabPage.Name = "PlotThreeLineTabPage";
+            this.PlotThreeLineTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotThreeLineTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotThreeLineTabPage.TabIndex = 0;
+            this.PlotThreeLineTabPage.Text = "Line";
+            this.PlotThreeLineTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelKm
+            // PlotThreeLegendLabel
             // 
-            this.LabelKm.AutoSize = true;
-            this.LabelKm.Location = new System.Drawing.Point(4, 7);
-            this.LabelKm.Name = "LabelKm";
-            this.LabelKm.Size = new System.Drawing.Size(40, 13);
-            this.LabelKm.TabIndex = 0;
-            this.LabelKm.Text = "Legend";
+            this.PlotThreeLegendLabel.AutoSize = true;
+            this.PlotThreeLegendLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotThreeLegendLabel.Name = "PlotThreeLegendLabel";
+            this.PlotThreeLegendLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotThreeLegendLabel.TabIndex = 0;
+            this.PlotThreeLegendLabel.Text = "Legend";
             // 
-            // ComboBoxKl
+            // PlotThreeLegendComboBox
             // 
-            this.ComboBoxKl.FormattingEnabled = true;
-            this.ComboBoxKl.Items.AddRange(new object[] {
+            this.PlotThreeLegendComboBox.FormattingEnabled = true;
+            this.PlotThreeLegendComboBox.Items.AddRange(new object[] {
                         "None",
                         "UpperLeft",
                         "UpperCenter",
@@ -3087,17 +3087,17 @@ namespace ChaDiPlo_Imp
                         "LowerLeft",
                         "LowerCenter",
                         "LowerRight"});
-            this.ComboBoxKl.Location = new System.Drawing.Point(60, 4);
-            this.ComboBoxKl.Name = "ComboBoxKl";
-            this.ComboBoxKl.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxKl.TabIndex = 1;
-            this.ComboBoxKl.Text = "LowerRight";
-            this.ComboBoxKl.SelectedIndexChanged += new System.EventHandler(this.PlotThreeLegendChanged);
+            this.PlotThreeLegendComboBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotThreeLegendComboBox.Name = "PlotThreeLegendComboBox";
+            this.PlotThreeLegendComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotThreeLegendComboBox.TabIndex = 1;
+            this.PlotThreeLegendComboBox.Text = "LowerRight";
+            this.PlotThreeLegendComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeLegendChanged);
             // 
-            // LegendFontSizeBox
+            // PlotThreeLegendFontSizeComboBox
             // 
-            this.LegendFontSizeBox.FormattingEnabled = true;
-            this.LegendFontSizeBox.Items.AddRange(new object[] {
+            this.PlotThreeLegendFontSizeComboBox.FormattingEnabled = true;
+            this.PlotThreeLegendFontSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -3111,42 +3111,42 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.LegendFontSizeBox.Location = new System.Drawing.Point(176, 4);
-            this.LegendFontSizeBox.Name = "LegendFontSizeBox";
-            this.LegendFontSizeBox.Size = new System.Drawing.Size(50, 21);
-            this.LegendFontSizeBox.TabIndex = 2;
-            this.LegendFontSizeBox.Text = "12";
-            this.LegendFontSizeBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeLegendChanged);
+            this.PlotThreeLegendFontSizeComboBox.Location = new System.Drawing.Point(176, 4);
+            this.PlotThreeLegendFontSizeComboBox.Name = "PlotThreeLegendFontSizeComboBox";
+            this.PlotThreeLegendFontSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeLegendFontSizeComboBox.TabIndex = 2;
+            this.PlotThreeLegendFontSizeComboBox.Text = "12";
+            this.PlotThreeLegendFontSizeComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeLegendChanged);
             // 
-            // LabelKp
+            // PlotThreeLineLabel
             // 
-            this.LabelKp.AutoSize = true;
-            this.LabelKp.Location = new System.Drawing.Point(4, 33);
-            this.LabelKp.Name = "LabelKp";
-            this.LabelKp.Size = new System.Drawing.Size(28, 13);
-            this.LabelKp.TabIndex = 3;
-            this.LabelKp.Text = "Line";
+            this.PlotThreeLineLabel.AutoSize = true;
+            this.PlotThreeLineLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotThreeLineLabel.Name = "PlotThreeLineLabel";
+            this.PlotThreeLineLabel.Size = new System.Drawing.Size(28, 13);
+            this.PlotThreeLineLabel.TabIndex = 3;
+            this.PlotThreeLineLabel.Text = "Line";
             // 
-            // ComboBoxKn
+            // PlotThreeLineStyleComboBox
             // 
-            this.ComboBoxKn.FormattingEnabled = true;
-            this.ComboBoxKn.Items.AddRange(new object[] {
+            this.PlotThreeLineStyleComboBox.FormattingEnabled = true;
+            this.PlotThreeLineStyleComboBox.Items.AddRange(new object[] {
                         "Solid",
                         "Dot",
                         "Dash",
                         "DashDot",
                         "DashDotDot",
                         "None"});
-            this.ComboBoxKn.Location = new System.Drawing.Point(60, 30);
-            this.ComboBoxKn.Name = "ComboBoxKn";
-            this.ComboBoxKn.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxKn.TabIndex = 4;
-            this.ComboBoxKn.Text = "Solid";
+            this.PlotThreeLineStyleComboBox.Location = new System.Drawing.Point(60, 30);
+            this.PlotThreeLineStyleComboBox.Name = "PlotThreeLineStyleComboBox";
+            this.PlotThreeLineStyleComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotThreeLineStyleComboBox.TabIndex = 4;
+            this.PlotThreeLineStyleComboBox.Text = "Solid";
             // 
-            // ComboBoxKo
+            // PlotThreeLineWidthComboBox
             // 
-            this.ComboBoxKo.FormattingEnabled = true;
-            this.ComboBoxKo.Items.AddRange(new object[] {
+            this.PlotThreeLineWidthComboBox.FormattingEnabled = true;
+            this.PlotThreeLineWidthComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -3158,25 +3158,25 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxKo.Location = new System.Drawing.Point(176, 30);
-            this.ComboBoxKo.Name = "ComboBoxKo";
-            this.ComboBoxKo.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxKo.TabIndex = 5;
-            this.ComboBoxKo.Text = "1";
+            this.PlotThreeLineWidthComboBox.Location = new System.Drawing.Point(176, 30);
+            this.PlotThreeLineWidthComboBox.Name = "PlotThreeLineWidthComboBox";
+            this.PlotThreeLineWidthComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeLineWidthComboBox.TabIndex = 5;
+            this.PlotThreeLineWidthComboBox.Text = "1";
             // 
-            // LabelRt
+            // PlotThreeMarkerLabel
             // 
-            this.LabelRt.AutoSize = true;
-            this.LabelRt.Location = new System.Drawing.Point(4, 59);
-            this.LabelRt.Name = "LabelRt";
-            this.LabelRt.Size = new System.Drawing.Size(40, 13);
-            this.LabelRt.TabIndex = 6;
-            this.LabelRt.Text = "Marker";
+            this.PlotThreeMarkerLabel.AutoSize = true;
+            this.PlotThreeMarkerLabel.Location = new System.Drawing.Point(4, 59);
+            this.PlotThreeMarkerLabel.Name = "PlotThreeMarkerLabel";
+            this.PlotThreeMarkerLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotThreeMarkerLabel.TabIndex = 6;
+            this.PlotThreeMarkerLabel.Text = "Marker";
             // 
-            // ComboBoxRs
+            // PlotThreeMarkerComboBox
             // 
-            this.ComboBoxRs.FormattingEnabled = true;
-            this.ComboBoxRs.Items.AddRange(new object[] {
+            this.PlotThreeMarkerComboBox.FormattingEnabled = true;
+            this.PlotThreeMarkerComboBox.Items.AddRange(new object[] {
                         "none",
                         "asterisk",
                         "cross",
@@ -3191,16 +3191,16 @@ namespace ChaDiPlo_Imp
                         "triDown",
                         "triUp",
                         "verticalBar"});
-            this.ComboBoxRs.Location = new System.Drawing.Point(60, 56);
-            this.ComboBoxRs.Name = "ComboBoxRs";
-            this.ComboBoxRs.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxRs.TabIndex = 7;
-            this.ComboBoxRs.Text = "filledCircle";
+            this.PlotThreeMarkerComboBox.Location = new System.Drawing.Point(60, 56);
+            this.PlotThreeMarkerComboBox.Name = "PlotThreeMarkerComboBox";
+            this.PlotThreeMarkerComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotThreeMarkerComboBox.TabIndex = 7;
+            this.PlotThreeMarkerComboBox.Text = "filledCircle";
             // 
-            // ComboBoxRu
+            // PlotThreeMarkerSizeComboBox
             // 
-            this.ComboBoxRu.FormattingEnabled = true;
-            this.ComboBoxRu.Items.AddRange(new object[] {
+            this.PlotThreeMarkerSizeComboBox.FormattingEnabled = true;
+            this.PlotThreeMarkerSizeComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -3216,185 +3216,185 @@ namespace ChaDiPlo_Imp
                         "14",
                         "16",
                         "20"});
-            this.ComboBoxRu.Location = new System.Drawing.Point(176, 56);
-            this.ComboBoxRu.Name = "ComboBoxRu";
-            this.ComboBoxRu.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxRu.TabIndex = 8;
-            this.ComboBoxRu.Text = "5";
+            this.PlotThreeMarkerSizeComboBox.Location = new System.Drawing.Point(176, 56);
+            this.PlotThreeMarkerSizeComboBox.Name = "PlotThreeMarkerSizeComboBox";
+            this.PlotThreeMarkerSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeMarkerSizeComboBox.TabIndex = 8;
+            this.PlotThreeMarkerSizeComboBox.Text = "5";
             // 
-            // ButtonKk
+            // PlotThreeLineRefreshButton
             // 
-            this.ButtonKk.Location = new System.Drawing.Point(240, 4);
-            this.ButtonKk.Name = "ButtonKk";
-            this.ButtonKk.Size = new System.Drawing.Size(80, 24);
-            this.ButtonKk.TabIndex = 9;
-            this.ButtonKk.Text = "Refresh";
-            this.ButtonKk.UseVisualStyleBackColor = true;
-            this.ButtonKk.Click += new System.EventHandler(this.PlotThreeRefreshed);
+            this.PlotThreeLineRefreshButton.Location = new System.Drawing.Point(240, 4);
+            this.PlotThreeLineRefreshButton.Name = "PlotThreeLineRefreshButton";
+            this.PlotThreeLineRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotThreeLineRefreshButton.TabIndex = 9;
+            this.PlotThreeLineRefreshButton.Text = "Refresh";
+            this.PlotThreeLineRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotThreeLineRefreshButton.Click += new System.EventHandler(this.PlotThreeRefreshed);
             // 
-            // TabPageKq
+            // PlotThreeRangeTabPage
             // 
-            this.TabPageKq.Controls.Add(this.LabelKx);
-            this.TabPageKq.Controls.Add(this.TextBoxKy);
-            this.TabPageKq.Controls.Add(this.LabelKs);
-            this.TabPageKq.Controls.Add(this.TextBoxKu);
-            this.TabPageKq.Controls.Add(this.LabelKt);
-            this.TabPageKq.Controls.Add(this.TextBoxKv);
-            this.TabPageKq.Controls.Add(this.LabelKz);
-            this.TabPageKq.Controls.Add(this.TextBoxKw);
-            this.TabPageKq.Controls.Add(this.ButtonKr);
-            this.TabPageKq.Controls.Add(this.ButtonSz);
-            this.TabPageKq.Location = new System.Drawing.Point(4, 22);
-            this.TabPageKq.Name = "TabPageKq";
-            this.TabPageKq.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageKq.Size = new System.Drawing.Size(512, 81);
-            this.TabPageKq.TabIndex = 1;
-            this.TabPageKq.Text = "Range";
-            this.TabPageKq.UseVisualStyleBackColor = true;
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeXMinLabel);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeXMinTextBox);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeXMaxLabel);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeXMaxTextBox);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeYMinLabel);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeYMinTextBox);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeYMaxLabel);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeYMaxTextBox);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeRangeRefreshButton);
+            this.PlotThreeRangeTabPage.Controls.Add(this.PlotThreeRangeClearButton);
+            this.PlotThreeRangeTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotThreeRangeTabPage.Name = "PlotThreeRangeTabPage";
+            this.PlotThreeRangeTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotThreeRangeTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotThreeRangeTabPage.TabIndex = 1;
+            this.PlotThreeRangeTabPage.Text = "Range";
+            this.PlotThreeRangeTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelKx
+            // PlotThreeXMinLabel
             // 
-            this.LabelKx.AutoSize = true;
-            this.LabelKx.Location = new System.Drawing.Point(4, 7);
-            this.LabelKx.Name = "LabelKx";
-            this.LabelKx.Size = new System.Drawing.Size(34, 13);
-            this.LabelKx.TabIndex = 0;
-            this.LabelKx.Text = "X min";
+            this.PlotThreeXMinLabel.AutoSize = true;
+            this.PlotThreeXMinLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotThreeXMinLabel.Name = "PlotThreeXMinLabel";
+            this.PlotThreeXMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotThreeXMinLabel.TabIndex = 0;
+            this.PlotThreeXMinLabel.Text = "X min";
             // 
-            // TextBoxKy
+            // PlotThreeXMinTextBox
             // 
-            this.TextBoxKy.Location = new System.Drawing.Point(50, 4);
-            this.TextBoxKy.Name = "TextBoxKy";
-            this.TextBoxKy.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxKy.TabIndex = 1;
+            this.PlotThreeXMinTextBox.Location = new System.Drawing.Point(50, 4);
+            this.PlotThreeXMinTextBox.Name = "PlotThreeXMinTextBox";
+            this.PlotThreeXMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotThreeXMinTextBox.TabIndex = 1;
             // 
-            // LabelKs
+            // PlotThreeXMaxLabel
             // 
-            this.LabelKs.AutoSize = true;
-            this.LabelKs.Location = new System.Drawing.Point(126, 7);
-            this.LabelKs.Name = "LabelKs";
-            this.LabelKs.Size = new System.Drawing.Size(34, 13);
-            this.LabelKs.TabIndex = 2;
-            this.LabelKs.Text = "X max";
+            this.PlotThreeXMaxLabel.AutoSize = true;
+            this.PlotThreeXMaxLabel.Location = new System.Drawing.Point(126, 7);
+            this.PlotThreeXMaxLabel.Name = "PlotThreeXMaxLabel";
+            this.PlotThreeXMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotThreeXMaxLabel.TabIndex = 2;
+            this.PlotThreeXMaxLabel.Text = "X max";
             // 
-            // TextBoxKu
+            // PlotThreeXMaxTextBox
             // 
-            this.TextBoxKu.Location = new System.Drawing.Point(172, 4);
-            this.TextBoxKu.Name = "TextBoxKu";
-            this.TextBoxKu.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxKu.TabIndex = 3;
+            this.PlotThreeXMaxTextBox.Location = new System.Drawing.Point(172, 4);
+            this.PlotThreeXMaxTextBox.Name = "PlotThreeXMaxTextBox";
+            this.PlotThreeXMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotThreeXMaxTextBox.TabIndex = 3;
             // 
-            // LabelKt
+            // PlotThreeYMinLabel
             // 
-            this.LabelKt.AutoSize = true;
-            this.LabelKt.Location = new System.Drawing.Point(4, 33);
-            this.LabelKt.Name = "LabelKt";
-            this.LabelKt.Size = new System.Drawing.Size(34, 13);
-            this.LabelKt.TabIndex = 4;
-            this.LabelKt.Text = "Y min";
+            this.PlotThreeYMinLabel.AutoSize = true;
+            this.PlotThreeYMinLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotThreeYMinLabel.Name = "PlotThreeYMinLabel";
+            this.PlotThreeYMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotThreeYMinLabel.TabIndex = 4;
+            this.PlotThreeYMinLabel.Text = "Y min";
             // 
-            // TextBoxKv
+            // PlotThreeYMinTextBox
             // 
-            this.TextBoxKv.Location = new System.Drawing.Point(50, 30);
-            this.TextBoxKv.Name = "TextBoxKv";
-            this.TextBoxKv.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxKv.TabIndex = 5;
+            this.PlotThreeYMinTextBox.Location = new System.Drawing.Point(50, 30);
+            this.PlotThreeYMinTextBox.Name = "PlotThreeYMinTextBox";
+            this.PlotThreeYMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotThreeYMinTextBox.TabIndex = 5;
             // 
-            // LabelKz
+            // PlotThreeYMaxLabel
             // 
-            this.LabelKz.AutoSize = true;
-            this.LabelKz.Location = new System.Drawing.Point(126, 33);
-            this.LabelKz.Name = "LabelKz";
-            this.LabelKz.Size = new System.Drawing.Size(34, 13);
-            this.LabelKz.TabIndex = 6;
-            this.LabelKz.Text = "Y max";
+            this.PlotThreeYMaxLabel.AutoSize = true;
+            this.PlotThreeYMaxLabel.Location = new System.Drawing.Point(126, 33);
+            this.PlotThreeYMaxLabel.Name = "PlotThreeYMaxLabel";
+            this.PlotThreeYMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotThreeYMaxLabel.TabIndex = 6;
+            this.PlotThreeYMaxLabel.Text = "Y max";
             // 
-            // TextBoxKw
+            // PlotThreeYMaxTextBox
             // 
-            this.TextBoxKw.Location = new System.Drawing.Point(172, 30);
-            this.TextBoxKw.Name = "TextBoxKw";
-            this.TextBoxKw.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxKw.TabIndex = 7;
+            this.PlotThreeYMaxTextBox.Location = new System.Drawing.Point(172, 30);
+            this.PlotThreeYMaxTextBox.Name = "PlotThreeYMaxTextBox";
+            this.PlotThreeYMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotThreeYMaxTextBox.TabIndex = 7;
             // 
-            // ButtonKr
+            // PlotThreeRangeRefreshButton
             // 
-            this.ButtonKr.Location = new System.Drawing.Point(420, 4);
-            this.ButtonKr.Name = "ButtonKr";
-            this.ButtonKr.Size = new System.Drawing.Size(80, 24);
-            this.ButtonKr.TabIndex = 8;
-            this.ButtonKr.Text = "Refresh";
-            this.ButtonKr.UseVisualStyleBackColor = true;
-            this.ButtonKr.Click += new System.EventHandler(this.PlotThreeRefreshed);
+            this.PlotThreeRangeRefreshButton.Location = new System.Drawing.Point(420, 4);
+            this.PlotThreeRangeRefreshButton.Name = "PlotThreeRangeRefreshButton";
+            this.PlotThreeRangeRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotThreeRangeRefreshButton.TabIndex = 8;
+            this.PlotThreeRangeRefreshButton.Text = "Refresh";
+            this.PlotThreeRangeRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotThreeRangeRefreshButton.Click += new System.EventHandler(this.PlotThreeRefreshed);
             // 
-            // ButtonSz
+            // PlotThreeRangeClearButton
             // 
-            this.ButtonSz.Location = new System.Drawing.Point(420, 30);
-            this.ButtonSz.Name = "ButtonSz";
-            this.ButtonSz.Size = new System.Drawing.Size(80, 24);
-            this.ButtonSz.TabIndex = 9;
-            this.ButtonSz.Text = "Clear";
-            this.ButtonSz.UseVisualStyleBackColor = true;
-            this.ButtonSz.Click += new System.EventHandler(this.ClearFirstGroup);
+            this.PlotThreeRangeClearButton.Location = new System.Drawing.Point(420, 30);
+            this.PlotThreeRangeClearButton.Name = "PlotThreeRangeClearButton";
+            this.PlotThreeRangeClearButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotThreeRangeClearButton.TabIndex = 9;
+            this.PlotThreeRangeClearButton.Text = "Clear";
+            this.PlotThreeRangeClearButton.UseVisualStyleBackColor = true;
+            this.PlotThreeRangeClearButton.Click += new System.EventHandler(this.ClearFirstGroup);
             // 
-            // TabPageLa
+            // PlotThreeLabelsTabPage
             // 
-            this.TabPageLa.Controls.Add(this.LabelLk);
-            this.TabPageLa.Controls.Add(this.LabelLl);
-            this.TabPageLa.Controls.Add(this.LabelLc);
-            this.TabPageLa.Controls.Add(this.TextBoxLf);
-            this.TabPageLa.Controls.Add(this.ComboBoxLd);
-            this.TabPageLa.Controls.Add(this.ComboBoxLg);
-            this.TabPageLa.Controls.Add(this.LabelLh);
-            this.TabPageLa.Controls.Add(this.TextBoxLj);
-            this.TabPageLa.Controls.Add(this.ComboBoxLi);
-            this.TabPageLa.Controls.Add(this.ComboBoxLe);
-            this.TabPageLa.Controls.Add(this.ButtonLb);
-            this.TabPageLa.Location = new System.Drawing.Point(4, 22);
-            this.TabPageLa.Name = "TabPageLa";
-            this.TabPageLa.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageLa.Size = new System.Drawing.Size(512, 81);
-            this.TabPageLa.TabIndex = 2;
-            this.TabPageLa.Text = "Labels";
-            this.TabPageLa.UseVisualStyleBackColor = true;
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeLabelSizeLabel);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeTickFontLabel);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeXLabelLabel);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeXLabelTextBox);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeXLabelSizeComboBox);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeXTickFontComboBox);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeYLabelLabel);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeYLabelTextBox);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeYLabelSizeComboBox);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeYTickFontComboBox);
+            this.PlotThreeLabelsTabPage.Controls.Add(this.PlotThreeLabelsRefreshButton);
+            this.PlotThreeLabelsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotThreeLabelsTabPage.Name = "PlotThreeLabelsTabPage";
+            this.PlotThreeLabelsTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotThreeLabelsTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotThreeLabelsTabPage.TabIndex = 2;
+            this.PlotThreeLabelsTabPage.Text = "Labels";
+            this.PlotThreeLabelsTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelLk
+            // PlotThreeLabelSizeLabel
             // 
-            this.LabelLk.AutoSize = true;
-            this.LabelLk.Location = new System.Drawing.Point(226, 4);
-            this.LabelLk.Name = "LabelLk";
-            this.LabelLk.Size = new System.Drawing.Size(28, 13);
-            this.LabelLk.TabIndex = 0;
-            this.LabelLk.Text = "Size";
+            this.PlotThreeLabelSizeLabel.AutoSize = true;
+            this.PlotThreeLabelSizeLabel.Location = new System.Drawing.Point(226, 4);
+            this.PlotThreeLabelSizeLabel.Name = "PlotThreeLabelSizeLabel";
+            this.PlotThreeLabelSizeLabel.Size = new System.Drawing.Size(28, 13);
+            this.PlotThreeLabelSizeLabel.TabIndex = 0;
+            this.PlotThreeLabelSizeLabel.Text = "Size";
             // 
-            // LabelLl
+            // PlotThreeTickFontLabel
             // 
-            this.LabelLl.AutoSize = true;
-            this.LabelLl.Location = new System.Drawing.Point(282, 4);
-            this.LabelLl.Name = "LabelLl";
-            this.LabelLl.Size = new System.Drawing.Size(58, 13);
-            this.LabelLl.TabIndex = 1;
-            this.LabelLl.Text = "Tick font";
+            this.PlotThreeTickFontLabel.AutoSize = true;
+            this.PlotThreeTickFontLabel.Location = new System.Drawing.Point(282, 4);
+            this.PlotThreeTickFontLabel.Name = "PlotThreeTickFontLabel";
+            this.PlotThreeTickFontLabel.Size = new System.Drawing.Size(58, 13);
+            this.PlotThreeTickFontLabel.TabIndex = 1;
+            this.PlotThreeTickFontLabel.Text = "Tick font";
             // 
-            // LabelLc
+            // PlotThreeXLabelLabel
             // 
-            this.LabelLc.AutoSize = true;
-            this.LabelLc.Location = new System.Drawing.Point(4, 25);
-            this.LabelLc.Name = "LabelLc";
-            this.LabelLc.Size = new System.Drawing.Size(46, 13);
-            this.LabelLc.TabIndex = 2;
-            this.LabelLc.Text = "X label";
+            this.PlotThreeXLabelLabel.AutoSize = true;
+            this.PlotThreeXLabelLabel.Location = new System.Drawing.Point(4, 25);
+            this.PlotThreeXLabelLabel.Name = "PlotThreeXLabelLabel";
+            this.PlotThreeXLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.PlotThreeXLabelLabel.TabIndex = 2;
+            this.PlotThreeXLabelLabel.Text = "X label";
             // 
-            // TextBoxLf
+            // PlotThreeXLabelTextBox
             // 
-            this.TextBoxLf.Location = new System.Drawing.Point(60, 22);
-            this.TextBoxLf.Name = "TextBoxLf";
-            this.TextBoxLf.Size = new System.Drawing.Size(160, 20);
-            this.TextBoxLf.TabIndex = 3;
+            this.PlotThreeXLabelTextBox.Location = new System.Drawing.Point(60, 22);
+            this.PlotThreeXLabelTextBox.Name = "PlotThreeXLabelTextBox";
+            this.PlotThreeXLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.PlotThreeXLabelTextBox.TabIndex = 3;
             // 
-            // ComboBoxLd
+            // PlotThreeXLabelSizeComboBox
             // 
-            this.ComboBoxLd.FormattingEnabled = true;
-            this.ComboBoxLd.Items.AddRange(new object[] {
+            this.PlotThreeXLabelSizeComboBox.FormattingEnabled = true;
+            this.PlotThreeXLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -3408,16 +3408,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxLd.Location = new System.Drawing.Point(226, 22);
-            this.ComboBoxLd.Name = "ComboBoxLd";
-            this.ComboBoxLd.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxLd.TabIndex = 4;
-            this.ComboBoxLd.Text = "14";
+            this.PlotThreeXLabelSizeComboBox.Location = new System.Drawing.Point(226, 22);
+            this.PlotThreeXLabelSizeComboBox.Name = "PlotThreeXLabelSizeComboBox";
+            this.PlotThreeXLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeXLabelSizeComboBox.TabIndex = 4;
+            this.PlotThreeXLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxLg
+            // PlotThreeXTickFontComboBox
             // 
-            this.ComboBoxLg.FormattingEnabled = true;
-            this.ComboBoxLg.Items.AddRange(new object[] {
+            this.PlotThreeXTickFontComboBox.FormattingEnabled = true;
+            this.PlotThreeXTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -3431,32 +3431,32 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxLg.Location = new System.Drawing.Point(282, 22);
-            this.ComboBoxLg.Name = "ComboBoxLg";
-            this.ComboBoxLg.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxLg.TabIndex = 5;
-            this.ComboBoxLg.Text = "12";
+            this.PlotThreeXTickFontComboBox.Location = new System.Drawing.Point(282, 22);
+            this.PlotThreeXTickFontComboBox.Name = "PlotThreeXTickFontComboBox";
+            this.PlotThreeXTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeXTickFontComboBox.TabIndex = 5;
+            this.PlotThreeXTickFontComboBox.Text = "12";
             // 
-            // LabelLh
+            // PlotThreeYLabelLabel
             // 
-            this.LabelLh.AutoSize = true;
-            this.LabelLh.Location = new System.Drawing.Point(4, 51);
-            this.LabelLh.Name = "LabelLh";
-            this.LabelLh.Size = new System.Drawing.Size(46, 13);
-            this.LabelLh.TabIndex = 6;
-            this.LabelLh.Text = "Y label";
+            this.PlotThreeYLabelLabel.AutoSize = true;
+            this.PlotThreeYLabelLabel.Location = new System.Drawing.Point(4, 51);
+            this.PlotThreeYLabelLabel.Name = "PlotThreeYLabelLabel";
+            this.PlotThreeYLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.PlotThreeYLabelLabel.TabIndex = 6;
+            this.PlotThreeYLabelLabel.Text = "Y label";
             // 
-            // TextBoxLj
+            // PlotThreeYLabelTextBox
             // 
-            this.TextBoxLj.Location = new System.Drawing.Point(60, 48);
-            this.TextBoxLj.Name = "TextBoxLj";
-            this.TextBoxLj.Size = new System.Drawing.Size(160, 20);
-            this.TextBoxLj.TabIndex = 7;
+            this.PlotThreeYLabelTextBox.Location = new System.Drawing.Point(60, 48);
+            this.PlotThreeYLabelTextBox.Name = "PlotThreeYLabelTextBox";
+            this.PlotThreeYLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.PlotThreeYLabelTextBox.TabIndex = 7;
             // 
-            // ComboBoxLi
+            // PlotThreeYLabelSizeComboBox
             // 
-            this.ComboBoxLi.FormattingEnabled = true;
-            this.ComboBoxLi.Items.AddRange(new object[] {
+            this.PlotThreeYLabelSizeComboBox.FormattingEnabled = true;
+            this.PlotThreeYLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -3470,16 +3470,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxLi.Location = new System.Drawing.Point(226, 48);
-            this.ComboBoxLi.Name = "ComboBoxLi";
-            this.ComboBoxLi.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxLi.TabIndex = 8;
-            this.ComboBoxLi.Text = "14";
+            this.PlotThreeYLabelSizeComboBox.Location = new System.Drawing.Point(226, 48);
+            this.PlotThreeYLabelSizeComboBox.Name = "PlotThreeYLabelSizeComboBox";
+            this.PlotThreeYLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeYLabelSizeComboBox.TabIndex = 8;
+            this.PlotThreeYLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxLe
+            // PlotThreeYTickFontComboBox
             // 
-            this.ComboBoxLe.FormattingEnabled = true;
-            this.ComboBoxLe.Items.AddRange(new object[] {
+            this.PlotThreeYTickFontComboBox.FormattingEnabled = true;
+            this.PlotThreeYTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -3493,73 +3493,73 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxLe.Location = new System.Drawing.Point(282, 48);
-            this.ComboBoxLe.Name = "ComboBoxLe";
-            this.ComboBoxLe.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxLe.TabIndex = 9;
-            this.ComboBoxLe.Text = "12";
+            this.PlotThreeYTickFontComboBox.Location = new System.Drawing.Point(282, 48);
+            this.PlotThreeYTickFontComboBox.Name = "PlotThreeYTickFontComboBox";
+            this.PlotThreeYTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeYTickFontComboBox.TabIndex = 9;
+            this.PlotThreeYTickFontComboBox.Text = "12";
             // 
-            // ButtonLb
+            // PlotThreeLabelsRefreshButton
             // 
-            this.ButtonLb.Location = new System.Drawing.Point(420, 22);
-            this.ButtonLb.Name = "ButtonLb";
-            this.ButtonLb.Size = new System.Drawing.Size(80, 24);
-            this.ButtonLb.TabIndex = 10;
-            this.ButtonLb.Text = "Refresh";
-            this.ButtonLb.UseVisualStyleBackColor = true;
-            this.ButtonLb.Click += new System.EventHandler(this.PlotThreeRefreshed);
+            this.PlotThreeLabelsRefreshButton.Location = new System.Drawing.Point(420, 22);
+            this.PlotThreeLabelsRefreshButton.Name = "PlotThreeLabelsRefreshButton";
+            this.PlotThreeLabelsRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotThreeLabelsRefreshButton.TabIndex = 10;
+            this.PlotThreeLabelsRefreshButton.Text = "Refresh";
+            this.PlotThreeLabelsRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotThreeLabelsRefreshButton.Click += new System.EventHandler(this.PlotThreeRefreshed);
             // 
-            // TabPageLm
+            // PlotThreeGridTabPage
             // 
-            this.TabPageLm.Controls.Add(this.CheckBoxLq);
-            this.TabPageLm.Controls.Add(this.CheckBoxLo);
-            this.TabPageLm.Controls.Add(this.LabelLt);
-            this.TabPageLm.Controls.Add(this.ComboBoxLu);
-            this.TabPageLm.Controls.Add(this.CheckBoxLp);
-            this.TabPageLm.Controls.Add(this.CheckBoxLn);
-            this.TabPageLm.Controls.Add(this.LabelLs);
-            this.TabPageLm.Controls.Add(this.ComboBoxLr);
-            this.TabPageLm.Location = new System.Drawing.Point(4, 22);
-            this.TabPageLm.Name = "TabPageLm";
-            this.TabPageLm.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageLm.Size = new System.Drawing.Size(512, 81);
-            this.TabPageLm.TabIndex = 3;
-            this.TabPageLm.Text = "Grid";
-            this.TabPageLm.UseVisualStyleBackColor = true;
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeXGridCheckBox);
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeXMinorTicksCheckBox);
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeXTickDensityLabel);
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeXTickDensityComboBox);
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeYGridCheckBox);
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeYMinorTicksCheckBox);
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeYTickDensityLabel);
+            this.PlotThreeGridTabPage.Controls.Add(this.PlotThreeYTickDensityComboBox);
+            this.PlotThreeGridTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotThreeGridTabPage.Name = "PlotThreeGridTabPage";
+            this.PlotThreeGridTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotThreeGridTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotThreeGridTabPage.TabIndex = 3;
+            this.PlotThreeGridTabPage.Text = "Grid";
+            this.PlotThreeGridTabPage.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxLq
+            // PlotThreeXGridCheckBox
             // 
-            this.CheckBoxLq.AutoSize = true;
-            this.CheckBoxLq.Location = new System.Drawing.Point(4, 6);
-            this.CheckBoxLq.Name = "CheckBoxLq";
-            this.CheckBoxLq.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxLq.TabIndex = 0;
-            this.CheckBoxLq.Text = "X minor grid";
-            this.CheckBoxLq.UseVisualStyleBackColor = true;
+            this.PlotThreeXGridCheckBox.AutoSize = true;
+            this.PlotThreeXGridCheckBox.Location = new System.Drawing.Point(4, 6);
+            this.PlotThreeXGridCheckBox.Name = "PlotThreeXGridCheckBox";
+            this.PlotThreeXGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.PlotThreeXGridCheckBox.TabIndex = 0;
+            this.PlotThreeXGridCheckBox.Text = "X minor grid";
+            this.PlotThreeXGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxLo
+            // PlotThreeXMinorTicksCheckBox
             // 
-            this.CheckBoxLo.AutoSize = true;
-            this.CheckBoxLo.Location = new System.Drawing.Point(120, 6);
-            this.CheckBoxLo.Name = "CheckBoxLo";
-            this.CheckBoxLo.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxLo.TabIndex = 1;
-            this.CheckBoxLo.Text = "X minor ticks";
-            this.CheckBoxLo.UseVisualStyleBackColor = true;
+            this.PlotThreeXMinorTicksCheckBox.AutoSize = true;
+            this.PlotThreeXMinorTicksCheckBox.Location = new System.Drawing.Point(120, 6);
+            this.PlotThreeXMinorTicksCheckBox.Name = "PlotThreeXMinorTicksCheckBox";
+            this.PlotThreeXMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.PlotThreeXMinorTicksCheckBox.TabIndex = 1;
+            this.PlotThreeXMinorTicksCheckBox.Text = "X minor ticks";
+            this.PlotThreeXMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelLt
+            // PlotThreeXTickDensityLabel
             // 
-            this.LabelLt.AutoSize = true;
-            this.LabelLt.Location = new System.Drawing.Point(240, 7);
-            this.LabelLt.Name = "LabelLt";
-            this.LabelLt.Size = new System.Drawing.Size(88, 13);
-            this.LabelLt.TabIndex = 2;
-            this.LabelLt.Text = "X tick density";
+            this.PlotThreeXTickDensityLabel.AutoSize = true;
+            this.PlotThreeXTickDensityLabel.Location = new System.Drawing.Point(240, 7);
+            this.PlotThreeXTickDensityLabel.Name = "PlotThreeXTickDensityLabel";
+            this.PlotThreeXTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.PlotThreeXTickDensityLabel.TabIndex = 2;
+            this.PlotThreeXTickDensityLabel.Text = "X tick density";
             // 
-            // ComboBoxLu
+            // PlotThreeXTickDensityComboBox
             // 
-            this.ComboBoxLu.FormattingEnabled = true;
-            this.ComboBoxLu.Items.AddRange(new object[] {
+            this.PlotThreeXTickDensityComboBox.FormattingEnabled = true;
+            this.PlotThreeXTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -3570,45 +3570,45 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxLu.Location = new System.Drawing.Point(330, 4);
-            this.ComboBoxLu.Name = "ComboBoxLu";
-            this.ComboBoxLu.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxLu.TabIndex = 3;
-            this.ComboBoxLu.Text = "1";
+            this.PlotThreeXTickDensityComboBox.Location = new System.Drawing.Point(330, 4);
+            this.PlotThreeXTickDensityComboBox.Name = "PlotThreeXTickDensityComboBox";
+            this.PlotThreeXTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeXTickDensityComboBox.TabIndex = 3;
+            this.PlotThreeXTickDensityComboBox.Text = "1";
             // 
-            // CheckBoxLp
+            // PlotThreeYGridCheckBox
             // 
-            this.CheckBoxLp.AutoSize = true;
-            this.CheckBoxLp.Location = new System.Drawing.Point(4, 32);
-            this.CheckBoxLp.Name = "CheckBoxLp";
-            this.CheckBoxLp.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxLp.TabIndex = 4;
-            this.CheckBoxLp.Text = "Y minor grid";
-            this.CheckBoxLp.UseVisualStyleBackColor = true;
+            this.PlotThreeYGridCheckBox.AutoSize = true;
+            this.PlotThreeYGridCheckBox.Location = new System.Drawing.Point(4, 32);
+            this.PlotThreeYGridCheckBox.Name = "PlotThreeYGridCheckBox";
+            this.PlotThreeYGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.PlotThreeYGridCheckBox.TabIndex = 4;
+            this.PlotThreeYGridCheckBox.Text = "Y minor grid";
+            this.PlotThreeYGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxLn
+            // PlotThreeYMinorTicksCheckBox
             // 
-            this.CheckBoxLn.AutoSize = true;
-            this.CheckBoxLn.Location = new System.Drawing.Point(120, 32);
-            this.CheckBoxLn.Name = "CheckBoxLn";
-            this.CheckBoxLn.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxLn.TabIndex = 5;
-            this.CheckBoxLn.Text = "Y minor ticks";
-            this.CheckBoxLn.UseVisualStyleBackColor = true;
+            this.PlotThreeYMinorTicksCheckBox.AutoSize = true;
+            this.PlotThreeYMinorTicksCheckBox.Location = new System.Drawing.Point(120, 32);
+            this.PlotThreeYMinorTicksCheckBox.Name = "PlotThreeYMinorTicksCheckBox";
+            this.PlotThreeYMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.PlotThreeYMinorTicksCheckBox.TabIndex = 5;
+            this.PlotThreeYMinorTicksCheckBox.Text = "Y minor ticks";
+            this.PlotThreeYMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelLs
+            // PlotThreeYTickDensityLabel
             // 
-            this.LabelLs.AutoSize = true;
-            this.LabelLs.Location = new System.Drawing.Point(240, 33);
-            this.LabelLs.Name = "LabelLs";
-            this.LabelLs.Size = new System.Drawing.Size(88, 13);
-            this.LabelLs.TabIndex = 6;
-            this.LabelLs.Text = "Y tick density";
+            this.PlotThreeYTickDensityLabel.AutoSize = true;
+            this.PlotThreeYTickDensityLabel.Location = new System.Drawing.Point(240, 33);
+            this.PlotThreeYTickDensityLabel.Name = "PlotThreeYTickDensityLabel";
+            this.PlotThreeYTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.PlotThreeYTickDensityLabel.TabIndex = 6;
+            this.PlotThreeYTickDensityLabel.Text = "Y tick density";
             // 
-            // ComboBoxLr
+            // PlotThreeYTickDensityComboBox
             // 
-            this.ComboBoxLr.FormattingEnabled = true;
-            this.ComboBoxLr.Items.AddRange(new object[] {
+            this.PlotThreeYTickDensityComboBox.FormattingEnabled = true;
+            this.PlotThreeYTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -3619,80 +3619,80 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxLr.Location = new System.Drawing.Point(330, 30);
-            this.ComboBoxLr.Name = "ComboBoxLr";
-            this.ComboBoxLr.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxLr.TabIndex = 7;
-            this.ComboBoxLr.Text = "1";
+            this.PlotThreeYTickDensityComboBox.Location = new System.Drawing.Point(330, 30);
+            this.PlotThreeYTickDensityComboBox.Name = "PlotThreeYTickDensityComboBox";
+            this.PlotThreeYTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotThreeYTickDensityComboBox.TabIndex = 7;
+            this.PlotThreeYTickDensityComboBox.Text = "1";
             // 
-            // TabPageLv
+            // PlotThreeTitleTabPage
             // 
-            this.TabPageLv.Controls.Add(this.LabelLx);
-            this.TabPageLv.Controls.Add(this.TextBoxLw);
-            this.TabPageLv.Controls.Add(this.ButtonSi);
-            this.TabPageLv.Location = new System.Drawing.Point(4, 22);
-            this.TabPageLv.Name = "TabPageLv";
-            this.TabPageLv.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageLv.Size = new System.Drawing.Size(512, 81);
-            this.TabPageLv.TabIndex = 4;
-            this.TabPageLv.Text = "Title";
-            this.TabPageLv.UseVisualStyleBackColor = true;
+            this.PlotThreeTitleTabPage.Controls.Add(this.PlotThreeTitleLabel);
+            this.PlotThreeTitleTabPage.Controls.Add(this.PlotThreeTitleTextBox);
+            this.PlotThreeTitleTabPage.Controls.Add(this.PlotThreeSaveImageButton);
+            this.PlotThreeTitleTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotThreeTitleTabPage.Name = "PlotThreeTitleTabPage";
+            this.PlotThreeTitleTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotThreeTitleTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotThreeTitleTabPage.TabIndex = 4;
+            this.PlotThreeTitleTabPage.Text = "Title";
+            this.PlotThreeTitleTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelLx
+            // PlotThreeTitleLabel
             // 
-            this.LabelLx.AutoSize = true;
-            this.LabelLx.Location = new System.Drawing.Point(4, 7);
-            this.LabelLx.Name = "LabelLx";
-            this.LabelLx.Size = new System.Drawing.Size(34, 13);
-            this.LabelLx.TabIndex = 0;
-            this.LabelLx.Text = "Title";
+            this.PlotThreeTitleLabel.AutoSize = true;
+            this.PlotThreeTitleLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotThreeTitleLabel.Name = "PlotThreeTitleLabel";
+            this.PlotThreeTitleLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotThreeTitleLabel.TabIndex = 0;
+            this.PlotThreeTitleLabel.Text = "Title";
             // 
-            // TextBoxLw
+            // PlotThreeTitleTextBox
             // 
-            this.TextBoxLw.Location = new System.Drawing.Point(60, 4);
-            this.TextBoxLw.Name = "TextBoxLw";
-            this.TextBoxLw.Size = new System.Drawing.Size(260, 20);
-            this.TextBoxLw.TabIndex = 1;
+            this.PlotThreeTitleTextBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotThreeTitleTextBox.Name = "PlotThreeTitleTextBox";
+            this.PlotThreeTitleTextBox.Size = new System.Drawing.Size(260, 20);
+            this.PlotThreeTitleTextBox.TabIndex = 1;
             // 
-            // ButtonSi
+            // PlotThreeSaveImageButton
             // 
-            this.ButtonSi.Location = new System.Drawing.Point(60, 30);
-            this.ButtonSi.Name = "ButtonSi";
-            this.ButtonSi.Size = new System.Drawing.Size(100, 24);
-            this.ButtonSi.TabIndex = 2;
-            this.ButtonSi.Text = "Save image";
-            this.ButtonSi.UseVisualStyleBackColor = true;
-            this.ButtonSi.Click += new System.EventHandler(this.PlotThreeSaveClicked);
+            this.PlotThreeSaveImageButton.Location = new System.Drawing.Point(60, 30);
+            this.PlotThreeSaveImageButton.Name = "PlotThreeSaveImageButton";
+            this.PlotThreeSaveImageButton.Size = new System.Drawing.Size(100, 24);
+            this.PlotThreeSaveImageButton.TabIndex = 2;
+            this.PlotThreeSaveImageButton.Text = "Save image";
+            this.PlotThreeSaveImageButton.UseVisualStyleBackColor = true;
+            this.PlotThreeSaveImageButton.Click += new System.EventHandler(this.PlotThreeSaveClicked);
             // 
-            // TabPageRy
+            // PlotThreeDataTabPage
             // 
-            this.TabPageRy.Controls.Add(this.LabelSb);
-            this.TabPageRy.Controls.Add(this.ComboBoxSa);
-            this.TabPageRy.Controls.Add(this.ComboBoxSw);
-            this.TabPageRy.Controls.Add(this.LabelSc);
-            this.TabPageRy.Controls.Add(this.ComboBoxRz);
-            this.TabPageRy.Controls.Add(this.ComboBoxSv);
-            this.TabPageRy.Location = new System.Drawing.Point(4, 22);
-            this.TabPageRy.Name = "TabPageRy";
-            this.TabPageRy.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageRy.Size = new System.Drawing.Size(512, 81);
-            this.TabPageRy.TabIndex = 5;
-            this.TabPageRy.Text = "Data";
-            this.TabPageRy.UseVisualStyleBackColor = true;
+            this.PlotThreeDataTabPage.Controls.Add(this.PlotThreeXDataLabel);
+            this.PlotThreeDataTabPage.Controls.Add(this.PlotThreeXDataComboBox);
+            this.PlotThreeDataTabPage.Controls.Add(this.PlotThreeXScaleComboBox);
+            this.PlotThreeDataTabPage.Controls.Add(this.PlotThreeYDataLabel);
+            this.PlotThreeDataTabPage.Controls.Add(this.PlotThreeYDataComboBox);
+            this.PlotThreeDataTabPage.Controls.Add(this.PlotThreeYScaleComboBox);
+            this.PlotThreeDataTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotThreeDataTabPage.Name = "PlotThreeDataTabPage";
+            this.PlotThreeDataTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotThreeDataTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotThreeDataTabPage.TabIndex = 5;
+            this.PlotThreeDataTabPage.Text = "Data";
+            this.PlotThreeDataTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelSb
+            // PlotThreeXDataLabel
             // 
-            this.LabelSb.AutoSize = true;
-            this.LabelSb.Location = new System.Drawing.Point(4, 7);
-            this.LabelSb.Name = "LabelSb";
-            this.LabelSb.Size = new System.Drawing.Size(40, 13);
-            this.LabelSb.TabIndex = 0;
-            this.LabelSb.Text = "X data";
+            this.PlotThreeXDataLabel.AutoSize = true;
+            this.PlotThreeXDataLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotThreeXDataLabel.Name = "PlotThreeXDataLabel";
+            this.PlotThreeXDataLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotThreeXDataLabel.TabIndex = 0;
+            this.PlotThreeXDataLabel.Text = "X data";
             // 
-            // ComboBoxSa
+            // PlotThreeXDataComboBox
             // 
-            this.ComboBoxSa.FormattingEnabled = true;
-            this.ComboBoxSa.Items.AddRange(new object[] {
+            this.PlotThreeXDataComboBox.FormattingEnabled = true;
+            this.PlotThreeXDataComboBox.Items.AddRange(new object[] {
                         "None",
                         "|Z|",
                         "-Z''",
@@ -3703,40 +3703,40 @@ namespace ChaDiPlo_Imp
                         "p'",
                         "p''",
                         "θp''"});
-            this.ComboBoxSa.Location = new System.Drawing.Point(60, 4);
-            this.ComboBoxSa.Name = "ComboBoxSa";
-            this.ComboBoxSa.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSa.TabIndex = 1;
-            this.ComboBoxSa.Text = "|Z|";
-            this.ComboBoxSa.SelectedIndexChanged += new System.EventHandler(this.PlotThreeTypeAChanged);
+            this.PlotThreeXDataComboBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotThreeXDataComboBox.Name = "PlotThreeXDataComboBox";
+            this.PlotThreeXDataComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotThreeXDataComboBox.TabIndex = 1;
+            this.PlotThreeXDataComboBox.Text = "|Z|";
+            this.PlotThreeXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeTypeAChanged);
             // 
-            // ComboBoxSw
+            // PlotThreeXScaleComboBox
             // 
-            this.ComboBoxSw.FormattingEnabled = true;
-            this.ComboBoxSw.Items.AddRange(new object[] {
+            this.PlotThreeXScaleComboBox.FormattingEnabled = true;
+            this.PlotThreeXScaleComboBox.Items.AddRange(new object[] {
                         "linear",
                         "logaritmic",
                         "Logaritmic -"});
-            this.ComboBoxSw.Location = new System.Drawing.Point(166, 4);
-            this.ComboBoxSw.Name = "ComboBoxSw";
-            this.ComboBoxSw.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSw.TabIndex = 2;
-            this.ComboBoxSw.Text = "linear";
-            this.ComboBoxSw.SelectedIndexChanged += new System.EventHandler(this.ToggleLuText);
+            this.PlotThreeXScaleComboBox.Location = new System.Drawing.Point(166, 4);
+            this.PlotThreeXScaleComboBox.Name = "PlotThreeXScaleComboBox";
+            this.PlotThreeXScaleComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotThreeXScaleComboBox.TabIndex = 2;
+            this.PlotThreeXScaleComboBox.Text = "linear";
+            this.PlotThreeXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleLuText);
             // 
-            // LabelSc
+            // PlotThreeYDataLabel
             // 
-            this.LabelSc.AutoSize = true;
-            this.LabelSc.Location = new System.Drawing.Point(4, 33);
-            this.LabelSc.Name = "LabelSc";
-            this.LabelSc.Size = new System.Drawing.Size(40, 13);
-            this.LabelSc.TabIndex = 3;
-            this.LabelSc.Text = "Y data";
+            this.PlotThreeYDataLabel.AutoSize = true;
+            this.PlotThreeYDataLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotThreeYDataLabel.Name = "PlotThreeYDataLabel";
+            this.PlotThreeYDataLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotThreeYDataLabel.TabIndex = 3;
+            this.PlotThreeYDataLabel.Text = "Y data";
             // 
-            // ComboBoxRz
+            // PlotThreeYDataComboBox
             // 
-            this.ComboBoxRz.FormattingEnabled = true;
-            this.ComboBoxRz.Items.AddRange(new object[] {
+            this.PlotThreeYDataComboBox.FormattingEnabled = true;
+            this.PlotThreeYDataComboBox.Items.AddRange(new object[] {
                         "None",
                         "|Z|",
                         "-Z''",
@@ -3747,83 +3747,83 @@ namespace ChaDiPlo_Imp
                         "p'",
                         "p''",
                         "θp''"});
-            this.ComboBoxRz.Location = new System.Drawing.Point(60, 30);
-            this.ComboBoxRz.Name = "ComboBoxRz";
-            this.ComboBoxRz.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxRz.TabIndex = 4;
-            this.ComboBoxRz.Text = "-θp''";
-            this.ComboBoxRz.SelectedIndexChanged += new System.EventHandler(this.PlotThreeTypeBChanged);
+            this.PlotThreeYDataComboBox.Location = new System.Drawing.Point(60, 30);
+            this.PlotThreeYDataComboBox.Name = "PlotThreeYDataComboBox";
+            this.PlotThreeYDataComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotThreeYDataComboBox.TabIndex = 4;
+            this.PlotThreeYDataComboBox.Text = "-θp''";
+            this.PlotThreeYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeTypeBChanged);
             // 
-            // ComboBoxSv
+            // PlotThreeYScaleComboBox
             // 
-            this.ComboBoxSv.FormattingEnabled = true;
-            this.ComboBoxSv.Items.AddRange(new object[] {
+            this.PlotThreeYScaleComboBox.FormattingEnabled = true;
+            this.PlotThreeYScaleComboBox.Items.AddRange(new object[] {
                         "linear",
                         "logaritmic",
                         "Logaritmic -"});
-            this.ComboBoxSv.Location = new System.Drawing.Point(166, 30);
-            this.ComboBoxSv.Name = "ComboBoxSv";
-            this.ComboBoxSv.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSv.TabIndex = 5;
-            this.ComboBoxSv.Text = "linear";
-            this.ComboBoxSv.SelectedIndexChanged += new System.EventHandler(this.ToggleLrText);
+            this.PlotThreeYScaleComboBox.Location = new System.Drawing.Point(166, 30);
+            this.PlotThreeYScaleComboBox.Name = "PlotThreeYScaleComboBox";
+            this.PlotThreeYScaleComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotThreeYScaleComboBox.TabIndex = 5;
+            this.PlotThreeYScaleComboBox.Text = "linear";
+            this.PlotThreeYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleLrText);
             // 
-            // PlotControl
+            // plotThree
             // 
-            this.PlotControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PlotControl.Location = new System.Drawing.Point(3, 543);
-            this.PlotControl.Name = "PlotControl";
-            this.PlotControl.Size = new System.Drawing.Size(520, 308);
-            this.PlotControl.TabIndex = 5;
+            this.plotThree.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.plotThree.Location = new System.Drawing.Point(3, 543);
+            this.plotThree.Name = "plotThree";
+            this.plotThree.Size = new System.Drawing.Size(520, 308);
+            this.plotThree.TabIndex = 5;
             // 
-            // TabControlNr
+            // PlotFourTabControl
             // 
-            this.TabControlNr.Controls.Add(this.TabPageNs);
-            this.TabControlNr.Controls.Add(this.TabPageOc);
-            this.TabControlNr.Controls.Add(this.TabPageOm);
-            this.TabControlNr.Controls.Add(this.TabPagePa);
-            this.TabControlNr.Controls.Add(this.TabPagePj);
-            this.TabControlNr.Controls.Add(this.TabPageRn);
-            this.TabControlNr.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TabControlNr.Location = new System.Drawing.Point(529, 430);
-            this.TabControlNr.Name = "TabControlNr";
-            this.TabControlNr.SelectedIndex = 0;
-            this.TabControlNr.Size = new System.Drawing.Size(520, 107);
-            this.TabControlNr.TabIndex = 6;
+            this.PlotFourTabControl.Controls.Add(this.PlotFourLineTabPage);
+            this.PlotFourTabControl.Controls.Add(this.PlotFourRangeTabPage);
+            this.PlotFourTabControl.Controls.Add(this.PlotFourLabelsTabPage);
+            this.PlotFourTabControl.Controls.Add(this.PlotFourGridTabPage);
+            this.PlotFourTabControl.Controls.Add(this.PlotFourTitleTabPage);
+            this.PlotFourTabControl.Controls.Add(this.PlotFourDataTabPage);
+            this.PlotFourTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PlotFourTabControl.Location = new System.Drawing.Point(529, 430);
+            this.PlotFourTabControl.Name = "PlotFourTabControl";
+            this.PlotFourTabControl.SelectedIndex = 0;
+            this.PlotFourTabControl.Size = new System.Drawing.Size(520, 107);
+            this.PlotFourTabControl.TabIndex = 6;
             // 
-            // TabPageNs
+            // PlotFourLineTabPage
             // 
-            this.TabPageNs.Controls.Add(this.LabelNv);
-            this.TabPageNs.Controls.Add(this.ComboBoxNt);
-            this.TabPageNs.Controls.Add(this.legendFourFontSize);
-            this.TabPageNs.Controls.Add(this.LabelNy);
-            this.TabPageNs.Controls.Add(this.ComboBoxNx);
-            this.TabPageNs.Controls.Add(this.ComboBoxNz);
-            this.TabPageNs.Controls.Add(this.LabelOa);
-            this.TabPageNs.Controls.Add(this.ComboBoxNw);
-            this.TabPageNs.Controls.Add(this.ComboBoxOb);
-            this.TabPageNs.Controls.Add(this.ButtonNu);
-            this.TabPageNs.Location = new System.Drawing.Point(4, 22);
-            this.TabPageNs.Name = "TabPageNs";
-            this.TabPageNs.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageNs.Size = new System.Drawing.Size(512, 81);
-            this.TabPageNs.TabIndex = 0;
-            this.TabPageNs.Text = "Line";
-            this.TabPageNs.UseVisualStyleBackColor = true;
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourLegendLabel);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourLegendComboBox);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourLegendFontSizeComboBox);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourLineLabel);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourLineStyleComboBox);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourLineWidthComboBox);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourMarkerLabel);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourMarkerComboBox);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourMarkerSizeComboBox);
+            this.PlotFourLineTabPage.Controls.Add(this.PlotFourLineRefreshButton);
+            this.PlotFourLineTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotFourLineTabPage.Name = "PlotFourLineTabPage";
+            this.PlotFourLineTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotFourLineTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotFourLineTabPage.TabIndex = 0;
+            this.PlotFourLineTabPage.Text = "Line";
+            this.PlotFourLineTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelNv
+            // PlotFourLegendLabel
             // 
-            this.LabelNv.AutoSize = true;
-            this.LabelNv.Location = new System.Drawing.Point(4, 7);
-            this.LabelNv.Name = "LabelNv";
-            this.LabelNv.Size = new System.Drawing.Size(40, 13);
-            this.LabelNv.TabIndex = 0;
-            this.LabelNv.Text = "Legend";
+            this.PlotFourLegendLabel.AutoSize = true;
+            this.PlotFourLegendLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotFourLegendLabel.Name = "PlotFourLegendLabel";
+            this.PlotFourLegendLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotFourLegendLabel.TabIndex = 0;
+            this.PlotFourLegendLabel.Text = "Legend";
             // 
-            // ComboBoxNt
+            // PlotFourLegendComboBox
             // 
-            this.ComboBoxNt.FormattingEnabled = true;
-            this.ComboBoxNt.Items.AddRange(new object[] {
+            this.PlotFourLegendComboBox.FormattingEnabled = true;
+            this.PlotFourLegendComboBox.Items.AddRange(new object[] {
                         "None",
                         "UpperLeft",
                         "UpperCenter",
@@ -3834,17 +3834,17 @@ namespace ChaDiPlo_Imp
                         "LowerLeft",
                         "LowerCenter",
                         "LowerRight"});
-            this.ComboBoxNt.Location = new System.Drawing.Point(60, 4);
-            this.ComboBoxNt.Name = "ComboBoxNt";
-            this.ComboBoxNt.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxNt.TabIndex = 1;
-            this.ComboBoxNt.Text = "LowerRight";
-            this.ComboBoxNt.SelectedIndexChanged += new System.EventHandler(this.PlotFourLegendChanged);
+            this.PlotFourLegendComboBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotFourLegendComboBox.Name = "PlotFourLegendComboBox";
+            this.PlotFourLegendComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotFourLegendComboBox.TabIndex = 1;
+            this.PlotFourLegendComboBox.Text = "LowerRight";
+            this.PlotFourLegendComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourLegendChanged);
             // 
-            // legendFourFontSize
+            // PlotFourLegendFontSizeComboBox
             // 
-            this.legendFourFontSize.FormattingEnabled = true;
-            this.legendFourFontSize.Items.AddRange(new object[] {
+            this.PlotFourLegendFontSizeComboBox.FormattingEnabled = true;
+            this.PlotFourLegendFontSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -3858,42 +3858,42 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.legendFourFontSize.Location = new System.Drawing.Point(176, 4);
-            this.legendFourFontSize.Name = "legendFourFontSize";
-            this.legendFourFontSize.Size = new System.Drawing.Size(50, 21);
-            this.legendFourFontSize.TabIndex = 2;
-            this.legendFourFontSize.Text = "12";
-            this.legendFourFontSize.SelectedIndexChanged += new System.EventHandler(this.PlotFourLegendChanged);
+            this.PlotFourLegendFontSizeComboBox.Location = new System.Drawing.Point(176, 4);
+            this.PlotFourLegendFontSizeComboBox.Name = "PlotFourLegendFontSizeComboBox";
+            this.PlotFourLegendFontSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourLegendFontSizeComboBox.TabIndex = 2;
+            this.PlotFourLegendFontSizeComboBox.Text = "12";
+            this.PlotFourLegendFontSizeComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourLegendChanged);
             // 
-            // LabelNy
+            // PlotFourLineLabel
             // 
-            this.LabelNy.AutoSize = true;
-            this.LabelNy.Location = new System.Drawing.Point(4, 33);
-            this.LabelNy.Name = "LabelNy";
-            this.LabelNy.Size = new System.Drawing.Size(28, 13);
-            this.LabelNy.TabIndex = 3;
-            this.LabelNy.Text = "Line";
+            this.PlotFourLineLabel.AutoSize = true;
+            this.PlotFourLineLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotFourLineLabel.Name = "PlotFourLineLabel";
+            this.PlotFourLineLabel.Size = new System.Drawing.Size(28, 13);
+            this.PlotFourLineLabel.TabIndex = 3;
+            this.PlotFourLineLabel.Text = "Line";
             // 
-            // ComboBoxNx
+            // PlotFourLineStyleComboBox
             // 
-            this.ComboBoxNx.FormattingEnabled = true;
-            this.ComboBoxNx.Items.AddRange(new object[] {
+            this.PlotFourLineStyleComboBox.FormattingEnabled = true;
+            this.PlotFourLineStyleComboBox.Items.AddRange(new object[] {
                         "Solid",
                         "Dot",
                         "Dash",
                         "DashDot",
                         "DashDotDot",
                         "None"});
-            this.ComboBoxNx.Location = new System.Drawing.Point(60, 30);
-            this.ComboBoxNx.Name = "ComboBoxNx";
-            this.ComboBoxNx.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxNx.TabIndex = 4;
-            this.ComboBoxNx.Text = "Solid";
+            this.PlotFourLineStyleComboBox.Location = new System.Drawing.Point(60, 30);
+            this.PlotFourLineStyleComboBox.Name = "PlotFourLineStyleComboBox";
+            this.PlotFourLineStyleComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotFourLineStyleComboBox.TabIndex = 4;
+            this.PlotFourLineStyleComboBox.Text = "Solid";
             // 
-            // ComboBoxNz
+            // PlotFourLineWidthComboBox
             // 
-            this.ComboBoxNz.FormattingEnabled = true;
-            this.ComboBoxNz.Items.AddRange(new object[] {
+            this.PlotFourLineWidthComboBox.FormattingEnabled = true;
+            this.PlotFourLineWidthComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -3905,25 +3905,25 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxNz.Location = new System.Drawing.Point(176, 30);
-            this.ComboBoxNz.Name = "ComboBoxNz";
-            this.ComboBoxNz.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxNz.TabIndex = 5;
-            this.ComboBoxNz.Text = "1";
+            this.PlotFourLineWidthComboBox.Location = new System.Drawing.Point(176, 30);
+            this.PlotFourLineWidthComboBox.Name = "PlotFourLineWidthComboBox";
+            this.PlotFourLineWidthComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourLineWidthComboBox.TabIndex = 5;
+            this.PlotFourLineWidthComboBox.Text = "1";
             // 
-            // LabelOa
+            // PlotFourMarkerLabel
             // 
-            this.LabelOa.AutoSize = true;
-            this.LabelOa.Location = new System.Drawing.Point(4, 59);
-            this.LabelOa.Name = "LabelOa";
-            this.LabelOa.Size = new System.Drawing.Size(40, 13);
-            this.LabelOa.TabIndex = 6;
-            this.LabelOa.Text = "Marker";
+            this.PlotFourMarkerLabel.AutoSize = true;
+            this.PlotFourMarkerLabel.Location = new System.Drawing.Point(4, 59);
+            this.PlotFourMarkerLabel.Name = "PlotFourMarkerLabel";
+            this.PlotFourMarkerLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotFourMarkerLabel.TabIndex = 6;
+            this.PlotFourMarkerLabel.Text = "Marker";
             // 
-            // ComboBoxNw
+            // PlotFourMarkerComboBox
             // 
-            this.ComboBoxNw.FormattingEnabled = true;
-            this.ComboBoxNw.Items.AddRange(new object[] {
+            this.PlotFourMarkerComboBox.FormattingEnabled = true;
+            this.PlotFourMarkerComboBox.Items.AddRange(new object[] {
                         "none",
                         "asterisk",
                         "cross",
@@ -3938,16 +3938,16 @@ namespace ChaDiPlo_Imp
                         "triDown",
                         "triUp",
                         "verticalBar"});
-            this.ComboBoxNw.Location = new System.Drawing.Point(60, 56);
-            this.ComboBoxNw.Name = "ComboBoxNw";
-            this.ComboBoxNw.Size = new System.Drawing.Size(110, 21);
-            this.ComboBoxNw.TabIndex = 7;
-            this.ComboBoxNw.Text = "filledCircle";
+            this.PlotFourMarkerComboBox.Location = new System.Drawing.Point(60, 56);
+            this.PlotFourMarkerComboBox.Name = "PlotFourMarkerComboBox";
+            this.PlotFourMarkerComboBox.Size = new System.Drawing.Size(110, 21);
+            this.PlotFourMarkerComboBox.TabIndex = 7;
+            this.PlotFourMarkerComboBox.Text = "filledCircle";
             // 
-            // ComboBoxOb
+            // PlotFourMarkerSizeComboBox
             // 
-            this.ComboBoxOb.FormattingEnabled = true;
-            this.ComboBoxOb.Items.AddRange(new object[] {
+            this.PlotFourMarkerSizeComboBox.FormattingEnabled = true;
+            this.PlotFourMarkerSizeComboBox.Items.AddRange(new object[] {
                         "0",
                         "1",
                         "2",
@@ -3963,185 +3963,185 @@ namespace ChaDiPlo_Imp
                         "14",
                         "16",
                         "20"});
-            this.ComboBoxOb.Location = new System.Drawing.Point(176, 56);
-            this.ComboBoxOb.Name = "ComboBoxOb";
-            this.ComboBoxOb.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxOb.TabIndex = 8;
-            this.ComboBoxOb.Text = "5";
+            this.PlotFourMarkerSizeComboBox.Location = new System.Drawing.Point(176, 56);
+            this.PlotFourMarkerSizeComboBox.Name = "PlotFourMarkerSizeComboBox";
+            this.PlotFourMarkerSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourMarkerSizeComboBox.TabIndex = 8;
+            this.PlotFourMarkerSizeComboBox.Text = "5";
             // 
-            // ButtonNu
+            // PlotFourLineRefreshButton
             // 
-            this.ButtonNu.Location = new System.Drawing.Point(240, 4);
-            this.ButtonNu.Name = "ButtonNu";
-            this.ButtonNu.Size = new System.Drawing.Size(80, 24);
-            this.ButtonNu.TabIndex = 9;
-            this.ButtonNu.Text = "Refresh";
-            this.ButtonNu.UseVisualStyleBackColor = true;
-            this.ButtonNu.Click += new System.EventHandler(this.PlotFourRefreshed);
+            this.PlotFourLineRefreshButton.Location = new System.Drawing.Point(240, 4);
+            this.PlotFourLineRefreshButton.Name = "PlotFourLineRefreshButton";
+            this.PlotFourLineRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotFourLineRefreshButton.TabIndex = 9;
+            this.PlotFourLineRefreshButton.Text = "Refresh";
+            this.PlotFourLineRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotFourLineRefreshButton.Click += new System.EventHandler(this.PlotFourRefreshed);
             // 
-            // TabPageOc
+            // PlotFourRangeTabPage
             // 
-            this.TabPageOc.Controls.Add(this.LabelOk);
-            this.TabPageOc.Controls.Add(this.TextBoxOl);
-            this.TabPageOc.Controls.Add(this.LabelOg);
-            this.TabPageOc.Controls.Add(this.TextBoxOh);
-            this.TabPageOc.Controls.Add(this.LabelOi);
-            this.TabPageOc.Controls.Add(this.TextBoxOj);
-            this.TabPageOc.Controls.Add(this.LabelOf);
-            this.TabPageOc.Controls.Add(this.TextBoxOe);
-            this.TabPageOc.Controls.Add(this.ButtonOd);
-            this.TabPageOc.Controls.Add(this.ButtonTb);
-            this.TabPageOc.Location = new System.Drawing.Point(4, 22);
-            this.TabPageOc.Name = "TabPageOc";
-            this.TabPageOc.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageOc.Size = new System.Drawing.Size(512, 81);
-            this.TabPageOc.TabIndex = 1;
-            this.TabPageOc.Text = "Range";
-            this.TabPageOc.UseVisualStyleBackColor = true;
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourXMinLabel);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourXMinTextBox);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourXMaxLabel);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourXMaxTextBox);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourYMinLabel);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourYMinTextBox);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourYMaxLabel);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourYMaxTextBox);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourRangeRefreshButton);
+            this.PlotFourRangeTabPage.Controls.Add(this.PlotFourRangeClearButton);
+            this.PlotFourRangeTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotFourRangeTabPage.Name = "PlotFourRangeTabPage";
+            this.PlotFourRangeTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotFourRangeTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotFourRangeTabPage.TabIndex = 1;
+            this.PlotFourRangeTabPage.Text = "Range";
+            this.PlotFourRangeTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelOk
+            // PlotFourXMinLabel
             // 
-            this.LabelOk.AutoSize = true;
-            this.LabelOk.Location = new System.Drawing.Point(4, 7);
-            this.LabelOk.Name = "LabelOk";
-            this.LabelOk.Size = new System.Drawing.Size(34, 13);
-            this.LabelOk.TabIndex = 0;
-            this.LabelOk.Text = "X min";
+            this.PlotFourXMinLabel.AutoSize = true;
+            this.PlotFourXMinLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotFourXMinLabel.Name = "PlotFourXMinLabel";
+            this.PlotFourXMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotFourXMinLabel.TabIndex = 0;
+            this.PlotFourXMinLabel.Text = "X min";
             // 
-            // TextBoxOl
+            // PlotFourXMinTextBox
             // 
-            this.TextBoxOl.Location = new System.Drawing.Point(50, 4);
-            this.TextBoxOl.Name = "TextBoxOl";
-            this.TextBoxOl.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxOl.TabIndex = 1;
+            this.PlotFourXMinTextBox.Location = new System.Drawing.Point(50, 4);
+            this.PlotFourXMinTextBox.Name = "PlotFourXMinTextBox";
+            this.PlotFourXMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotFourXMinTextBox.TabIndex = 1;
             // 
-            // LabelOg
+            // PlotFourXMaxLabel
             // 
-            this.LabelOg.AutoSize = true;
-            this.LabelOg.Location = new System.Drawing.Point(126, 7);
-            this.LabelOg.Name = "LabelOg";
-            this.LabelOg.Size = new System.Drawing.Size(34, 13);
-            this.LabelOg.TabIndex = 2;
-            this.LabelOg.Text = "X max";
+            this.PlotFourXMaxLabel.AutoSize = true;
+            this.PlotFourXMaxLabel.Location = new System.Drawing.Point(126, 7);
+            this.PlotFourXMaxLabel.Name = "PlotFourXMaxLabel";
+            this.PlotFourXMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotFourXMaxLabel.TabIndex = 2;
+            this.PlotFourXMaxLabel.Text = "X max";
             // 
-            // TextBoxOh
+            // PlotFourXMaxTextBox
             // 
-            this.TextBoxOh.Location = new System.Drawing.Point(172, 4);
-            this.TextBoxOh.Name = "TextBoxOh";
-            this.TextBoxOh.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxOh.TabIndex = 3;
+            this.PlotFourXMaxTextBox.Location = new System.Drawing.Point(172, 4);
+            this.PlotFourXMaxTextBox.Name = "PlotFourXMaxTextBox";
+            this.PlotFourXMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotFourXMaxTextBox.TabIndex = 3;
             // 
-            // LabelOi
+            // PlotFourYMinLabel
             // 
-            this.LabelOi.AutoSize = true;
-            this.LabelOi.Location = new System.Drawing.Point(4, 33);
-            this.LabelOi.Name = "LabelOi";
-            this.LabelOi.Size = new System.Drawing.Size(34, 13);
-            this.LabelOi.TabIndex = 4;
-            this.LabelOi.Text = "Y min";
+            this.PlotFourYMinLabel.AutoSize = true;
+            this.PlotFourYMinLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotFourYMinLabel.Name = "PlotFourYMinLabel";
+            this.PlotFourYMinLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotFourYMinLabel.TabIndex = 4;
+            this.PlotFourYMinLabel.Text = "Y min";
             // 
-            // TextBoxOj
+            // PlotFourYMinTextBox
             // 
-            this.TextBoxOj.Location = new System.Drawing.Point(50, 30);
-            this.TextBoxOj.Name = "TextBoxOj";
-            this.TextBoxOj.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxOj.TabIndex = 5;
+            this.PlotFourYMinTextBox.Location = new System.Drawing.Point(50, 30);
+            this.PlotFourYMinTextBox.Name = "PlotFourYMinTextBox";
+            this.PlotFourYMinTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotFourYMinTextBox.TabIndex = 5;
             // 
-            // LabelOf
+            // PlotFourYMaxLabel
             // 
-            this.LabelOf.AutoSize = true;
-            this.LabelOf.Location = new System.Drawing.Point(126, 33);
-            this.LabelOf.Name = "LabelOf";
-            this.LabelOf.Size = new System.Drawing.Size(34, 13);
-            this.LabelOf.TabIndex = 6;
-            this.LabelOf.Text = "Y max";
+            this.PlotFourYMaxLabel.AutoSize = true;
+            this.PlotFourYMaxLabel.Location = new System.Drawing.Point(126, 33);
+            this.PlotFourYMaxLabel.Name = "PlotFourYMaxLabel";
+            this.PlotFourYMaxLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotFourYMaxLabel.TabIndex = 6;
+            this.PlotFourYMaxLabel.Text = "Y max";
             // 
-            // TextBoxOe
+            // PlotFourYMaxTextBox
             // 
-            this.TextBoxOe.Location = new System.Drawing.Point(172, 30);
-            this.TextBoxOe.Name = "TextBoxOe";
-            this.TextBoxOe.Size = new System.Drawing.Size(70, 20);
-            this.TextBoxOe.TabIndex = 7;
+            this.PlotFourYMaxTextBox.Location = new System.Drawing.Point(172, 30);
+            this.PlotFourYMaxTextBox.Name = "PlotFourYMaxTextBox";
+            this.PlotFourYMaxTextBox.Size = new System.Drawing.Size(70, 20);
+            this.PlotFourYMaxTextBox.TabIndex = 7;
             // 
-            // ButtonOd
+            // PlotFourRangeRefreshButton
             // 
-            this.ButtonOd.Location = new System.Drawing.Point(420, 4);
-            this.ButtonOd.Name = "ButtonOd";
-            this.ButtonOd.Size = new System.Drawing.Size(80, 24);
-            this.ButtonOd.TabIndex = 8;
-            this.ButtonOd.Text = "Refresh";
-            this.ButtonOd.UseVisualStyleBackColor = true;
-            this.ButtonOd.Click += new System.EventHandler(this.PlotFourRefreshed);
+            this.PlotFourRangeRefreshButton.Location = new System.Drawing.Point(420, 4);
+            this.PlotFourRangeRefreshButton.Name = "PlotFourRangeRefreshButton";
+            this.PlotFourRangeRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotFourRangeRefreshButton.TabIndex = 8;
+            this.PlotFourRangeRefreshButton.Text = "Refresh";
+            this.PlotFourRangeRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotFourRangeRefreshButton.Click += new System.EventHandler(this.PlotFourRefreshed);
             // 
-            // ButtonTb
+            // PlotFourRangeClearButton
             // 
-            this.ButtonTb.Location = new System.Drawing.Point(420, 30);
-            this.ButtonTb.Name = "ButtonTb";
-            this.ButtonTb.Size = new System.Drawing.Size(80, 24);
-            this.ButtonTb.TabIndex = 9;
-            this.ButtonTb.Text = "Clear";
-            this.ButtonTb.UseVisualStyleBackColor = true;
-            this.ButtonTb.Click += new System.EventHandler(this.ClearThirdGroup);
+            this.PlotFourRangeClearButton.Location = new System.Drawing.Point(420, 30);
+            this.PlotFourRangeClearButton.Name = "PlotFourRangeClearButton";
+            this.PlotFourRangeClearButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotFourRangeClearButton.TabIndex = 9;
+            this.PlotFourRangeClearButton.Text = "Clear";
+            this.PlotFourRangeClearButton.UseVisualStyleBackColor = true;
+            this.PlotFourRangeClearButton.Click += new System.EventHandler(this.ClearThirdGroup);
             // 
-            // TabPageOm
+            // PlotFourLabelsTabPage
             // 
-            this.TabPageOm.Controls.Add(this.LabelOy);
-            this.TabPageOm.Controls.Add(this.LabelOz);
-            this.TabPageOm.Controls.Add(this.LabelOp);
-            this.TabPageOm.Controls.Add(this.TextBoxOv);
-            this.TabPageOm.Controls.Add(this.ComboBoxOw);
-            this.TabPageOm.Controls.Add(this.ComboBoxOu);
-            this.TabPageOm.Controls.Add(this.LabelOs);
-            this.TabPageOm.Controls.Add(this.TextBoxOx);
-            this.TabPageOm.Controls.Add(this.ComboBoxOt);
-            this.TabPageOm.Controls.Add(this.ComboBoxOq);
-            this.TabPageOm.Controls.Add(this.ButtonOo);
-            this.TabPageOm.Location = new System.Drawing.Point(4, 22);
-            this.TabPageOm.Name = "TabPageOm";
-            this.TabPageOm.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageOm.Size = new System.Drawing.Size(512, 81);
-            this.TabPageOm.TabIndex = 2;
-            this.TabPageOm.Text = "Labels";
-            this.TabPageOm.UseVisualStyleBackColor = true;
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourLabelSizeLabel);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourTickFontLabel);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourXLabelLabel);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourXLabelTextBox);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourXLabelSizeComboBox);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourXTickFontComboBox);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourYLabelLabel);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourYLabelTextBox);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourYLabelSizeComboBox);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourYTickFontComboBox);
+            this.PlotFourLabelsTabPage.Controls.Add(this.PlotFourLabelsRefreshButton);
+            this.PlotFourLabelsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotFourLabelsTabPage.Name = "PlotFourLabelsTabPage";
+            this.PlotFourLabelsTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotFourLabelsTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotFourLabelsTabPage.TabIndex = 2;
+            this.PlotFourLabelsTabPage.Text = "Labels";
+            this.PlotFourLabelsTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelOy
+            // PlotFourLabelSizeLabel
             // 
-            this.LabelOy.AutoSize = true;
-            this.LabelOy.Location = new System.Drawing.Point(226, 4);
-            this.LabelOy.Name = "LabelOy";
-            this.LabelOy.Size = new System.Drawing.Size(28, 13);
-            this.LabelOy.TabIndex = 0;
-            this.LabelOy.Text = "Size";
+            this.PlotFourLabelSizeLabel.AutoSize = true;
+            this.PlotFourLabelSizeLabel.Location = new System.Drawing.Point(226, 4);
+            this.PlotFourLabelSizeLabel.Name = "PlotFourLabelSizeLabel";
+            this.PlotFourLabelSizeLabel.Size = new System.Drawing.Size(28, 13);
+            this.PlotFourLabelSizeLabel.TabIndex = 0;
+            this.PlotFourLabelSizeLabel.Text = "Size";
             // 
-            // LabelOz
+            // PlotFourTickFontLabel
             // 
-            this.LabelOz.AutoSize = true;
-            this.LabelOz.Location = new System.Drawing.Point(282, 4);
-            this.LabelOz.Name = "LabelOz";
-            this.LabelOz.Size = new System.Drawing.Size(58, 13);
-            this.LabelOz.TabIndex = 1;
-            this.LabelOz.Text = "Tick font";
+            this.PlotFourTickFontLabel.AutoSize = true;
+            this.PlotFourTickFontLabel.Location = new System.Drawing.Point(282, 4);
+            this.PlotFourTickFontLabel.Name = "PlotFourTickFontLabel";
+            this.PlotFourTickFontLabel.Size = new System.Drawing.Size(58, 13);
+            this.PlotFourTickFontLabel.TabIndex = 1;
+            this.PlotFourTickFontLabel.Text = "Tick font";
             // 
-            // LabelOp
+            // PlotFourXLabelLabel
             // 
-            this.LabelOp.AutoSize = true;
-            this.LabelOp.Location = new System.Drawing.Point(4, 25);
-            this.LabelOp.Name = "LabelOp";
-            this.LabelOp.Size = new System.Drawing.Size(46, 13);
-            this.LabelOp.TabIndex = 2;
-            this.LabelOp.Text = "X label";
+            this.PlotFourXLabelLabel.AutoSize = true;
+            this.PlotFourXLabelLabel.Location = new System.Drawing.Point(4, 25);
+            this.PlotFourXLabelLabel.Name = "PlotFourXLabelLabel";
+            this.PlotFourXLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.PlotFourXLabelLabel.TabIndex = 2;
+            this.PlotFourXLabelLabel.Text = "X label";
             // 
-            // TextBoxOv
+            // PlotFourXLabelTextBox
             // 
-            this.TextBoxOv.Location = new System.Drawing.Point(60, 22);
-            this.TextBoxOv.Name = "TextBoxOv";
-            this.TextBoxOv.Size = new System.Drawing.Size(160, 20);
-            this.TextBoxOv.TabIndex = 3;
+            this.PlotFourXLabelTextBox.Location = new System.Drawing.Point(60, 22);
+            this.PlotFourXLabelTextBox.Name = "PlotFourXLabelTextBox";
+            this.PlotFourXLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.PlotFourXLabelTextBox.TabIndex = 3;
             // 
-            // ComboBoxOw
+            // PlotFourXLabelSizeComboBox
             // 
-            this.ComboBoxOw.FormattingEnabled = true;
-            this.ComboBoxOw.Items.AddRange(new object[] {
+            this.PlotFourXLabelSizeComboBox.FormattingEnabled = true;
+            this.PlotFourXLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -4155,16 +4155,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxOw.Location = new System.Drawing.Point(226, 22);
-            this.ComboBoxOw.Name = "ComboBoxOw";
-            this.ComboBoxOw.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxOw.TabIndex = 4;
-            this.ComboBoxOw.Text = "14";
+            this.PlotFourXLabelSizeComboBox.Location = new System.Drawing.Point(226, 22);
+            this.PlotFourXLabelSizeComboBox.Name = "PlotFourXLabelSizeComboBox";
+            this.PlotFourXLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourXLabelSizeComboBox.TabIndex = 4;
+            this.PlotFourXLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxOu
+            // PlotFourXTickFontComboBox
             // 
-            this.ComboBoxOu.FormattingEnabled = true;
-            this.ComboBoxOu.Items.AddRange(new object[] {
+            this.PlotFourXTickFontComboBox.FormattingEnabled = true;
+            this.PlotFourXTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -4178,32 +4178,32 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxOu.Location = new System.Drawing.Point(282, 22);
-            this.ComboBoxOu.Name = "ComboBoxOu";
-            this.ComboBoxOu.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxOu.TabIndex = 5;
-            this.ComboBoxOu.Text = "12";
+            this.PlotFourXTickFontComboBox.Location = new System.Drawing.Point(282, 22);
+            this.PlotFourXTickFontComboBox.Name = "PlotFourXTickFontComboBox";
+            this.PlotFourXTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourXTickFontComboBox.TabIndex = 5;
+            this.PlotFourXTickFontComboBox.Text = "12";
             // 
-            // LabelOs
+            // PlotFourYLabelLabel
             // 
-            this.LabelOs.AutoSize = true;
-            this.LabelOs.Location = new System.Drawing.Point(4, 51);
-            this.LabelOs.Name = "LabelOs";
-            this.LabelOs.Size = new System.Drawing.Size(46, 13);
-            this.LabelOs.TabIndex = 6;
-            this.LabelOs.Text = "Y label";
+            this.PlotFourYLabelLabel.AutoSize = true;
+            this.PlotFourYLabelLabel.Location = new System.Drawing.Point(4, 51);
+            this.PlotFourYLabelLabel.Name = "PlotFourYLabelLabel";
+            this.PlotFourYLabelLabel.Size = new System.Drawing.Size(46, 13);
+            this.PlotFourYLabelLabel.TabIndex = 6;
+            this.PlotFourYLabelLabel.Text = "Y label";
             // 
-            // TextBoxOx
+            // PlotFourYLabelTextBox
             // 
-            this.TextBoxOx.Location = new System.Drawing.Point(60, 48);
-            this.TextBoxOx.Name = "TextBoxOx";
-            this.TextBoxOx.Size = new System.Drawing.Size(160, 20);
-            this.TextBoxOx.TabIndex = 7;
+            this.PlotFourYLabelTextBox.Location = new System.Drawing.Point(60, 48);
+            this.PlotFourYLabelTextBox.Name = "PlotFourYLabelTextBox";
+            this.PlotFourYLabelTextBox.Size = new System.Drawing.Size(160, 20);
+            this.PlotFourYLabelTextBox.TabIndex = 7;
             // 
-            // ComboBoxOt
+            // PlotFourYLabelSizeComboBox
             // 
-            this.ComboBoxOt.FormattingEnabled = true;
-            this.ComboBoxOt.Items.AddRange(new object[] {
+            this.PlotFourYLabelSizeComboBox.FormattingEnabled = true;
+            this.PlotFourYLabelSizeComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -4217,16 +4217,16 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxOt.Location = new System.Drawing.Point(226, 48);
-            this.ComboBoxOt.Name = "ComboBoxOt";
-            this.ComboBoxOt.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxOt.TabIndex = 8;
-            this.ComboBoxOt.Text = "14";
+            this.PlotFourYLabelSizeComboBox.Location = new System.Drawing.Point(226, 48);
+            this.PlotFourYLabelSizeComboBox.Name = "PlotFourYLabelSizeComboBox";
+            this.PlotFourYLabelSizeComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourYLabelSizeComboBox.TabIndex = 8;
+            this.PlotFourYLabelSizeComboBox.Text = "14";
             // 
-            // ComboBoxOq
+            // PlotFourYTickFontComboBox
             // 
-            this.ComboBoxOq.FormattingEnabled = true;
-            this.ComboBoxOq.Items.AddRange(new object[] {
+            this.PlotFourYTickFontComboBox.FormattingEnabled = true;
+            this.PlotFourYTickFontComboBox.Items.AddRange(new object[] {
                         "6",
                         "8",
                         "9",
@@ -4240,73 +4240,73 @@ namespace ChaDiPlo_Imp
                         "24",
                         "28",
                         "32"});
-            this.ComboBoxOq.Location = new System.Drawing.Point(282, 48);
-            this.ComboBoxOq.Name = "ComboBoxOq";
-            this.ComboBoxOq.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxOq.TabIndex = 9;
-            this.ComboBoxOq.Text = "12";
+            this.PlotFourYTickFontComboBox.Location = new System.Drawing.Point(282, 48);
+            this.PlotFourYTickFontComboBox.Name = "PlotFourYTickFontComboBox";
+            this.PlotFourYTickFontComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourYTickFontComboBox.TabIndex = 9;
+            this.PlotFourYTickFontComboBox.Text = "12";
             // 
-            // ButtonOo
+            // PlotFourLabelsRefreshButton
             // 
-            this.ButtonOo.Location = new System.Drawing.Point(420, 22);
-            this.ButtonOo.Name = "ButtonOo";
-            this.ButtonOo.Size = new System.Drawing.Size(80, 24);
-            this.ButtonOo.TabIndex = 10;
-            this.ButtonOo.Text = "Refresh";
-            this.ButtonOo.UseVisualStyleBackColor = true;
-            this.ButtonOo.Click += new System.EventHandler(this.PlotFourRefreshed);
+            this.PlotFourLabelsRefreshButton.Location = new System.Drawing.Point(420, 22);
+            this.PlotFourLabelsRefreshButton.Name = "PlotFourLabelsRefreshButton";
+            this.PlotFourLabelsRefreshButton.Size = new System.Drawing.Size(80, 24);
+            this.PlotFourLabelsRefreshButton.TabIndex = 10;
+            this.PlotFourLabelsRefreshButton.Text = "Refresh";
+            this.PlotFourLabelsRefreshButton.UseVisualStyleBackColor = true;
+            this.PlotFourLabelsRefreshButton.Click += new System.EventHandler(this.PlotFourRefreshed);
             // 
-            // TabPagePa
+            // PlotFourGridTabPage
             // 
-            this.TabPagePa.Controls.Add(this.CheckBoxPe);
-            this.TabPagePa.Controls.Add(this.CheckBoxPc);
-            this.TabPagePa.Controls.Add(this.LabelPh);
-            this.TabPagePa.Controls.Add(this.ComboBoxPi);
-            this.TabPagePa.Controls.Add(this.CheckBoxPd);
-            this.TabPagePa.Controls.Add(this.CheckBoxPb);
-            this.TabPagePa.Controls.Add(this.LabelPg);
-            this.TabPagePa.Controls.Add(this.ComboBoxPf);
-            this.TabPagePa.Location = new System.Drawing.Point(4, 22);
-            this.TabPagePa.Name = "TabPagePa";
-            this.TabPagePa.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPagePa.Size = new System.Drawing.Size(512, 81);
-            this.TabPagePa.TabIndex = 3;
-            this.TabPagePa.Text = "Grid";
-            this.TabPagePa.UseVisualStyleBackColor = true;
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourXGridCheckBox);
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourXMinorTicksCheckBox);
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourXTickDensityLabel);
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourXTickDensityComboBox);
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourYGridCheckBox);
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourYMinorTicksCheckBox);
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourYTickDensityLabel);
+            this.PlotFourGridTabPage.Controls.Add(this.PlotFourYTickDensityComboBox);
+            this.PlotFourGridTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotFourGridTabPage.Name = "PlotFourGridTabPage";
+            this.PlotFourGridTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotFourGridTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotFourGridTabPage.TabIndex = 3;
+            this.PlotFourGridTabPage.Text = "Grid";
+            this.PlotFourGridTabPage.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxPe
+            // PlotFourXGridCheckBox
             // 
-            this.CheckBoxPe.AutoSize = true;
-            this.CheckBoxPe.Location = new System.Drawing.Point(4, 6);
-            this.CheckBoxPe.Name = "CheckBoxPe";
-            this.CheckBoxPe.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxPe.TabIndex = 0;
-            this.CheckBoxPe.Text = "X minor grid";
-            this.CheckBoxPe.UseVisualStyleBackColor = true;
+            this.PlotFourXGridCheckBox.AutoSize = true;
+            this.PlotFourXGridCheckBox.Location = new System.Drawing.Point(4, 6);
+            this.PlotFourXGridCheckBox.Name = "PlotFourXGridCheckBox";
+            this.PlotFourXGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.PlotFourXGridCheckBox.TabIndex = 0;
+            this.PlotFourXGridCheckBox.Text = "X minor grid";
+            this.PlotFourXGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxPc
+            // PlotFourXMinorTicksCheckBox
             // 
-            this.CheckBoxPc.AutoSize = true;
-            this.CheckBoxPc.Location = new System.Drawing.Point(120, 6);
-            this.CheckBoxPc.Name = "CheckBoxPc";
-            this.CheckBoxPc.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxPc.TabIndex = 1;
-            this.CheckBoxPc.Text = "X minor ticks";
-            this.CheckBoxPc.UseVisualStyleBackColor = true;
+            this.PlotFourXMinorTicksCheckBox.AutoSize = true;
+            this.PlotFourXMinorTicksCheckBox.Location = new System.Drawing.Point(120, 6);
+            this.PlotFourXMinorTicksCheckBox.Name = "PlotFourXMinorTicksCheckBox";
+            this.PlotFourXMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.PlotFourXMinorTicksCheckBox.TabIndex = 1;
+            this.PlotFourXMinorTicksCheckBox.Text = "X minor ticks";
+            this.PlotFourXMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelPh
+            // PlotFourXTickDensityLabel
             // 
-            this.LabelPh.AutoSize = true;
-            this.LabelPh.Location = new System.Drawing.Point(240, 7);
-            this.LabelPh.Name = "LabelPh";
-            this.LabelPh.Size = new System.Drawing.Size(88, 13);
-            this.LabelPh.TabIndex = 2;
-            this.LabelPh.Text = "X tick density";
+            this.PlotFourXTickDensityLabel.AutoSize = true;
+            this.PlotFourXTickDensityLabel.Location = new System.Drawing.Point(240, 7);
+            this.PlotFourXTickDensityLabel.Name = "PlotFourXTickDensityLabel";
+            this.PlotFourXTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.PlotFourXTickDensityLabel.TabIndex = 2;
+            this.PlotFourXTickDensityLabel.Text = "X tick density";
             // 
-            // ComboBoxPi
+            // PlotFourXTickDensityComboBox
             // 
-            this.ComboBoxPi.FormattingEnabled = true;
-            this.ComboBoxPi.Items.AddRange(new object[] {
+            this.PlotFourXTickDensityComboBox.FormattingEnabled = true;
+            this.PlotFourXTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -4317,45 +4317,45 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxPi.Location = new System.Drawing.Point(330, 4);
-            this.ComboBoxPi.Name = "ComboBoxPi";
-            this.ComboBoxPi.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxPi.TabIndex = 3;
-            this.ComboBoxPi.Text = "1";
+            this.PlotFourXTickDensityComboBox.Location = new System.Drawing.Point(330, 4);
+            this.PlotFourXTickDensityComboBox.Name = "PlotFourXTickDensityComboBox";
+            this.PlotFourXTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourXTickDensityComboBox.TabIndex = 3;
+            this.PlotFourXTickDensityComboBox.Text = "1";
             // 
-            // CheckBoxPd
+            // PlotFourYGridCheckBox
             // 
-            this.CheckBoxPd.AutoSize = true;
-            this.CheckBoxPd.Location = new System.Drawing.Point(4, 32);
-            this.CheckBoxPd.Name = "CheckBoxPd";
-            this.CheckBoxPd.Size = new System.Drawing.Size(96, 17);
-            this.CheckBoxPd.TabIndex = 4;
-            this.CheckBoxPd.Text = "Y minor grid";
-            this.CheckBoxPd.UseVisualStyleBackColor = true;
+            this.PlotFourYGridCheckBox.AutoSize = true;
+            this.PlotFourYGridCheckBox.Location = new System.Drawing.Point(4, 32);
+            this.PlotFourYGridCheckBox.Name = "PlotFourYGridCheckBox";
+            this.PlotFourYGridCheckBox.Size = new System.Drawing.Size(96, 17);
+            this.PlotFourYGridCheckBox.TabIndex = 4;
+            this.PlotFourYGridCheckBox.Text = "Y minor grid";
+            this.PlotFourYGridCheckBox.UseVisualStyleBackColor = true;
             // 
-            // CheckBoxPb
+            // PlotFourYMinorTicksCheckBox
             // 
-            this.CheckBoxPb.AutoSize = true;
-            this.CheckBoxPb.Location = new System.Drawing.Point(120, 32);
-            this.CheckBoxPb.Name = "CheckBoxPb";
-            this.CheckBoxPb.Size = new System.Drawing.Size(102, 17);
-            this.CheckBoxPb.TabIndex = 5;
-            this.CheckBoxPb.Text = "Y minor ticks";
-            this.CheckBoxPb.UseVisualStyleBackColor = true;
+            this.PlotFourYMinorTicksCheckBox.AutoSize = true;
+            this.PlotFourYMinorTicksCheckBox.Location = new System.Drawing.Point(120, 32);
+            this.PlotFourYMinorTicksCheckBox.Name = "PlotFourYMinorTicksCheckBox";
+            this.PlotFourYMinorTicksCheckBox.Size = new System.Drawing.Size(102, 17);
+            this.PlotFourYMinorTicksCheckBox.TabIndex = 5;
+            this.PlotFourYMinorTicksCheckBox.Text = "Y minor ticks";
+            this.PlotFourYMinorTicksCheckBox.UseVisualStyleBackColor = true;
             // 
-            // LabelPg
+            // PlotFourYTickDensityLabel
             // 
-            this.LabelPg.AutoSize = true;
-            this.LabelPg.Location = new System.Drawing.Point(240, 33);
-            this.LabelPg.Name = "LabelPg";
-            this.LabelPg.Size = new System.Drawing.Size(88, 13);
-            this.LabelPg.TabIndex = 6;
-            this.LabelPg.Text = "Y tick density";
+            this.PlotFourYTickDensityLabel.AutoSize = true;
+            this.PlotFourYTickDensityLabel.Location = new System.Drawing.Point(240, 33);
+            this.PlotFourYTickDensityLabel.Name = "PlotFourYTickDensityLabel";
+            this.PlotFourYTickDensityLabel.Size = new System.Drawing.Size(88, 13);
+            this.PlotFourYTickDensityLabel.TabIndex = 6;
+            this.PlotFourYTickDensityLabel.Text = "Y tick density";
             // 
-            // ComboBoxPf
+            // PlotFourYTickDensityComboBox
             // 
-            this.ComboBoxPf.FormattingEnabled = true;
-            this.ComboBoxPf.Items.AddRange(new object[] {
+            this.PlotFourYTickDensityComboBox.FormattingEnabled = true;
+            this.PlotFourYTickDensityComboBox.Items.AddRange(new object[] {
                         "1",
                         "2",
                         "3",
@@ -4366,80 +4366,80 @@ namespace ChaDiPlo_Imp
                         "8",
                         "9",
                         "10"});
-            this.ComboBoxPf.Location = new System.Drawing.Point(330, 30);
-            this.ComboBoxPf.Name = "ComboBoxPf";
-            this.ComboBoxPf.Size = new System.Drawing.Size(50, 21);
-            this.ComboBoxPf.TabIndex = 7;
-            this.ComboBoxPf.Text = "1";
+            this.PlotFourYTickDensityComboBox.Location = new System.Drawing.Point(330, 30);
+            this.PlotFourYTickDensityComboBox.Name = "PlotFourYTickDensityComboBox";
+            this.PlotFourYTickDensityComboBox.Size = new System.Drawing.Size(50, 21);
+            this.PlotFourYTickDensityComboBox.TabIndex = 7;
+            this.PlotFourYTickDensityComboBox.Text = "1";
             // 
-            // TabPagePj
+            // PlotFourTitleTabPage
             // 
-            this.TabPagePj.Controls.Add(this.LabelPl);
-            this.TabPagePj.Controls.Add(this.TextBoxPm);
-            this.TabPagePj.Controls.Add(this.ButtonPk);
-            this.TabPagePj.Location = new System.Drawing.Point(4, 22);
-            this.TabPagePj.Name = "TabPagePj";
-            this.TabPagePj.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPagePj.Size = new System.Drawing.Size(512, 81);
-            this.TabPagePj.TabIndex = 4;
-            this.TabPagePj.Text = "Title";
-            this.TabPagePj.UseVisualStyleBackColor = true;
+            this.PlotFourTitleTabPage.Controls.Add(this.PlotFourTitleLabel);
+            this.PlotFourTitleTabPage.Controls.Add(this.PlotFourTitleTextBox);
+            this.PlotFourTitleTabPage.Controls.Add(this.PlotFourSaveImageButton);
+            this.PlotFourTitleTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotFourTitleTabPage.Name = "PlotFourTitleTabPage";
+            this.PlotFourTitleTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotFourTitleTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotFourTitleTabPage.TabIndex = 4;
+            this.PlotFourTitleTabPage.Text = "Title";
+            this.PlotFourTitleTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelPl
+            // PlotFourTitleLabel
             // 
-            this.LabelPl.AutoSize = true;
-            this.LabelPl.Location = new System.Drawing.Point(4, 7);
-            this.LabelPl.Name = "LabelPl";
-            this.LabelPl.Size = new System.Drawing.Size(34, 13);
-            this.LabelPl.TabIndex = 0;
-            this.LabelPl.Text = "Title";
+            this.PlotFourTitleLabel.AutoSize = true;
+            this.PlotFourTitleLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotFourTitleLabel.Name = "PlotFourTitleLabel";
+            this.PlotFourTitleLabel.Size = new System.Drawing.Size(34, 13);
+            this.PlotFourTitleLabel.TabIndex = 0;
+            this.PlotFourTitleLabel.Text = "Title";
             // 
-            // TextBoxPm
+            // PlotFourTitleTextBox
             // 
-            this.TextBoxPm.Location = new System.Drawing.Point(60, 4);
-            this.TextBoxPm.Name = "TextBoxPm";
-            this.TextBoxPm.Size = new System.Drawing.Size(260, 20);
-            this.TextBoxPm.TabIndex = 1;
+            this.PlotFourTitleTextBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotFourTitleTextBox.Name = "PlotFourTitleTextBox";
+            this.PlotFourTitleTextBox.Size = new System.Drawing.Size(260, 20);
+            this.PlotFourTitleTextBox.TabIndex = 1;
             // 
-            // ButtonPk
+            // PlotFourSaveImageButton
             // 
-            this.ButtonPk.Location = new System.Drawing.Point(60, 30);
-            this.ButtonPk.Name = "ButtonPk";
-            this.ButtonPk.Size = new System.Drawing.Size(100, 24);
-            this.ButtonPk.TabIndex = 2;
-            this.ButtonPk.Text = "Save image";
-            this.ButtonPk.UseVisualStyleBackColor = true;
-            this.ButtonPk.Click += new System.EventHandler(this.PlotFourSaveClicked);
+            this.PlotFourSaveImageButton.Location = new System.Drawing.Point(60, 30);
+            this.PlotFourSaveImageButton.Name = "PlotFourSaveImageButton";
+            this.PlotFourSaveImageButton.Size = new System.Drawing.Size(100, 24);
+            this.PlotFourSaveImageButton.TabIndex = 2;
+            this.PlotFourSaveImageButton.Text = "Save image";
+            this.PlotFourSaveImageButton.UseVisualStyleBackColor = true;
+            this.PlotFourSaveImageButton.Click += new System.EventHandler(this.PlotFourSaveClicked);
             // 
-            // TabPageRn
+            // PlotFourDataTabPage
             // 
-            this.TabPageRn.Controls.Add(this.LabelRq);
-            this.TabPageRn.Controls.Add(this.ComboBoxRp);
-            this.TabPageRn.Controls.Add(this.ComboBoxSt);
-            this.TabPageRn.Controls.Add(this.LabelRr);
-            this.TabPageRn.Controls.Add(this.ComboBoxRo);
-            this.TabPageRn.Controls.Add(this.ComboBoxSu);
-            this.TabPageRn.Location = new System.Drawing.Point(4, 22);
-            this.TabPageRn.Name = "TabPageRn";
-            this.TabPageRn.Padding = new System.Windows.Forms.Padding(3);
-            this.TabPageRn.Size = new System.Drawing.Size(512, 81);
-            this.TabPageRn.TabIndex = 5;
-            this.TabPageRn.Text = "Data";
-            this.TabPageRn.UseVisualStyleBackColor = true;
+            this.PlotFourDataTabPage.Controls.Add(this.PlotFourXDataLabel);
+            this.PlotFourDataTabPage.Controls.Add(this.PlotFourXDataComboBox);
+            this.PlotFourDataTabPage.Controls.Add(this.PlotFourXScaleComboBox);
+            this.PlotFourDataTabPage.Controls.Add(this.PlotFourYDataLabel);
+            this.PlotFourDataTabPage.Controls.Add(this.PlotFourYDataComboBox);
+            this.PlotFourDataTabPage.Controls.Add(this.PlotFourYScaleComboBox);
+            this.PlotFourDataTabPage.Location = new System.Drawing.Point(4, 22);
+            this.PlotFourDataTabPage.Name = "PlotFourDataTabPage";
+            this.PlotFourDataTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.PlotFourDataTabPage.Size = new System.Drawing.Size(512, 81);
+            this.PlotFourDataTabPage.TabIndex = 5;
+            this.PlotFourDataTabPage.Text = "Data";
+            this.PlotFourDataTabPage.UseVisualStyleBackColor = true;
             // 
-            // LabelRq
+            // PlotFourXDataLabel
             // 
-            this.LabelRq.AutoSize = true;
-            this.LabelRq.Location = new System.Drawing.Point(4, 7);
-            this.LabelRq.Name = "LabelRq";
-            this.LabelRq.Size = new System.Drawing.Size(40, 13);
-            this.LabelRq.TabIndex = 0;
-            this.LabelRq.Text = "X data";
+            this.PlotFourXDataLabel.AutoSize = true;
+            this.PlotFourXDataLabel.Location = new System.Drawing.Point(4, 7);
+            this.PlotFourXDataLabel.Name = "PlotFourXDataLabel";
+            this.PlotFourXDataLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotFourXDataLabel.TabIndex = 0;
+            this.PlotFourXDataLabel.Text = "X data";
             // 
-            // ComboBoxRp
+            // PlotFourXDataComboBox
             // 
-            this.ComboBoxRp.FormattingEnabled = true;
-            this.ComboBoxRp.Items.AddRange(new object[] {
+            this.PlotFourXDataComboBox.FormattingEnabled = true;
+            this.PlotFourXDataComboBox.Items.AddRange(new object[] {
                         "None",
                         "|Z|",
                         "-Z''",
@@ -4450,40 +4450,40 @@ namespace ChaDiPlo_Imp
                         "p'",
                         "p''",
                         "θp''"});
-            this.ComboBoxRp.Location = new System.Drawing.Point(60, 4);
-            this.ComboBoxRp.Name = "ComboBoxRp";
-            this.ComboBoxRp.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxRp.TabIndex = 1;
-            this.ComboBoxRp.Text = "|Z|";
-            this.ComboBoxRp.SelectedIndexChanged += new System.EventHandler(this.PlotFourTypeAChanged);
+            this.PlotFourXDataComboBox.Location = new System.Drawing.Point(60, 4);
+            this.PlotFourXDataComboBox.Name = "PlotFourXDataComboBox";
+            this.PlotFourXDataComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotFourXDataComboBox.TabIndex = 1;
+            this.PlotFourXDataComboBox.Text = "|Z|";
+            this.PlotFourXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourTypeAChanged);
             // 
-            // ComboBoxSt
+            // PlotFourXScaleComboBox
             // 
-            this.ComboBoxSt.FormattingEnabled = true;
-            this.ComboBoxSt.Items.AddRange(new object[] {
+            this.PlotFourXScaleComboBox.FormattingEnabled = true;
+            this.PlotFourXScaleComboBox.Items.AddRange(new object[] {
                         "linear",
                         "logaritmic",
                         "Logaritmic -"});
-            this.ComboBoxSt.Location = new System.Drawing.Point(166, 4);
-            this.ComboBoxSt.Name = "ComboBoxSt";
-            this.ComboBoxSt.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSt.TabIndex = 2;
-            this.ComboBoxSt.Text = "linear";
-            this.ComboBoxSt.SelectedIndexChanged += new System.EventHandler(this.ToggleLabelPi);
+            this.PlotFourXScaleComboBox.Location = new System.Drawing.Point(166, 4);
+            this.PlotFourXScaleComboBox.Name = "PlotFourXScaleComboBox";
+            this.PlotFourXScaleComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotFourXScaleComboBox.TabIndex = 2;
+            this.PlotFourXScaleComboBox.Text = "linear";
+            this.PlotFourXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleLabelPi);
             // 
-            // LabelRr
+            // PlotFourYDataLabel
             // 
-            this.LabelRr.AutoSize = true;
-            this.LabelRr.Location = new System.Drawing.Point(4, 33);
-            this.LabelRr.Name = "LabelRr";
-            this.LabelRr.Size = new System.Drawing.Size(40, 13);
-            this.LabelRr.TabIndex = 3;
-            this.LabelRr.Text = "Y data";
+            this.PlotFourYDataLabel.AutoSize = true;
+            this.PlotFourYDataLabel.Location = new System.Drawing.Point(4, 33);
+            this.PlotFourYDataLabel.Name = "PlotFourYDataLabel";
+            this.PlotFourYDataLabel.Size = new System.Drawing.Size(40, 13);
+            this.PlotFourYDataLabel.TabIndex = 3;
+            this.PlotFourYDataLabel.Text = "Y data";
             // 
-            // ComboBoxRo
+            // PlotFourYDataComboBox
             // 
-            this.ComboBoxRo.FormattingEnabled = true;
-            this.ComboBoxRo.Items.AddRange(new object[] {
+            this.PlotFourYDataComboBox.FormattingEnabled = true;
+            this.PlotFourYDataComboBox.Items.AddRange(new object[] {
                         "None",
                         "|Z|",
                         "-Z''",
@@ -4494,34 +4494,34 @@ namespace ChaDiPlo_Imp
                         "p'",
                         "p''",
                         "θp''"});
-            this.ComboBoxRo.Location = new System.Drawing.Point(60, 30);
-            this.ComboBoxRo.Name = "ComboBoxRo";
-            this.ComboBoxRo.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxRo.TabIndex = 4;
-            this.ComboBoxRo.Text = "-Z''";
-            this.ComboBoxRo.SelectedIndexChanged += new System.EventHandler(this.PlotFourTypeBChanged);
+            this.PlotFourYDataComboBox.Location = new System.Drawing.Point(60, 30);
+            this.PlotFourYDataComboBox.Name = "PlotFourYDataComboBox";
+            this.PlotFourYDataComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotFourYDataComboBox.TabIndex = 4;
+            this.PlotFourYDataComboBox.Text = "-Z''";
+            this.PlotFourYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourTypeBChanged);
             // 
-            // ComboBoxSu
+            // PlotFourYScaleComboBox
             // 
-            this.ComboBoxSu.FormattingEnabled = true;
-            this.ComboBoxSu.Items.AddRange(new object[] {
+            this.PlotFourYScaleComboBox.FormattingEnabled = true;
+            this.PlotFourYScaleComboBox.Items.AddRange(new object[] {
                         "linear",
                         "logaritmic",
                         "Logaritmic -"});
-            this.ComboBoxSu.Location = new System.Drawing.Point(166, 30);
-            this.ComboBoxSu.Name = "ComboBoxSu";
-            this.ComboBoxSu.Size = new System.Drawing.Size(100, 21);
-            this.ComboBoxSu.TabIndex = 5;
-            this.ComboBoxSu.Text = "linear";
-            this.ComboBoxSu.SelectedIndexChanged += new System.EventHandler(this.TogglePfText);
+            this.PlotFourYScaleComboBox.Location = new System.Drawing.Point(166, 30);
+            this.PlotFourYScaleComboBox.Name = "PlotFourYScaleComboBox";
+            this.PlotFourYScaleComboBox.Size = new System.Drawing.Size(100, 21);
+            this.PlotFourYScaleComboBox.TabIndex = 5;
+            this.PlotFourYScaleComboBox.Text = "linear";
+            this.PlotFourYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.TogglePfText);
             // 
-            // firstPlot
+            // plotFour
             // 
-            this.firstPlot.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.firstPlot.Location = new System.Drawing.Point(529, 543);
-            this.firstPlot.Name = "firstPlot";
-            this.firstPlot.Size = new System.Drawing.Size(520, 308);
-            this.firstPlot.TabIndex = 7;
+            this.plotFour.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.plotFour.Location = new System.Drawing.Point(529, 543);
+            this.plotFour.Name = "plotFour";
+            this.plotFour.Size = new System.Drawing.Size(520, 308);
+            this.plotFour.TabIndex = 7;
             // 
             // Form1
             // 
@@ -4529,13 +4529,13 @@ namespace ChaDiPlo_Imp
             this.ClientSize = new System.Drawing.Size(1400, 900);
             this.Controls.Add(this.layoutPanel);
             this.Controls.Add(this.mainTabControl);
-            this.Controls.Add(this.ButtonIq);
-            this.Controls.Add(this.ButtonIp);
-            this.Controls.Add(this.ButtonIo);
-            this.Controls.Add(this.ButtonIm);
-            this.Controls.Add(this.ButtonIl);
-            this.Controls.Add(this.ButtonIk);
-            this.Controls.Add(this.ButtonIj);
+            this.Controls.Add(this.AboutButton);
+            this.Controls.Add(this.PlotButton);
+            this.Controls.Add(this.ResetButton);
+            this.Controls.Add(this.ExportExcelButton);
+            this.Controls.Add(this.SaveSettingsButton);
+            this.Controls.Add(this.LoadSettingsButton);
+            this.Controls.Add(this.OpenFilesButton);
             this.Name = "Form1";
             this.Text = "ChaDiPlo_Imp";
             this.Load += new System.EventHandler(this.CheckExpiryDate);
@@ -4544,67 +4544,67 @@ namespace ChaDiPlo_Imp
             this.ResizeEnd += new System.EventHandler(this.RescaleOneChanged);
             this.SizeChanged += new System.EventHandler(this.RescaleTwoChanged);
             this.mainTabControl.ResumeLayout(false);
-            this.TabPageIt.ResumeLayout(false);
-            this.TabPageIt.PerformLayout();
-            this.GroupBoxIx.ResumeLayout(false);
-            this.GroupBoxIx.PerformLayout();
-            this.GroupBoxJc.ResumeLayout(false);
-            this.GroupBoxJc.PerformLayout();
-            this.TabPageJe.ResumeLayout(false);
-            this.TabPageJe.PerformLayout();
-            this.TabPageJm.ResumeLayout(false);
-            this.TabPageJm.PerformLayout();
+            this.PlotTabPage.ResumeLayout(false);
+            this.PlotTabPage.PerformLayout();
+            this.LayoutGroupBox.ResumeLayout(false);
+            this.LayoutGroupBox.PerformLayout();
+            this.PlotModeGroupBox.ResumeLayout(false);
+            this.PlotModeGroupBox.PerformLayout();
+            this.DataTabPage.ResumeLayout(false);
+            this.DataTabPage.PerformLayout();
+            this.DataListTabPage.ResumeLayout(false);
+            this.DataListTabPage.PerformLayout();
             this.layoutPanel.ResumeLayout(false);
-            this.TabControlKi.ResumeLayout(false);
-            this.TabPageKj.ResumeLayout(false);
-            this.TabPageKj.PerformLayout();
-            this.TabPageKq.ResumeLayout(false);
-            this.TabPageKq.PerformLayout();
-            this.TabPageLa.ResumeLayout(false);
-            this.TabPageLa.PerformLayout();
-            this.TabPageLm.ResumeLayout(false);
-            this.TabPageLm.PerformLayout();
-            this.TabPageLv.ResumeLayout(false);
-            this.TabPageLv.PerformLayout();
-            this.TabControlMb.ResumeLayout(false);
-            this.TabPageMc.ResumeLayout(false);
-            this.TabPageMc.PerformLayout();
-            this.TabPageMj.ResumeLayout(false);
-            this.TabPageMj.PerformLayout();
-            this.TabPageMt.ResumeLayout(false);
-            this.TabPageMt.PerformLayout();
-            this.TabPageNf.ResumeLayout(false);
-            this.TabPageNf.PerformLayout();
-            this.TabPageNo.ResumeLayout(false);
-            this.TabPageNo.PerformLayout();
-            this.TabControlNr.ResumeLayout(false);
-            this.TabPageNs.ResumeLayout(false);
-            this.TabPageNs.PerformLayout();
-            this.TabPageOc.ResumeLayout(false);
-            this.TabPageOc.PerformLayout();
-            this.TabPageOm.ResumeLayout(false);
-            this.TabPageOm.PerformLayout();
-            this.TabPagePa.ResumeLayout(false);
-            this.TabPagePa.PerformLayout();
-            this.TabPagePj.ResumeLayout(false);
-            this.TabPagePj.PerformLayout();
-            this.TabControlPo.ResumeLayout(false);
-            this.TabPagePp.ResumeLayout(false);
-            this.TabPagePp.PerformLayout();
-            this.TabPagePz.ResumeLayout(false);
-            this.TabPagePz.PerformLayout();
-            this.TabPageQj.ResumeLayout(false);
-            this.TabPageQj.PerformLayout();
-            this.TabPageQv.ResumeLayout(false);
-            this.TabPageQv.PerformLayout();
-            this.TabPageRe.ResumeLayout(false);
-            this.TabPageRe.PerformLayout();
-            this.TabPageRn.ResumeLayout(false);
-            this.TabPageRn.PerformLayout();
-            this.TabPageRy.ResumeLayout(false);
-            this.TabPageRy.PerformLayout();
-            this.TabPageSd.ResumeLayout(false);
-            this.TabPageSd.PerformLayout();
+            this.PlotThreeTabControl.ResumeLayout(false);
+            this.PlotThreeLineTabPage.ResumeLayout(false);
+            this.PlotThreeLineTabPage.PerformLayout();
+            this.PlotThreeRangeTabPage.ResumeLayout(false);
+            this.PlotThreeRangeTabPage.PerformLayout();
+            this.PlotThreeLabelsTabPage.ResumeLayout(false);
+            this.PlotThreeLabelsTabPage.PerformLayout();
+            this.PlotThreeGridTabPage.ResumeLayout(false);
+            this.PlotThreeGridTabPage.PerformLayout();
+            this.PlotThreeTitleTabPage.ResumeLayout(false);
+            this.PlotThreeTitleTabPage.PerformLayout();
+            this.PlotTwoTabControl.ResumeLayout(false);
+            this.PlotTwoLineTabPage.ResumeLayout(false);
+            this.PlotTwoLineTabPage.PerformLayout();
+            this.PlotTwoRangeTabPage.ResumeLayout(false);
+            this.PlotTwoRangeTabPage.PerformLayout();
+            this.PlotTwoLabelsTabPage.ResumeLayout(false);
+            this.PlotTwoLabelsTabPage.PerformLayout();
+            this.PlotTwoGridTabPage.ResumeLayout(false);
+            this.PlotTwoGridTabPage.PerformLayout();
+            this.PlotTwoTitleTabPage.ResumeLayout(false);
+            this.PlotTwoTitleTabPage.PerformLayout();
+            this.PlotFourTabControl.ResumeLayout(false);
+            this.PlotFourLineTabPage.ResumeLayout(false);
+            this.PlotFourLineTabPage.PerformLayout();
+            this.PlotFourRangeTabPage.ResumeLayout(false);
+            this.PlotFourRangeTabPage.PerformLayout();
+            this.PlotFourLabelsTabPage.ResumeLayout(false);
+            this.PlotFourLabelsTabPage.PerformLayout();
+            this.PlotFourGridTabPage.ResumeLayout(false);
+            this.PlotFourGridTabPage.PerformLayout();
+            this.PlotFourTitleTabPage.ResumeLayout(false);
+            this.PlotFourTitleTabPage.PerformLayout();
+            this.MainPlotTabControl.ResumeLayout(false);
+            this.MainPlotLineTabPage.ResumeLayout(false);
+            this.MainPlotLineTabPage.PerformLayout();
+            this.MainPlotRangeTabPage.ResumeLayout(false);
+            this.MainPlotRangeTabPage.PerformLayout();
+            this.MainPlotLabelsTabPage.ResumeLayout(false);
+            this.MainPlotLabelsTabPage.PerformLayout();
+            this.MainPlotGridTabPage.ResumeLayout(false);
+            this.MainPlotGridTabPage.PerformLayout();
+            this.MainPlotTitleTabPage.ResumeLayout(false);
+            this.MainPlotTitleTabPage.PerformLayout();
+            this.PlotFourDataTabPage.ResumeLayout(false);
+            this.PlotFourDataTabPage.PerformLayout();
+            this.PlotThreeDataTabPage.ResumeLayout(false);
+            this.PlotThreeDataTabPage.PerformLayout();
+            this.PlotTwoDataTabPage.ResumeLayout(false);
+            this.PlotTwoDataTabPage.PerformLayout();
             this.ResumeLayout(false);
         }
     }

@@ -62,27 +62,27 @@ namespace ChaDiPlo_Imp
 
 
 
-                    series.Border.LineStyle = ParseLineStyle(ComboBoxNx.Text);
+                    series.Border.LineStyle = ParseLineStyle(PlotFourLineStyleComboBox.Text);
                     series.Border.Width = 2;
 
 
 
 
                     series.Marker.Size = 4;
-                    series.Marker.Style = ParseMarkerStyle(ComboBoxNw.Text);
+                    series.Marker.Style = ParseMarkerStyle(PlotFourMarkerComboBox.Text);
 
 
                 }
 
 
-                chart.Title.Text = TextBoxPm.Text;
-                chart.XAxis.Title.Text = TextBoxOv.Text;
-                chart.YAxis.Title.Text = TextBoxOx.Text;
+                chart.Title.Text = PlotFourTitleTextBox.Text;
+                chart.XAxis.Title.Text = PlotFourXLabelTextBox.Text;
+                chart.YAxis.Title.Text = PlotFourYLabelTextBox.Text;
 
-                if (Double.TryParse(TextBoxOl.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
-                if (Double.TryParse(TextBoxOh.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
-                ; if (Double.TryParse(TextBoxOj.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
-                if (Double.TryParse(TextBoxOe.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
+                if (Double.TryParse(PlotFourXMinTextBox.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
+                if (Double.TryParse(PlotFourXMaxTextBox.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
+                ; if (Double.TryParse(PlotFourYMinTextBox.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
+                if (Double.TryParse(PlotFourYMaxTextBox.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
 
 
                 chart.Font.SetFromFont("Arial", 10);
@@ -105,18 +105,18 @@ namespace ChaDiPlo_Imp
 
 
 
-                if (ComboBoxSt.Text == "logaritmic")
+                if (PlotFourXScaleComboBox.Text == "logaritmic")
                 {
                     chart.XAxis.LogBase = 10;
                 }
 
-                if (ComboBoxSu.Text == "logaritmic")
+                if (PlotFourYScaleComboBox.Text == "logaritmic")
                 {
                     chart.YAxis.LogBase = 10;
                 }
 
 
-                if (ComboBoxSt.Text != "Logaritmic -")
+                if (PlotFourXScaleComboBox.Text != "Logaritmic -")
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -124,7 +124,7 @@ namespace ChaDiPlo_Imp
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
                 }
-                if (ComboBoxSu.Text != "Logaritmic -")
+                if (PlotFourYScaleComboBox.Text != "Logaritmic -")
                 {
                     chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -190,28 +190,28 @@ namespace ChaDiPlo_Imp
 
 
 
-                    series.Border.LineStyle = ParseLineStyle(ComboBoxKn.Text);
+                    series.Border.LineStyle = ParseLineStyle(PlotThreeLineStyleComboBox.Text);
                     series.Border.Width = 2;
 
 
 
 
                     series.Marker.Size = 4;
-                    series.Marker.Style = ParseMarkerStyle(ComboBoxRs.Text);
+                    series.Marker.Style = ParseMarkerStyle(PlotThreeMarkerComboBox.Text);
 
                 }
 
 
-                chart.Title.Text = TextBoxLw.Text;
-                chart.XAxis.Title.Text = TextBoxLf.Text;
-                chart.YAxis.Title.Text = TextBoxLj.Text;
+                chart.Title.Text = PlotThreeTitleTextBox.Text;
+                chart.XAxis.Title.Text = PlotThreeXLabelTextBox.Text;
+                chart.YAxis.Title.Text = PlotThreeYLabelTextBox.Text;
 
 
 
-                if (Double.TryParse(TextBoxKy.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
-                if (Double.TryParse(TextBoxKu.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
-                ; if (Double.TryParse(TextBoxKv.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
-                if (Double.TryParse(TextBoxKw.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
+                if (Double.TryParse(PlotThreeXMinTextBox.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
+                if (Double.TryParse(PlotThreeXMaxTextBox.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
+                ; if (Double.TryParse(PlotThreeYMinTextBox.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
+                if (Double.TryParse(PlotThreeYMaxTextBox.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
 
 
                 chart.Font.SetFromFont("굴림", 10);
@@ -234,19 +234,19 @@ namespace ChaDiPlo_Imp
 
 
 
-                if (ComboBoxSw.Text == "logaritmic")
+                if (PlotThreeXScaleComboBox.Text == "logaritmic")
                 {
                     chart.XAxis.LogBase = 10;
                 }
 
-                if (ComboBoxSv.Text == "logaritmic")
+                if (PlotThreeYScaleComboBox.Text == "logaritmic")
                 {
                     chart.YAxis.LogBase = 10;
                 }
 
 
 
-                if (ComboBoxSw.Text != "Logaritmic -")
+                if (PlotThreeXScaleComboBox.Text != "Logaritmic -")
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -255,7 +255,7 @@ namespace ChaDiPlo_Imp
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
                 }
 
-                if (ComboBoxSv.Text != "Logaritmic -")
+                if (PlotThreeYScaleComboBox.Text != "Logaritmic -")
                 {
                     chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -322,25 +322,25 @@ namespace ChaDiPlo_Imp
 
 
 
-                    series.Border.LineStyle = ParseLineStyle(ComboBoxMg.Text);
+                    series.Border.LineStyle = ParseLineStyle(PlotTwoLineStyleComboBox.Text);
                     series.Border.Width = 2;
 
 
                     series.Marker.Size = 4;
-                    series.Marker.Style = ParseMarkerStyle(ComboBoxRv.Text);
+                    series.Marker.Style = ParseMarkerStyle(PlotTwoMarkerComboBox.Text);
 
 
                 }
 
 
-                chart.Title.Text = TextBoxNp.Text;
-                chart.XAxis.Title.Text = TextBoxNb.Text;
-                chart.YAxis.Title.Text = TextBoxMz.Text;
+                chart.Title.Text = PlotTwoTitleTextBox.Text;
+                chart.XAxis.Title.Text = PlotTwoXLabelTextBox.Text;
+                chart.YAxis.Title.Text = PlotTwoYLabelTextBox.Text;
 
-                if (Double.TryParse(TextBoxMn.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
-                if (Double.TryParse(TextBoxMp.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
-                ; if (Double.TryParse(TextBoxMm.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
-                if (Double.TryParse(TextBoxMq.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
+                if (Double.TryParse(PlotTwoXMinTextBox.Text, out double xMin)) { chart.XAxis.MinValue = xMin; }
+                if (Double.TryParse(PlotTwoXMaxTextBox.Text, out double xMax)) { chart.XAxis.MaxValue = xMax; }
+                ; if (Double.TryParse(PlotTwoYMinTextBox.Text, out double yMin)) { chart.YAxis.MinValue = yMin; }
+                if (Double.TryParse(PlotTwoYMaxTextBox.Text, out double yMax)) { chart.YAxis.MaxValue = yMax; }
 
 
                 chart.Font.SetFromFont("굴림", 10);
@@ -365,19 +365,19 @@ namespace ChaDiPlo_Imp
 
 
 
-                if (ComboBoxSy.Text == "logaritmic")
+                if (PlotTwoXScaleComboBox.Text == "logaritmic")
                 {
                     chart.XAxis.LogBase = 10;
                 }
 
-                if (ComboBoxSx.Text == "logaritmic")
+                if (PlotTwoYScaleComboBox.Text == "logaritmic")
                 {
                     chart.YAxis.LogBase = 10;
                 }
 
 
 
-                if (ComboBoxSy.Text != "Logaritmic -")
+                if (PlotTwoXScaleComboBox.Text != "Logaritmic -")
                 {
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }
@@ -386,7 +386,7 @@ namespace ChaDiPlo_Imp
                     chart.XAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MaxMin;
                 }
 
-                if (ComboBoxSx.Text != "Logaritmic -")
+                if (PlotTwoYScaleComboBox.Text != "Logaritmic -")
                 {
                     chart.YAxis.Orientation = OfficeOpenXml.Drawing.Chart.eAxisOrientation.MinMax;
                 }

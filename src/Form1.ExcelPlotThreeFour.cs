@@ -10,17 +10,17 @@ namespace ChaDiPlo_Imp
     {
         private int FillSeriesPair(double[] xValues, double[] yValues, int valid, ref CycleRecord record, ref CycleRef cycle)
         {
-            if (ComboBoxRp.Text == StringTable.GetString(30126))
+            if (PlotFourXDataComboBox.Text == StringTable.GetString(30126))
             {
                 for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = ValueData[record.Index][cycle.Offset][i]; }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30112))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30112))
             {
                 for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = AverageSeries[record.Index][cycle.Offset][i]; }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30140))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30140))
             {
-                if (ComboBoxSt.Text != StringTable.GetString(30139))
+                if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -37,9 +37,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30157))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30157))
             {
-                if (ComboBoxSt.Text != StringTable.GetString(30139))
+                if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -56,9 +56,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30155))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30155))
             {
-                if (ComboBoxSt.Text != StringTable.GetString(30139))
+                if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -75,13 +75,13 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30147))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30147))
             {
                 for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = SumData[record.Index][cycle.Offset][i]; }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30175))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30175))
             {
-                if (ComboBoxSt.Text != StringTable.GetString(30139))
+                if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -98,9 +98,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30170))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30170))
             {
-                if (ComboBoxSt.Text != StringTable.GetString(30139))
+                if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = PeakData[record.Index][cycle.Offset][i]; }
                 }
@@ -117,9 +117,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == StringTable.GetString(30161))
+            else if (PlotFourXDataComboBox.Text == StringTable.GetString(30161))
             {
-                if (ComboBoxSt.Text != StringTable.GetString(30139))
+                if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
                 }
@@ -138,17 +138,17 @@ namespace ChaDiPlo_Imp
             }
 
 
-            if (ComboBoxRo.Text == StringTable.GetString(30126))
+            if (PlotFourYDataComboBox.Text == StringTable.GetString(30126))
             {
                 for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = ValueData[record.Index][cycle.Offset][i]; }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30112))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30112))
             {
                 for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = AverageSeries[record.Index][cycle.Offset][i]; }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30140))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30140))
             {
-                if (ComboBoxSu.Text != StringTable.GetString(30139))
+                if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -165,9 +165,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30157))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30157))
             {
-                if (ComboBoxSu.Text != StringTable.GetString(30139))
+                if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -184,9 +184,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30155))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30155))
             {
-                if (ComboBoxSu.Text != StringTable.GetString(30139))
+                if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -203,13 +203,13 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30147))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30147))
             {
                 for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = SumData[record.Index][cycle.Offset][i]; }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30175))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30175))
             {
-                if (ComboBoxSu.Text != StringTable.GetString(30139))
+                if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
                 }
@@ -226,9 +226,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30170))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30170))
             {
-                if (ComboBoxSu.Text != StringTable.GetString(30139))
+                if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = PeakData[record.Index][cycle.Offset][i]; }
                 }
@@ -245,9 +245,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == StringTable.GetString(30161))
+            else if (PlotFourYDataComboBox.Text == StringTable.GetString(30161))
             {
-                if (ComboBoxSu.Text != StringTable.GetString(30139))
+                if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
                 }
@@ -287,8 +287,8 @@ namespace ChaDiPlo_Imp
                                 sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
                                 sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
                                 sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                                sheet.Cells[31, state.StartColumn * 2 - 1].Value = SubjectBox.Text;
-                                sheet.Cells[31, state.StartColumn * 2].Value = TextBoxQl.Text;
+                                sheet.Cells[31, state.StartColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                                sheet.Cells[31, state.StartColumn * 2].Value = MainPlotXLabelTextBox.Text;
                                 sheet.Cells[32, state.StartColumn * 2 - 1].Value = StringTable.GetString(30205);
                                 sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
                                 sheet.Cells[33, state.StartColumn * 2 - 1].Value = StringTable.GetString(30197);
@@ -320,8 +320,8 @@ namespace ChaDiPlo_Imp
                             sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
                             sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
                             sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = SubjectBox.Text;
-                            sheet.Cells[31, state.StartColumn * 2].Value = TextBoxQl.Text;
+                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                            sheet.Cells[31, state.StartColumn * 2].Value = MainPlotXLabelTextBox.Text;
                             sheet.Cells[32, state.StartColumn * 2 - 1].Value = StringTable.GetString(30205);
                             sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
                             sheet.Cells[33, state.StartColumn * 2 - 1].Value = StringTable.GetString(30197);
@@ -356,8 +356,8 @@ namespace ChaDiPlo_Imp
                             sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
                             sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
                             sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = SubjectBox.Text;
-                            sheet.Cells[31, state.StartColumn * 2].Value = TextBoxQl.Text;
+                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                            sheet.Cells[31, state.StartColumn * 2].Value = MainPlotXLabelTextBox.Text;
                             sheet.Cells[32, state.StartColumn * 2 - 1].Value = StringTable.GetString(30205);
                             sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
                             sheet.Cells[33, state.StartColumn * 2 - 1].Value = StringTable.GetString(30197);
@@ -390,17 +390,17 @@ namespace ChaDiPlo_Imp
         }
         private int FillSeriesPairForSheet(double[] xValues, double[] yValues, int valid, ref DepthHolder holder, ref CycleCursor cursor)
         {
-            if (ComboBoxSa.Text == StringTable.GetString(29711))
+            if (PlotThreeXDataComboBox.Text == StringTable.GetString(29711))
             {
                 for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = ValueData[holder.Depth][cursor.Limit][i]; }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29697))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29697))
             {
                 for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = AverageSeries[holder.Depth][cursor.Limit][i]; }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29725))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29725))
             {
-                if (ComboBoxSw.Text != StringTable.GetString(29720))
+                if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -417,9 +417,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29714))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29714))
             {
-                if (ComboBoxSw.Text != StringTable.GetString(29720))
+                if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -436,9 +436,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29736))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29736))
             {
-                if (ComboBoxSw.Text != StringTable.GetString(29720))
+                if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -455,13 +455,13 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29728))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29728))
             {
                 for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = SumData[holder.Depth][cursor.Limit][i]; }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29756))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29756))
             {
-                if (ComboBoxSw.Text != StringTable.GetString(29720))
+                if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -478,9 +478,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29755))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29755))
             {
-                if (ComboBoxSw.Text != StringTable.GetString(29720))
+                if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
                 }
@@ -497,9 +497,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == StringTable.GetString(29750))
+            else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29750))
             {
-                if (ComboBoxSw.Text != StringTable.GetString(29720))
+                if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
                 }
@@ -518,17 +518,17 @@ namespace ChaDiPlo_Imp
             }
 
 
-            if (ComboBoxRz.Text == StringTable.GetString(29711))
+            if (PlotThreeYDataComboBox.Text == StringTable.GetString(29711))
             {
                 for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = ValueData[holder.Depth][cursor.Limit][i]; }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29697))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29697))
             {
                 for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = AverageSeries[holder.Depth][cursor.Limit][i]; }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29725))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29725))
             {
-                if (ComboBoxSv.Text != StringTable.GetString(29720))
+                if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -545,9 +545,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29714))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29714))
             {
-                if (ComboBoxSv.Text != StringTable.GetString(29720))
+                if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -564,9 +564,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29736))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29736))
             {
-                if (ComboBoxSv.Text != StringTable.GetString(29720))
+                if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -583,13 +583,13 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29728))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29728))
             {
                 for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = SumData[holder.Depth][cursor.Limit][i]; }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29756))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29756))
             {
-                if (ComboBoxSv.Text != StringTable.GetString(29720))
+                if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
                 }
@@ -606,9 +606,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29755))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29755))
             {
-                if (ComboBoxSv.Text != StringTable.GetString(29720))
+                if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
                 }
@@ -625,9 +625,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == StringTable.GetString(29750))
+            else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29750))
             {
-                if (ComboBoxSv.Text != StringTable.GetString(29720))
+                if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
                 }

@@ -53,10 +53,10 @@ namespace ChaDiPlo_Imp
                             worksheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
 
                             // 寫入Y軸標題
-                            worksheet.Cells[31, state.EndColumn * 2 - 1].Value = SubjectBox.Text;
+                            worksheet.Cells[31, state.EndColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
 
                             // 寫入X軸標題
-                            worksheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
+                            worksheet.Cells[31, state.EndColumn * 2].Value = MainPlotXLabelTextBox.Text;
 
                             // 寫入cycle
                             worksheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
@@ -101,10 +101,10 @@ namespace ChaDiPlo_Imp
                             sharedSheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
 
                             // 寫入Y軸標題
-                            sharedSheet.Cells[31, state.EndColumn * 2 - 1].Value = SubjectBox.Text;
+                            sharedSheet.Cells[31, state.EndColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
 
                             // 寫入X軸標題
-                            sharedSheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
+                            sharedSheet.Cells[31, state.EndColumn * 2].Value = MainPlotXLabelTextBox.Text;
 
                             // 寫入cycle
                             sharedSheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
@@ -146,10 +146,10 @@ namespace ChaDiPlo_Imp
                         sheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
 
                         // 寫入Y軸標題
-                        sheet.Cells[31, state.EndColumn * 2 - 1].Value = SubjectBox.Text;
+                        sheet.Cells[31, state.EndColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
 
                         // 寫入X軸標題
-                        sheet.Cells[31, state.EndColumn * 2].Value = TextBoxQl.Text;
+                        sheet.Cells[31, state.EndColumn * 2].Value = MainPlotXLabelTextBox.Text;
 
                         // 寫入cycle
                         sheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
@@ -191,23 +191,23 @@ namespace ChaDiPlo_Imp
         private int FillSeriesValues(double[] xValues, double[] yValues, int valid, ref SeriesSelector selector, ref PhaseHolder phase)
         {
             // Plot_X_unit
-            if (ComboBoxSf.Text == StringTable.GetString(29804))
+            if (PlotTwoXDataComboBox.Text == StringTable.GetString(29804))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     xValues[idx] = ValueData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29798))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29798))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     xValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29794))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29794))
             {
-                if (ComboBoxSy.Text != StringTable.GetString(29817))
+                if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -230,9 +230,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29811))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29811))
             {
-                if (ComboBoxSy.Text != StringTable.GetString(29817))
+                if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -255,9 +255,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29833))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29833))
             {
-                if (ComboBoxSy.Text != StringTable.GetString(29817))
+                if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -280,16 +280,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29825))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29825))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     xValues[idx] = SumData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29853))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29853))
             {
-                if (ComboBoxSy.Text != StringTable.GetString(29817))
+                if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -312,9 +312,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29848))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29848))
             {
-                if (ComboBoxSy.Text != StringTable.GetString(29817))
+                if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -337,9 +337,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSf.Text == StringTable.GetString(29847))
+            else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29847))
             {
-                if (ComboBoxSy.Text != StringTable.GetString(29817))
+                if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -363,23 +363,23 @@ namespace ChaDiPlo_Imp
                 }
             }
             // Plot_Y_unit
-            if (ComboBoxSe.Text == StringTable.GetString(29804))
+            if (PlotTwoYDataComboBox.Text == StringTable.GetString(29804))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     yValues[idx] = ValueData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29798))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29798))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     yValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29794))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29794))
             {
-                if (ComboBoxSx.Text != StringTable.GetString(29817))
+                if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -402,9 +402,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29811))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29811))
             {
-                if (ComboBoxSx.Text != StringTable.GetString(29817))
+                if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -427,9 +427,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29833))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29833))
             {
-                if (ComboBoxSx.Text != StringTable.GetString(29817))
+                if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -452,16 +452,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29825))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29825))
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
                     yValues[idx] = SumData[selector.Step][phase.Phase][idx];
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29853))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29853))
             {
-                if (ComboBoxSx.Text != StringTable.GetString(29817))
+                if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -484,9 +484,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29848))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29848))
             {
-                if (ComboBoxSx.Text != StringTable.GetString(29817))
+                if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -509,9 +509,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSe.Text == StringTable.GetString(29847))
+            else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29847))
             {
-                if (ComboBoxSx.Text != StringTable.GetString(29817))
+                if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
@@ -602,30 +602,30 @@ namespace ChaDiPlo_Imp
                         series.Marker.Fill.Color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
 
                     }
-                    series.Border.LineStyle = ParseLineStyle(ComboBoxPu.Text);
+                    series.Border.LineStyle = ParseLineStyle(MainPlotLineStyleComboBox.Text);
                     series.Border.Width = 2;
                     series.Marker.Size = 4;
-                    series.Marker.Style = ParseMarkerStyle(ComboBoxPv.Text);
+                    series.Marker.Style = ParseMarkerStyle(MainPlotMarkerComboBox.Text);
                 }
 
                 // 寫入圖表基本設定
-                chart.Title.Text = ChartTitleTextBox.Text;
-                chart.XAxis.Title.Text = TextBoxQl.Text;
-                chart.YAxis.Title.Text = SubjectBox.Text;
+                chart.Title.Text = MainPlotTitleTextBox.Text;
+                chart.XAxis.Title.Text = MainPlotXLabelTextBox.Text;
+                chart.YAxis.Title.Text = MainPlotYLabelTextBox.Text;
 
-                if (double.TryParse(TextBoxQb.Text, out double xMin))
+                if (double.TryParse(MainPlotXMinTextBox.Text, out double xMin))
                 {
                     chart.XAxis.MinValue = xMin;
                 }
-                if (double.TryParse(TextBoxQi.Text, out double xMax))
+                if (double.TryParse(MainPlotXMaxTextBox.Text, out double xMax))
                 {
                     chart.XAxis.MaxValue = xMax;
                 }
-                if (double.TryParse(TextBoxQc.Text, out double yMin))
+                if (double.TryParse(MainPlotYMinTextBox.Text, out double yMin))
                 {
                     chart.YAxis.MinValue = yMin;
                 }
-                if (double.TryParse(TextBoxQe.Text, out double yMax))
+                if (double.TryParse(MainPlotYMaxTextBox.Text, out double yMax))
                 {
                     chart.YAxis.MaxValue = yMax;
                 }

@@ -2,7 +2,7 @@
 namespace ChaDiPlo_Imp;
 public partial class Form1: Form {
     private void OnLayoutThreeChecked(object sender, EventArgs e) {
-        var isChecked = RadioOptionSix.Checked;
+        var isChecked = RightColumnRadioButton.Checked;
         if (!isChecked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
         layoutPanel.RowStyles[1].Height = 50;
@@ -12,7 +12,7 @@ public partial class Form1: Form {
         layoutPanel.ColumnStyles[1].Width = 100;
     }
     private void OnLayoutTwoChecked(object sender, EventArgs e) {
-        var isChecked = RadioOptionFive.Checked;
+        var isChecked = TopLeftRadioButton.Checked;
         if (!isChecked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
         layoutPanel.RowStyles[1].Height = 100;
@@ -20,11 +20,11 @@ public partial class Form1: Form {
         layoutPanel.RowStyles[3].Height = 0;
         layoutPanel.ColumnStyles[0].Width = 100;
         layoutPanel.ColumnStyles[1].Width = 0;
-        if (CheckBoxRk.Checked && Loaded_FN > -1) { RedrawMainPlot(); return; }
-        if (!CheckBoxRk.Checked && Loaded_FN > -1 && ComboBoxRl.Text != "No file loaded") { CheckBoxRk.Checked = true; ComputeAxisFromScale(); CheckBoxRk.Checked = false; }
+        if (MainPlotAutoRangeCheckBox.Checked && Loaded_FN > -1) { RedrawMainPlot(); return; }
+        if (!MainPlotAutoRangeCheckBox.Checked && Loaded_FN > -1 && MainPlotRatioBaseComboBox.Text != "No file loaded") { MainPlotAutoRangeCheckBox.Checked = true; ComputeAxisFromScale(); MainPlotAutoRangeCheckBox.Checked = false; }
     }
     private void OnLayoutOneChecked(object sender, EventArgs e) {
-        var isChecked = RadioOptionFour.Checked;
+        var isChecked = TopRightRadioButton.Checked;
         if (!isChecked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
         layoutPanel.RowStyles[1].Height = 100;
@@ -34,28 +34,28 @@ public partial class Form1: Form {
         layoutPanel.ColumnStyles[1].Width = 100;
     }
     private void ClearSecondGroup(object sender, EventArgs e) {
-        TextBoxQb.Clear();
-        TextBoxQc.Clear();
-        TextBoxQi.Clear();
-        TextBoxQe.Clear();
+        MainPlotXMinTextBox.Clear();
+        MainPlotYMinTextBox.Clear();
+        MainPlotXMaxTextBox.Clear();
+        MainPlotYMaxTextBox.Clear();
     }
     private void ClearThirdGroup(object sender, EventArgs e) {
-        TextBoxOl.Clear();
-        TextBoxOj.Clear();
-        TextBoxOh.Clear();
-        TextBoxOe.Clear();
+        PlotFourXMinTextBox.Clear();
+        PlotFourYMinTextBox.Clear();
+        PlotFourXMaxTextBox.Clear();
+        PlotFourYMaxTextBox.Clear();
     }
     private void ClearFirstGroup(object sender, EventArgs e) {
-        TextBoxKy.Clear();
-        TextBoxKv.Clear();
-        TextBoxKu.Clear();
-        TextBoxKw.Clear();
+        PlotThreeXMinTextBox.Clear();
+        PlotThreeYMinTextBox.Clear();
+        PlotThreeXMaxTextBox.Clear();
+        PlotThreeYMaxTextBox.Clear();
     }
     private void ClearFourthGroup(object sender, EventArgs e) {
-        TextBoxMn.Clear();
-        TextBoxMm.Clear();
-        TextBoxMp.Clear();
-        TextBoxMq.Clear();
+        PlotTwoXMinTextBox.Clear();
+        PlotTwoYMinTextBox.Clear();
+        PlotTwoXMaxTextBox.Clear();
+        PlotTwoYMaxTextBox.Clear();
     }
     private void OnResetClicked(object sender, EventArgs e) { RedrawMainPlot(); }
     protected override void Dispose(bool disposing) {

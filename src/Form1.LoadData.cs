@@ -710,7 +710,7 @@ namespace ChaDiPlo_Imp
 
                     if (Loaded_FN == 0)
                     {
-                        CheckBoxRk.Checked = true;
+                        MainPlotAutoRangeCheckBox.Checked = true;
                     }
 
                     if (Plot_mode_M_rbt.Checked)

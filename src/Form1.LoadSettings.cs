@@ -61,24 +61,24 @@ namespace ChaDiPlo_Imp
                     else if (key == StringTable.GetString(4436))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            RadioOptionThree.Checked = true;
+                            AllPlotsRadioButton.Checked = true;
                         else if (fields[1] == StringTable.GetString(2412))
-                            RadioOptionTwo.Checked = true;
+                            TopRowRadioButton.Checked = true;
                         else if (fields[1] == StringTable.GetString(2414))
-                            RadioOptionSeven.Checked = true;
+                            BottomRowRadioButton.Checked = true;
                         else if (fields[1] == StringTable.GetString(2408))
-                            RadioOptionOne.Checked = true;
+                            LeftColumnRadioButton.Checked = true;
                         else if (fields[1] == StringTable.GetString(2410))
-                            RadioOptionSix.Checked = true;
+                            RightColumnRadioButton.Checked = true;
                         else if (fields[1] == StringTable.GetString(2404))
-                            RadioOptionFive.Checked = true;
+                            TopLeftRadioButton.Checked = true;
                         else if (fields[1] == StringTable.GetString(2406))
-                            RadioOptionFour.Checked = true;
+                            TopRightRadioButton.Checked = true;
                         else
-                            RadioOptionThree.Checked = true;
+                            AllPlotsRadioButton.Checked = true;
                     }
                     else if (key == StringTable.GetString(4462))
-                        TitleTextBox.Text = fields[1];
+                        AllCyclesTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(4477))
                         Assigned_Color_Single_string[0] = fields[1];
                     else if (key == StringTable.GetString(4471))
@@ -160,329 +160,329 @@ namespace ChaDiPlo_Imp
                     else if (key == StringTable.GetString(5894))
                         Assigned_Color_string[19] = fields[1];
                     else if (key == StringTable.GetString(5915))
-                        ComboBoxPq.Text = fields[1];
+                        MainPlotLegendComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5932))
-                        ComboBoxPu.Text = fields[1];
+                        MainPlotLineStyleComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5922))
-                        ComboBoxPw.Text = fields[1];
+                        MainPlotLineWidthComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5936))
-                        ComboBoxPv.Text = fields[1];
+                        MainPlotMarkerComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5952))
-                        ComboBoxPy.Text = fields[1];
+                        MainPlotMarkerSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5969))
-                        TextBoxQb.Text = fields[1];
+                        MainPlotXMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5995))
-                        TextBoxQi.Text = fields[1];
+                        MainPlotXMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(6013))
-                        TextBoxQc.Text = fields[1];
+                        MainPlotYMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(6007))
-                        TextBoxQe.Text = fields[1];
+                        MainPlotYMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(6025))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxRk.Checked = true;
+                            MainPlotAutoRangeCheckBox.Checked = true;
                         else
-                            CheckBoxRk.Checked = false;
+                            MainPlotAutoRangeCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(6018))
-                        ComboBoxRl.Text = fields[1];
+                        MainPlotRatioBaseComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(6038))
-                        ComboBoxQn.Text = fields[1];
+                        MainPlotXLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(6049))
-                        TextBoxQl.Text = fields[1];
+                        MainPlotXLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(6069))
-                        ComboBoxQr.Text = fields[1];
+                        MainPlotXTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(6084))
-                        ComboBoxQt.Text = fields[1];
+                        MainPlotYLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(6103))
-                        SubjectBox.Text = fields[1];
+                        MainPlotYLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(6123))
-                        ComboBoxQp.Text = fields[1];
+                        MainPlotYTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(6138))
-                        ComboBoxRd.Text = fields[1];
+                        MainPlotXTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5643))
-                        ComboBoxRa.Text = fields[1];
+                        MainPlotYTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5656))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxQz.Checked = true;
+                            MainPlotXGridCheckBox.Checked = true;
                         else
-                            CheckBoxQz.Checked = false;
+                            MainPlotXGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5673))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxQy.Checked = true;
+                            MainPlotYGridCheckBox.Checked = true;
                         else
-                            CheckBoxQy.Checked = false;
+                            MainPlotYGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5694))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxQx.Checked = true;
+                            MainPlotXMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxQx.Checked = false;
+                            MainPlotXMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5711))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxQw.Checked = true;
+                            MainPlotYMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxQw.Checked = false;
+                            MainPlotYMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5724))
-                        ChartTitleTextBox.Text = fields[1];
+                        MainPlotTitleTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5718))
-                        ComboBoxNt.Text = fields[1];
+                        PlotFourLegendComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5732))
-                        ComboBoxNx.Text = fields[1];
+                        PlotFourLineStyleComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5751))
-                        ComboBoxNz.Text = fields[1];
+                        PlotFourLineWidthComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5766))
-                        ComboBoxNw.Text = fields[1];
+                        PlotFourMarkerComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5779))
-                        ComboBoxOb.Text = fields[1];
+                        PlotFourMarkerSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5821))
-                        ComboBoxRp.Text = fields[1];
+                        PlotFourXDataComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5811))
-                        ComboBoxRo.Text = fields[1];
+                        PlotFourYDataComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5825))
                     {
                         if (fields[1] == StringTable.GetString(2400))
-                            ComboBoxSt.Text = StringTable.GetString(2428);
+                            PlotFourXScaleComboBox.Text = StringTable.GetString(2428);
                         else if (fields[1] == StringTable.GetString(2422))
-                            ComboBoxSt.Text = StringTable.GetString(2418);
+                            PlotFourXScaleComboBox.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSt.Text = StringTable.GetString(2442);
+                            PlotFourXScaleComboBox.Text = StringTable.GetString(2442);
                     }
                     else if (key == StringTable.GetString(5841))
                     {
                         if (fields[1] == StringTable.GetString(2400))
-                            ComboBoxSu.Text = StringTable.GetString(2428);
+                            PlotFourYScaleComboBox.Text = StringTable.GetString(2428);
                         else if (fields[1] == StringTable.GetString(2422))
-                            ComboBoxSu.Text = StringTable.GetString(2418);
+                            PlotFourYScaleComboBox.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSu.Text = StringTable.GetString(2442);
+                            PlotFourYScaleComboBox.Text = StringTable.GetString(2442);
                     }
                     else if (key == StringTable.GetString(5857))
-                        TextBoxOl.Text = fields[1];
+                        PlotFourXMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5876))
-                        TextBoxOh.Text = fields[1];
+                        PlotFourXMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5387))
-                        TextBoxOj.Text = fields[1];
+                        PlotFourYMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5406))
-                        TextBoxOe.Text = fields[1];
+                        PlotFourYMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5421))
-                        ComboBoxOw.Text = fields[1];
+                        PlotFourXLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5433))
-                        TextBoxOv.Text = fields[1];
+                        PlotFourXLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5454))
-                        ComboBoxOu.Text = fields[1];
+                        PlotFourXTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5466))
-                        ComboBoxOt.Text = fields[1];
+                        PlotFourYLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5478))
-                        TextBoxOx.Text = fields[1];
+                        PlotFourYLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5495))
-                        ComboBoxOq.Text = fields[1];
+                        PlotFourYTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5507))
-                        ComboBoxPi.Text = fields[1];
+                        PlotFourXTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5549))
-                        ComboBoxPf.Text = fields[1];
+                        PlotFourYTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5567))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxPe.Checked = true;
+                            PlotFourXGridCheckBox.Checked = true;
                         else
-                            CheckBoxPe.Checked = false;
+                            PlotFourXGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5577))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxPd.Checked = true;
+                            PlotFourYGridCheckBox.Checked = true;
                         else
-                            CheckBoxPd.Checked = false;
+                            PlotFourYGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5595))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxPc.Checked = true;
+                            PlotFourXMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxPc.Checked = false;
+                            PlotFourXMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5605))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxPb.Checked = true;
+                            PlotFourYMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxPb.Checked = false;
+                            PlotFourYMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(5623))
-                        TextBoxPm.Text = fields[1];
-                    else if (key == StringTable.GetString(5130)) ComboBoxKl.Text = fields[1];
-                    else if (key == StringTable.GetString(5144)) ComboBoxKn.Text = fields[1];
-                    else if (key == StringTable.GetString(5163)) ComboBoxKo.Text = fields[1];
-                    else if (key == StringTable.GetString(5178)) ComboBoxRs.Text = fields[1];
-                    else if (key == StringTable.GetString(5191)) ComboBoxRu.Text = fields[1];
-                    else if (key == StringTable.GetString(5201)) ComboBoxSa.Text = fields[1];
-                    else if (key == StringTable.GetString(5223)) ComboBoxRz.Text = fields[1];
+                        PlotFourTitleTextBox.Text = fields[1];
+                    else if (key == StringTable.GetString(5130)) PlotThreeLegendComboBox.Text = fields[1];
+                    else if (key == StringTable.GetString(5144)) PlotThreeLineStyleComboBox.Text = fields[1];
+                    else if (key == StringTable.GetString(5163)) PlotThreeLineWidthComboBox.Text = fields[1];
+                    else if (key == StringTable.GetString(5178)) PlotThreeMarkerComboBox.Text = fields[1];
+                    else if (key == StringTable.GetString(5191)) PlotThreeMarkerSizeComboBox.Text = fields[1];
+                    else if (key == StringTable.GetString(5201)) PlotThreeXDataComboBox.Text = fields[1];
+                    else if (key == StringTable.GetString(5223)) PlotThreeYDataComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5237))
                     {
                         if (fields[1] == StringTable.GetString(2400))
-                            ComboBoxSw.Text = StringTable.GetString(2428);
+                            PlotThreeXScaleComboBox.Text = StringTable.GetString(2428);
                         else if (fields[1] == StringTable.GetString(2422))
-                            ComboBoxSw.Text = StringTable.GetString(2418);
+                            PlotThreeXScaleComboBox.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSw.Text = StringTable.GetString(2442);
+                            PlotThreeXScaleComboBox.Text = StringTable.GetString(2442);
                     }
                     else if (key == StringTable.GetString(5253))
                     {
                         if (fields[1] == StringTable.GetString(2400))
-                            ComboBoxSv.Text = StringTable.GetString(2428);
+                            PlotThreeYScaleComboBox.Text = StringTable.GetString(2428);
                         else if (fields[1] == StringTable.GetString(2422))
-                            ComboBoxSv.Text = StringTable.GetString(2418);
+                            PlotThreeYScaleComboBox.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSv.Text = StringTable.GetString(2442);
+                            PlotThreeYScaleComboBox.Text = StringTable.GetString(2442);
                     }
                     else if (key == StringTable.GetString(5269))
-                        TextBoxKy.Text = fields[1];
+                        PlotThreeXMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5288))
-                        TextBoxKu.Text = fields[1];
+                        PlotThreeXMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5311))
-                        TextBoxKv.Text = fields[1];
+                        PlotThreeYMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5298))
-                        TextBoxKw.Text = fields[1];
+                        PlotThreeYMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5313))
-                        ComboBoxLd.Text = fields[1];
+                        PlotThreeXLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(5357))
-                        TextBoxLf.Text = fields[1];
+                        PlotThreeXLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(5346))
-                        ComboBoxLg.Text = fields[1];
+                        PlotThreeXTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2830))
-                        ComboBoxLi.Text = fields[1];
+                        PlotThreeYLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2842))
-                        TextBoxLj.Text = fields[1];
+                        PlotThreeYLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(2859))
-                        ComboBoxLe.Text = fields[1];
+                        PlotThreeYTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2871))
-                        ComboBoxLu.Text = fields[1];
+                        PlotThreeXTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2881))
-                        ComboBoxLr.Text = fields[1];
+                        PlotThreeYTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2899))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxLq.Checked = true;
+                            PlotThreeXGridCheckBox.Checked = true;
                         else
-                            CheckBoxLq.Checked = false;
+                            PlotThreeXGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2941))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxLp.Checked = true;
+                            PlotThreeYGridCheckBox.Checked = true;
                         else
-                            CheckBoxLp.Checked = false;
+                            PlotThreeYGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2959))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxLo.Checked = true;
+                            PlotThreeXMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxLo.Checked = false;
+                            PlotThreeXMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2969))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxLn.Checked = true;
+                            PlotThreeYMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxLn.Checked = false;
+                            PlotThreeYMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2987))
-                        TextBoxLw.Text = fields[1];
+                        PlotThreeTitleTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(3006))
-                        ComboBoxMe.Text = fields[1];
+                        PlotTwoLegendComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(3020))
-                        ComboBoxMg.Text = fields[1];
+                        PlotTwoLineStyleComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(3039))
-                        ComboBoxMi.Text = fields[1];
+                        PlotTwoLineWidthComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(3054))
-                        ComboBoxRv.Text = fields[1];
+                        PlotTwoMarkerComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(3067))
-                        ComboBoxRx.Text = fields[1];
+                        PlotTwoMarkerSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2565))
-                        ComboBoxSf.Text = fields[1];
+                        PlotTwoXDataComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2587))
-                        ComboBoxSe.Text = fields[1];
+                        PlotTwoYDataComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2601))
                     {
                         if (fields[1] == StringTable.GetString(2400))
-                            ComboBoxSy.Text = StringTable.GetString(2428);
+                            PlotTwoXScaleComboBox.Text = StringTable.GetString(2428);
                         else if (fields[1] == StringTable.GetString(2422))
-                            ComboBoxSy.Text = StringTable.GetString(2418);
+                            PlotTwoXScaleComboBox.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSy.Text = StringTable.GetString(2442);
+                            PlotTwoXScaleComboBox.Text = StringTable.GetString(2442);
                     }
                     else if (key == StringTable.GetString(2617))
                     {
                         if (fields[1] == StringTable.GetString(2400))
-                            ComboBoxSx.Text = StringTable.GetString(2428);
+                            PlotTwoYScaleComboBox.Text = StringTable.GetString(2428);
                         else if (fields[1] == StringTable.GetString(2422))
-                            ComboBoxSx.Text = StringTable.GetString(2418);
+                            PlotTwoYScaleComboBox.Text = StringTable.GetString(2418);
                         else
-                            ComboBoxSx.Text = StringTable.GetString(2442);
+                            PlotTwoYScaleComboBox.Text = StringTable.GetString(2442);
                     }
                     else if (key == StringTable.GetString(2633))
-                        TextBoxMn.Text = fields[1];
+                        PlotTwoXMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(2652))
-                        TextBoxMp.Text = fields[1];
+                        PlotTwoXMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(2643))
-                        TextBoxMm.Text = fields[1];
+                        PlotTwoYMinTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(2662))
-                        TextBoxMq.Text = fields[1];
+                        PlotTwoYMaxTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(2677))
-                        ComboBoxNe.Text = fields[1];
+                        PlotTwoXLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2689))
-                        TextBoxNb.Text = fields[1];
+                        PlotTwoXLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(2710))
-                        ComboBoxMy.Text = fields[1];
+                        PlotTwoXTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2722))
-                        ComboBoxNa.Text = fields[1];
+                        PlotTwoYLabelSizeComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2766))
-                        TextBoxMz.Text = fields[1];
+                        PlotTwoYLabelTextBox.Text = fields[1];
                     else if (key == StringTable.GetString(2783))
-                        ComboBoxMv.Text = fields[1];
+                        PlotTwoYTickFontComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2795))
-                        ComboBoxNn.Text = fields[1];
+                        PlotTwoXTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2805))
-                        ComboBoxNk.Text = fields[1];
+                        PlotTwoYTickDensityComboBox.Text = fields[1];
                     else if (key == StringTable.GetString(2311))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxNj.Checked = true;
+                            PlotTwoXGridCheckBox.Checked = true;
                         else
-                            CheckBoxNj.Checked = false;
+                            PlotTwoXGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2321))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxNi.Checked = true;
+                            PlotTwoYGridCheckBox.Checked = true;
                         else
-                            CheckBoxNi.Checked = false;
+                            PlotTwoYGridCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2339))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxNh.Checked = true;
+                            PlotTwoXMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxNh.Checked = false;
+                            PlotTwoXMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2381))
                     {
                         if (fields[1] == StringTable.GetString(2386))
-                            CheckBoxNg.Checked = true;
+                            PlotTwoYMinorTicksCheckBox.Checked = true;
                         else
-                            CheckBoxNg.Checked = false;
+                            PlotTwoYMinorTicksCheckBox.Checked = false;
                     }
                     else if (key == StringTable.GetString(2399))
-                        TextBoxNp.Text = fields[1];
+                        PlotTwoTitleTextBox.Text = fields[1];
                 }
             }
 

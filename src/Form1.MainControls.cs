@@ -16,7 +16,7 @@ namespace ChaDiPlo_Imp
 
         private void ClearPlotTextBoxes(object sender, EventArgs e)
         {
-            TitleTextBox.Clear();
+            AllCyclesTextBox.Clear();
             Array.Clear(Plot_cycle_N, 0, Plot_cycle_N.Length);
             text_cycle.Clear();
         }
@@ -46,15 +46,15 @@ namespace ChaDiPlo_Imp
 
         private void ToggleInputEnabled(object sender, EventArgs e)
         {
-            if (CheckBoxRk.Checked)
+            if (MainPlotAutoRangeCheckBox.Checked)
             {
-                TextBoxQb.Enabled = false; TextBoxQc.Enabled = false;
-                TextBoxQi.Enabled = false; TextBoxQe.Enabled = false;
+                MainPlotXMinTextBox.Enabled = false; MainPlotYMinTextBox.Enabled = false;
+                MainPlotXMaxTextBox.Enabled = false; MainPlotYMaxTextBox.Enabled = false;
             }
             else
             {
-                TextBoxQb.Enabled = true; TextBoxQc.Enabled = true;
-                TextBoxQi.Enabled = true; TextBoxQe.Enabled = true;
+                MainPlotXMinTextBox.Enabled = true; MainPlotYMinTextBox.Enabled = true;
+                MainPlotXMaxTextBox.Enabled = true; MainPlotYMaxTextBox.Enabled = true;
                 ComputeAxisFromScale(); RedrawMainPlot();
                 return;
             }
@@ -63,37 +63,37 @@ namespace ChaDiPlo_Imp
 
         private void ToggleLabelPi(object sender, EventArgs e)
         {
-            if (ComboBoxSt.Text == StringTable.GetString(2436)) { ComboBoxPi.Text = StringTable.GetString(2462); } else { ComboBoxPi.Text = StringTable.GetString(2459); }
+            if (PlotFourXScaleComboBox.Text == StringTable.GetString(2436)) { PlotFourXTickDensityComboBox.Text = StringTable.GetString(2462); } else { PlotFourXTickDensityComboBox.Text = StringTable.GetString(2459); }
             RedrawPlotThree();
         }
 
         private void TogglePfText(object sender, EventArgs e)
         {
-            if (ComboBoxSu.Text == StringTable.GetString(2453)) { ComboBoxPf.Text = StringTable.GetString(2479); } else { ComboBoxPf.Text = StringTable.GetString(2472); }
+            if (PlotFourYScaleComboBox.Text == StringTable.GetString(2453)) { PlotFourYTickDensityComboBox.Text = StringTable.GetString(2479); } else { PlotFourYTickDensityComboBox.Text = StringTable.GetString(2472); }
             RedrawPlotThree();
         }
 
         private void ToggleLuText(object sender, EventArgs e)
         {
-            if (ComboBoxSw.Text == StringTable.GetString(2474)) { ComboBoxLu.Text = StringTable.GetString(2492); } else { ComboBoxLu.Text = StringTable.GetString(2489); }
+            if (PlotThreeXScaleComboBox.Text == StringTable.GetString(2474)) { PlotThreeXTickDensityComboBox.Text = StringTable.GetString(2492); } else { PlotThreeXTickDensityComboBox.Text = StringTable.GetString(2489); }
             RedrawPlotOne();
         }
 
         private void ToggleLrText(object sender, EventArgs e)
         {
-            if (ComboBoxSv.Text == StringTable.GetString(2491)) { ComboBoxLr.Text = StringTable.GetString(2509); } else { ComboBoxLr.Text = StringTable.GetString(2510); }
+            if (PlotThreeYScaleComboBox.Text == StringTable.GetString(2491)) { PlotThreeYTickDensityComboBox.Text = StringTable.GetString(2509); } else { PlotThreeYTickDensityComboBox.Text = StringTable.GetString(2510); }
             RedrawPlotOne();
         }
 
         private void ToggleNnText(object sender, EventArgs e)
         {
-            if (ComboBoxSy.Text == StringTable.GetString(2504)) { ComboBoxNn.Text = StringTable.GetString(2498); } else { ComboBoxNn.Text = StringTable.GetString(2527); }
+            if (PlotTwoXScaleComboBox.Text == StringTable.GetString(2504)) { PlotTwoXTickDensityComboBox.Text = StringTable.GetString(2498); } else { PlotTwoXTickDensityComboBox.Text = StringTable.GetString(2527); }
             RedrawPlotTwo();
         }
 
         private void ToggleNkText(object sender, EventArgs e)
         {
-            if (ComboBoxSx.Text == StringTable.GetString(2521)) { ComboBoxNk.Text = StringTable.GetString(2515); } else { ComboBoxNk.Text = StringTable.GetString(2540); }
+            if (PlotTwoYScaleComboBox.Text == StringTable.GetString(2521)) { PlotTwoYTickDensityComboBox.Text = StringTable.GetString(2515); } else { PlotTwoYTickDensityComboBox.Text = StringTable.GetString(2540); }
             RedrawPlotTwo();
         }
 
@@ -421,11 +421,11 @@ namespace ChaDiPlo_Imp
                             WriteCycleSheet(a, ref state);
                         }
                         PGBR.progressBar1.Value = 5 + 8;
-                        if ((ComboBoxRp.Text != "*" | ComboBoxRo.Text != "*") && CountSeriesOfKind(a, ComboBoxRp.Text) > 0 && CountSeriesOfKind(a, ComboBoxRo.Text) > 0) { WriteStatisticsSheet(a, ref state); }
+                        if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotFourYDataComboBox.Text) > 0) { WriteStatisticsSheet(a, ref state); }
                         PGBR.progressBar1.Value = 26;
-                        if ((ComboBoxSa.Text != "*" | ComboBoxRz.Text != "*") && CountSeriesOfKind(a, ComboBoxSa.Text) > 0 && CountSeriesOfKind(a, ComboBoxRz.Text) > 0) { ExportWorkbook2(a, ref state); }
+                        if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotThreeYDataComboBox.Text) > 0) { ExportWorkbook2(a, ref state); }
                         PGBR.progressBar1.Value = 39;
-                        if ((ComboBoxSf.Text != "*" | ComboBoxSe.Text != "*") && CountSeriesOfKind(a, ComboBoxSf.Text) > 0 && CountSeriesOfKind(a, ComboBoxSe.Text) > 0) { ExportWorkbook(a, ref state); }
+                        if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotTwoYDataComboBox.Text) > 0) { ExportWorkbook(a, ref state); }
                         PGBR.progressBar1.Value = 50;
                     }
                 }
@@ -443,9 +443,9 @@ namespace ChaDiPlo_Imp
                             {
                                 WriteCycleSheet(i, ref state);
                             }
-                            if ((ComboBoxRp.Text != "*" | ComboBoxRo.Text != "*") && CountSeriesOfKind(i, ComboBoxRp.Text) > 0 && CountSeriesOfKind(i, ComboBoxRo.Text) > 0) { WriteStatisticsSheet(i, ref state); }
-                            if ((ComboBoxSa.Text != "*" | ComboBoxRz.Text != "*") && CountSeriesOfKind(i, ComboBoxSa.Text) > 0 && CountSeriesOfKind(i, ComboBoxRz.Text) > 0) { ExportWorkbook2(i, ref state); }
-                            if ((ComboBoxSf.Text != "*" | ComboBoxSe.Text != "*") && CountSeriesOfKind(i, ComboBoxSf.Text) > 0 && CountSeriesOfKind(i, ComboBoxSe.Text) > 0) { ExportWorkbook(i, ref state); }
+                            if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotFourYDataComboBox.Text) > 0) { WriteStatisticsSheet(i, ref state); }
+                            if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotThreeYDataComboBox.Text) > 0) { ExportWorkbook2(i, ref state); }
+                            if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotTwoYDataComboBox.Text) > 0) { ExportWorkbook(i, ref state); }
                         }
 
 
@@ -488,12 +488,12 @@ namespace ChaDiPlo_Imp
 
         private void ApplyFullLayout(object sender, EventArgs e)
         {
-            if (RadioOptionThree.Checked)
+            if (AllPlotsRadioButton.Checked)
             {
                 layoutPanel.RowStyles[0].Height = 113; layoutPanel.RowStyles[1].Height = 50; layoutPanel.RowStyles[2].Height = 113; layoutPanel.RowStyles[3].Height = 50;
                 layoutPanel.ColumnStyles[0].Width = 50; layoutPanel.ColumnStyles[1].Width = 50;
-                if (CheckBoxRk.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
-                if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "1:1") { CheckBoxRk.Checked = true; ComputeAxisFromScale(); CheckBoxRk.Checked = false; }
+                if (MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
+                if (!MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1 & MainPlotRatioBaseComboBox.Text != "1:1") { MainPlotAutoRangeCheckBox.Checked = true; ComputeAxisFromScale(); MainPlotAutoRangeCheckBox.Checked = false; }
             }
 
 
@@ -501,18 +501,18 @@ namespace ChaDiPlo_Imp
 
         private void ApplyWideLayout(object sender, EventArgs e)
         {
-            if (RadioOptionTwo.Checked)
+            if (TopRowRadioButton.Checked)
             {
                 layoutPanel.RowStyles[0].Height = 113; layoutPanel.RowStyles[1].Height = 100; layoutPanel.RowStyles[2].Height = 0; layoutPanel.RowStyles[3].Height = 0;
                 layoutPanel.ColumnStyles[0].Width = 50; layoutPanel.ColumnStyles[1].Width = 50;
-                if (CheckBoxRk.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
-                if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "2:1") { CheckBoxRk.Checked = true; ComputeAxisFromScale(); CheckBoxRk.Checked = false; }
+                if (MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
+                if (!MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1 & MainPlotRatioBaseComboBox.Text != "2:1") { MainPlotAutoRangeCheckBox.Checked = true; ComputeAxisFromScale(); MainPlotAutoRangeCheckBox.Checked = false; }
             }
         }
 
         private void ApplyCompactLayout(object sender, EventArgs e)
         {
-            if (RadioOptionSeven.Checked)
+            if (BottomRowRadioButton.Checked)
             {
                 layoutPanel.RowStyles[0].Height = 0; layoutPanel.RowStyles[1].Height = 0; layoutPanel.RowStyles[2].Height = 113; layoutPanel.RowStyles[3].Height = 1000;
                 layoutPanel.ColumnStyles[0].Width = 50; layoutPanel.ColumnStyles[1].Width = 50;
@@ -523,12 +523,12 @@ namespace ChaDiPlo_Imp
 
         private void ApplySingleColumnLayout(object sender, EventArgs e)
         {
-            if (RadioOptionOne.Checked)
+            if (LeftColumnRadioButton.Checked)
             {
                 layoutPanel.RowStyles[0].Height = 113; layoutPanel.RowStyles[1].Height = 50; layoutPanel.RowStyles[2].Height = 113; layoutPanel.RowStyles[3].Height = 50;
                 layoutPanel.ColumnStyles[0].Width = 100; layoutPanel.ColumnStyles[1].Width = 0;
-                if (CheckBoxRk.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
-                if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "3:1") { CheckBoxRk.Checked = true; ComputeAxisFromScale(); CheckBoxRk.Checked = false; }
+                if (MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1) { RedrawMainPlot(); return; }
+                if (!MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1 & MainPlotRatioBaseComboBox.Text != "3:1") { MainPlotAutoRangeCheckBox.Checked = true; ComputeAxisFromScale(); MainPlotAutoRangeCheckBox.Checked = false; }
             }
 
 

@@ -14,24 +14,24 @@ namespace ChaDiPlo_Imp
             {
                 return;
             }
-            if (ComboBoxRp.Text== MultiLanguageResourceManager.GetString("Str_None"))
+            if (PlotFourXDataComboBox.Text== MultiLanguageResourceManager.GetString("Str_None"))
             {
                 return;
             }
-            if (ComboBoxRo.Text == MultiLanguageResourceManager.GetString("Str_None"))
+            if (PlotFourYDataComboBox.Text == MultiLanguageResourceManager.GetString("Str_None"))
             {
                 return;
             }
-            if (CountSeriesOfKind(cn,ComboBoxRp.Text)<1)
+            if (CountSeriesOfKind(cn,PlotFourXDataComboBox.Text)<1)
             {
                 return;
             }
-            if (CountSeriesOfKind(cn, ComboBoxRo.Text) < 1)
+            if (CountSeriesOfKind(cn, PlotFourYDataComboBox.Text) < 1)
             {
                 return;
             }
-            SetLineStyleFromText(ComboBoxNx.Text);
-            SetMarkerShapeFromText(ComboBoxNw.Text);
+            SetLineStyleFromText(PlotFourLineStyleComboBox.Text);
+            SetMarkerShapeFromText(PlotFourMarkerComboBox.Text);
             int Plot_color;
 
             int Plotted_N = 0;
@@ -113,233 +113,233 @@ namespace ChaDiPlo_Imp
 
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxOl.Text))
+                if (!string.IsNullOrEmpty(PlotFourXMinTextBox.Text))
                 {
-                    if (ComboBoxSt.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
+                    if (PlotFourXScaleComboBox.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
                     {
-                        newMinX = double.Parse(TextBoxOl.Text);
+                        newMinX = double.Parse(PlotFourXMinTextBox.Text);
                     }
-                    else if (double.Parse(TextBoxOl.Text) > 0)
+                    else if (double.Parse(PlotFourXMinTextBox.Text) > 0)
                     {
-                        newMinX = Math.Log10(double.Parse(TextBoxOl.Text));
+                        newMinX = Math.Log10(double.Parse(PlotFourXMinTextBox.Text));
                     }
                     else
                     {
-                        TextBoxOl.Clear();
+                        PlotFourXMinTextBox.Clear();
                     }
                 }
             }
             catch (FormatException)
             {
-                TextBoxOl.Clear();
+                PlotFourXMinTextBox.Clear();
             }
 
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxOh.Text))
+                if (!string.IsNullOrEmpty(PlotFourXMaxTextBox.Text))
                 {
-                    if (ComboBoxSt.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
+                    if (PlotFourXScaleComboBox.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
                     {
-                        newMaxX = double.Parse(TextBoxOh.Text);
+                        newMaxX = double.Parse(PlotFourXMaxTextBox.Text);
                     }
-                    else if (double.Parse(TextBoxOh.Text) > 0)
+                    else if (double.Parse(PlotFourXMaxTextBox.Text) > 0)
                     {
-                        newMaxX = Math.Log10(double.Parse(TextBoxOh.Text));
+                        newMaxX = Math.Log10(double.Parse(PlotFourXMaxTextBox.Text));
                     }
                     else
                     {
-                        TextBoxOh.Clear();
+                        PlotFourXMaxTextBox.Clear();
                     }
                 }
             }
             catch (FormatException)
             {
-                TextBoxOh.Clear();
+                PlotFourXMaxTextBox.Clear();
             }
 
 
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxOj.Text))
+                if (!string.IsNullOrEmpty(PlotFourYMinTextBox.Text))
                 {
-                    if (ComboBoxSu.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
+                    if (PlotFourYScaleComboBox.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
                     {
-                        newMinY =double.Parse(TextBoxOj.Text) ;
+                        newMinY =double.Parse(PlotFourYMinTextBox.Text) ;
                     }
-                    else if (double.Parse(TextBoxOj.Text) > 0)
+                    else if (double.Parse(PlotFourYMinTextBox.Text) > 0)
                     {
-                        newMinY = Math.Log10(double.Parse(TextBoxOj.Text));
+                        newMinY = Math.Log10(double.Parse(PlotFourYMinTextBox.Text));
                     }
                     else
                     {
-                        TextBoxOj.Clear();
+                        PlotFourYMinTextBox.Clear();
                     }
                 }
             }
             catch (FormatException)
             {
-                TextBoxOj.Clear();
+                PlotFourYMinTextBox.Clear();
             }
 
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxOe.Text))
+                if (!string.IsNullOrEmpty(PlotFourYMaxTextBox.Text))
                 {
-                    if (ComboBoxSu.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
+                    if (PlotFourYScaleComboBox.Text != MultiLanguageResourceManager.GetString("Str_Normal"))
                     {
-                        newMaxY = double.Parse(TextBoxOe.Text) ;
+                        newMaxY = double.Parse(PlotFourYMaxTextBox.Text) ;
                     }
-                    else if (double.Parse(TextBoxOe.Text) > 0)
+                    else if (double.Parse(PlotFourYMaxTextBox.Text) > 0)
                     {
-                        newMaxY = Math.Log10(double.Parse(TextBoxOe.Text));
+                        newMaxY = Math.Log10(double.Parse(PlotFourYMaxTextBox.Text));
                     }
                     else
                     {
-                        TextBoxOe.Clear();
+                        PlotFourYMaxTextBox.Clear();
                     }
                 }
             }
             catch (FormatException)
             {
-                TextBoxOe.Clear();
+                PlotFourYMaxTextBox.Clear();
             }
 
 
-            firstPlot.Plot.SetAxisLimits(newMinX, newMaxX, newMinY, newMaxY, 0, 0);
+            plotFour.Plot.SetAxisLimits(newMinX, newMaxX, newMinY, newMaxY, 0, 0);
 
 
 
             //legend
-            if (ComboBoxNt.Text != MultiLanguageResourceManager.GetString("Str_None"))
+            if (PlotFourLegendComboBox.Text != MultiLanguageResourceManager.GetString("Str_None"))
             {
-                firstPlot.Plot.Legend(true, Alignment.LowerRight).FontSize = (float)int.Parse(legendFourFontSize.Text);
-                SetAlignmentFromText(ComboBoxNt.Text);
-                firstPlot.Plot.Legend(true, legendAlignment);
+                plotFour.Plot.Legend(true, Alignment.LowerRight).FontSize = (float)int.Parse(PlotFourLegendFontSizeComboBox.Text);
+                SetAlignmentFromText(PlotFourLegendComboBox.Text);
+                plotFour.Plot.Legend(true, legendAlignment);
             }
             else
             {
-                firstPlot.Plot.Legend(false, Alignment.LowerRight);
+                plotFour.Plot.Legend(false, Alignment.LowerRight);
             }
 
 
 
             //Axis label
-            if (!string.IsNullOrEmpty(TextBoxOv.Text)) {
-                firstPlot.Plot.XAxis.Label(TextBoxOv.Text, size: int.Parse(ComboBoxOw.Text));
+            if (!string.IsNullOrEmpty(PlotFourXLabelTextBox.Text)) {
+                plotFour.Plot.XAxis.Label(PlotFourXLabelTextBox.Text, size: int.Parse(PlotFourXLabelSizeComboBox.Text));
             }
             else
             {
-                firstPlot.Plot.XAxis.Label("");
+                plotFour.Plot.XAxis.Label("");
             }
-            if (!string.IsNullOrEmpty(TextBoxOx.Text))
+            if (!string.IsNullOrEmpty(PlotFourYLabelTextBox.Text))
             {
-                firstPlot.Plot.YAxis.Label(TextBoxOx.Text, size: int.Parse(ComboBoxOt.Text));
+                plotFour.Plot.YAxis.Label(PlotFourYLabelTextBox.Text, size: int.Parse(PlotFourYLabelSizeComboBox.Text));
             }
             else
             {
-                firstPlot.Plot.YAxis.Label("");
+                plotFour.Plot.YAxis.Label("");
             }
 
-            firstPlot.Plot.XAxis.TickLabelStyle(fontSize: int.Parse(ComboBoxOu.Text));
-            firstPlot.Plot.YAxis.TickLabelStyle(fontSize: int.Parse(ComboBoxOq.Text));
-            if(CheckBoxPe.Checked)
+            plotFour.Plot.XAxis.TickLabelStyle(fontSize: int.Parse(PlotFourXTickFontComboBox.Text));
+            plotFour.Plot.YAxis.TickLabelStyle(fontSize: int.Parse(PlotFourYTickFontComboBox.Text));
+            if(PlotFourXGridCheckBox.Checked)
             {
-                firstPlot.Plot.XAxis.MinorGrid(enable: Enabled, color: null, lineWidth: null, lineStyle: null);
-                firstPlot.Plot.XAxis.MajorGrid(lineWidth: 3);
+                plotFour.Plot.XAxis.MinorGrid(enable: Enabled, color: null, lineWidth: null, lineStyle: null);
+                plotFour.Plot.XAxis.MajorGrid(lineWidth: 3);
             }
             else
             {
-                firstPlot.Plot.XAxis.MinorGrid(enable: false, color: null, lineWidth: null, lineStyle: null);
-                firstPlot.Plot.XAxis.MajorGrid(lineWidth: 1);
+                plotFour.Plot.XAxis.MinorGrid(enable: false, color: null, lineWidth: null, lineStyle: null);
+                plotFour.Plot.XAxis.MajorGrid(lineWidth: 1);
             }
 
-            if (CheckBoxPd.Checked)
+            if (PlotFourYGridCheckBox.Checked)
             {
-                firstPlot.Plot.YAxis.MinorGrid(enable: Enabled, color: null, lineWidth: null, lineStyle: null);
-                firstPlot.Plot.YAxis.MajorGrid(lineWidth: 3);
+                plotFour.Plot.YAxis.MinorGrid(enable: Enabled, color: null, lineWidth: null, lineStyle: null);
+                plotFour.Plot.YAxis.MajorGrid(lineWidth: 3);
             }
             else
             {
-                firstPlot.Plot.YAxis.MinorGrid(enable: false, color: null, lineWidth: null, lineStyle: null);
-                firstPlot.Plot.YAxis.MajorGrid(lineWidth: 1);
+                plotFour.Plot.YAxis.MinorGrid(enable: false, color: null, lineWidth: null, lineStyle: null);
+                plotFour.Plot.YAxis.MajorGrid(lineWidth: 1);
             }
 
-            firstPlot.Plot.XAxis.TickDensity(int.Parse(ComboBoxPi.Text));
-            firstPlot.Plot.YAxis.TickDensity(int.Parse(ComboBoxPf.Text));
+            plotFour.Plot.XAxis.TickDensity(int.Parse(PlotFourXTickDensityComboBox.Text));
+            plotFour.Plot.YAxis.TickDensity(int.Parse(PlotFourYTickDensityComboBox.Text));
 
-            if (CheckBoxPc.Checked)
+            if (PlotFourXMinorTicksCheckBox.Checked)
             {
-                firstPlot.Plot.XAxis.Ticks(true, true, true);
+                plotFour.Plot.XAxis.Ticks(true, true, true);
             }
             else
             {
-                firstPlot.Plot.XAxis.Ticks(true, false, true);
+                plotFour.Plot.XAxis.Ticks(true, false, true);
             }
 
-            if (CheckBoxPb.Checked)
+            if (PlotFourYMinorTicksCheckBox.Checked)
             {
-                firstPlot.Plot.YAxis.Ticks(true, true, true);
+                plotFour.Plot.YAxis.Ticks(true, true, true);
             }
             else
             {
-                firstPlot.Plot.YAxis.Ticks(true, false, true);
+                plotFour.Plot.YAxis.Ticks(true, false, true);
             }
 
-            if (ComboBoxSt.Text == MultiLanguageResourceManager.GetString("Str_Scientific"))
+            if (PlotFourXScaleComboBox.Text == MultiLanguageResourceManager.GetString("Str_Scientific"))
             {
-                firstPlot.Plot.XAxis.TickLabelNotation(null, null, null, true);
+                plotFour.Plot.XAxis.TickLabelNotation(null, null, null, true);
             }
             else
             {
-                firstPlot.Plot.XAxis.TickLabelNotation(null, null, null, false);
+                plotFour.Plot.XAxis.TickLabelNotation(null, null, null, false);
             }
 
-            if (ComboBoxSu.Text == MultiLanguageResourceManager.GetString("Str_Scientific"))
+            if (PlotFourYScaleComboBox.Text == MultiLanguageResourceManager.GetString("Str_Scientific"))
             {
-                firstPlot.Plot.YAxis.TickLabelNotation(null, null, null, true);
+                plotFour.Plot.YAxis.TickLabelNotation(null, null, null, true);
             }
             else
             {
-                firstPlot.Plot.YAxis.TickLabelNotation(null, null, null, false);
+                plotFour.Plot.YAxis.TickLabelNotation(null, null, null, false);
             }
 
-            if (!string.IsNullOrEmpty(TextBoxPm.Text))
+            if (!string.IsNullOrEmpty(PlotFourTitleTextBox.Text))
             {
-                firstPlot.Plot.Title(TextBoxPm.Text, true);
+                plotFour.Plot.Title(PlotFourTitleTextBox.Text, true);
             }
             else
             {
-                firstPlot.Plot.Title("", true);
+                plotFour.Plot.Title("", true);
             }
 
             #endregion
 
             #region #3 : log scale
-            if (ComboBoxSt.Text == MultiLanguageResourceManager.GetString("Str_Normal"))
+            if (PlotFourXScaleComboBox.Text == MultiLanguageResourceManager.GetString("Str_Normal"))
             {
-                firstPlot.Plot.XAxis.TickLabelFormat(FormatFirstPowerTick);
-                firstPlot.Plot.XAxis.MinorLogScale(true, true, int.Parse(ComboBoxPi.Text));
+                plotFour.Plot.XAxis.TickLabelFormat(FormatFirstPowerTick);
+                plotFour.Plot.XAxis.MinorLogScale(true, true, int.Parse(PlotFourXTickDensityComboBox.Text));
             }
             else
             {
-                firstPlot.Plot.XAxis.MinorLogScale(false, true, 10);
-                firstPlot.Plot.XAxis.TickLabelFormat("{0:0.##}", false);
+                plotFour.Plot.XAxis.MinorLogScale(false, true, 10);
+                plotFour.Plot.XAxis.TickLabelFormat("{0:0.##}", false);
             }
 
-            if (ComboBoxSu.Text == MultiLanguageResourceManager.GetString("Str_Normal"))
+            if (PlotFourYScaleComboBox.Text == MultiLanguageResourceManager.GetString("Str_Normal"))
             {
-                firstPlot.Plot.YAxis.TickLabelFormat(FormatFirstPowerTickFull);
-                firstPlot.Plot.YAxis.MinorLogScale(true, true, int.Parse(ComboBoxPf.Text));
+                plotFour.Plot.YAxis.TickLabelFormat(FormatFirstPowerTickFull);
+                plotFour.Plot.YAxis.MinorLogScale(true, true, int.Parse(PlotFourYTickDensityComboBox.Text));
             }
             else
             {
-                firstPlot.Plot.YAxis.MinorLogScale(false, true, 10);
-                firstPlot.Plot.YAxis.TickLabelFormat("{0:0.##}", false);
+                plotFour.Plot.YAxis.MinorLogScale(false, true, 10);
+                plotFour.Plot.YAxis.TickLabelFormat("{0:0.##}", false);
             }
             #endregion
 
             
-            firstPlot.Render();
+            plotFour.Render();
         }
     }
 }

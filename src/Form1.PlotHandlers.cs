@@ -107,15 +107,15 @@ namespace ChaDiPlo_Imp
 
         private void PlotOneLegendChanged(object sender, EventArgs e)
         {
-            if (ComboBoxPq.Text == "None")
+            if (MainPlotLegendComboBox.Text == "None")
             {
                 mainPlot.Plot.Legend(false, Alignment.LowerRight);
             }
             else
             {
                 Legend lg = mainPlot.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(legendFontSizeCombo.Text);
-                SetAlignmentFromText(ComboBoxPq.Text);
+                lg.FontSize = int.Parse(MainPlotLegendFontSizeComboBox.Text);
+                SetAlignmentFromText(MainPlotLegendComboBox.Text);
                 mainPlot.Plot.Legend(true, legendAlignment);
             }
             mainPlot.Render();
@@ -186,7 +186,7 @@ namespace ChaDiPlo_Imp
 
         private void RangeOptionOneChanged(object sender, EventArgs e)
         {
-            if (ComboBoxRl.Text == "Y axis")
+            if (MainPlotRatioBaseComboBox.Text == "Y axis")
             {
                 ComputeAxisOriginValue();
             }
@@ -194,7 +194,7 @@ namespace ChaDiPlo_Imp
 
         private void RangeOptionTwoChanged(object sender, EventArgs e)
         {
-            if (ComboBoxRl.Text == "X axis")
+            if (MainPlotRatioBaseComboBox.Text == "X axis")
             {
                 ComputeAxisLimitValue();
             }
@@ -202,25 +202,25 @@ namespace ChaDiPlo_Imp
 
         private void RescaleOneChanged(object sender, EventArgs e)
         {
-            if (CheckBoxRk.Checked & Loaded_FN > -1)
+            if (MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1)
             {
                 RedrawMainPlot();
             }
-            else if (!CheckBoxRk.Checked & Loaded_FN > -1 & ComboBoxRl.Text != "Only Graph")
+            else if (!MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1 & MainPlotRatioBaseComboBox.Text != "Only Graph")
             {
-                CheckBoxRk.Checked = true;
+                MainPlotAutoRangeCheckBox.Checked = true;
                 ComputeAxisFromScale();
-                CheckBoxRk.Checked = false;
+                MainPlotAutoRangeCheckBox.Checked = false;
             }
         }
 
         private void RescaleTwoChanged(object sender, EventArgs e)
         {
-            if (CheckBoxRk.Checked & Loaded_FN > -1)
+            if (MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1)
             {
                 RedrawMainPlot();
             }
-            else if (ComboBoxRl.Text != "Only Graph")
+            else if (MainPlotRatioBaseComboBox.Text != "Only Graph")
             {
                 RedrawMainPlot();
             }
@@ -230,18 +230,18 @@ namespace ChaDiPlo_Imp
 
         private void PlotFourLegendChanged(object sender, EventArgs e)
         {
-            if (ComboBoxNt.Text != "None")
+            if (PlotFourLegendComboBox.Text != "None")
             {
-                Legend lg = firstPlot.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(legendFourFontSize.Text);
-                SetAlignmentFromText(ComboBoxNt.Text);
-                firstPlot.Plot.Legend(true, legendAlignment);
+                Legend lg = plotFour.Plot.Legend(true, Alignment.LowerRight);
+                lg.FontSize = int.Parse(PlotFourLegendFontSizeComboBox.Text);
+                SetAlignmentFromText(PlotFourLegendComboBox.Text);
+                plotFour.Plot.Legend(true, legendAlignment);
             }
             else
             {
-                firstPlot.Plot.Legend(false, Alignment.LowerRight);
+                plotFour.Plot.Legend(false, Alignment.LowerRight);
             }
-            firstPlot.Render();
+            plotFour.Render();
         }
 
         private void PlotFourRefreshed(object sender, EventArgs e)
@@ -285,8 +285,8 @@ namespace ChaDiPlo_Imp
                     si = Loaded_FN;
                 }
             }
-            string ls2 = ComboBoxRp.Text;
-            string ls1 = ComboBoxRo.Text;
+            string ls2 = PlotFourXDataComboBox.Text;
+            string ls1 = PlotFourYDataComboBox.Text;
             if (ls2 == "Time") { ls2 = "Tijme"; }
             if (ls1 == "Time") { ls1 = "Tijme"; }
             sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
@@ -296,19 +296,19 @@ namespace ChaDiPlo_Imp
 
             if (sdf.ShowDialog() == DialogResult.OK)
             {
-                firstPlot.Plot.SaveFig(sdf.FileName);
+                plotFour.Plot.SaveFig(sdf.FileName);
             }
         }
 
         private void PlotFourTypeAChanged(object sender, EventArgs e)
         {
-            TextBoxOv.Text = TranslateValue(ComboBoxRp.Text);
+            PlotFourXLabelTextBox.Text = TranslateValue(PlotFourXDataComboBox.Text);
             RedrawPlotThree();
         }
 
         private void PlotFourTypeBChanged(object sender, EventArgs e)
         {
-            TextBoxOx.Text = TranslateValue(ComboBoxRo.Text);
+            PlotFourYLabelTextBox.Text = TranslateValue(PlotFourYDataComboBox.Text);
             RedrawPlotThree();
         }
 
@@ -353,18 +353,18 @@ namespace ChaDiPlo_Imp
 
         private void PlotThreeLegendChanged(object sender, EventArgs e)
         {
-            if (ComboBoxKl.Text != "None")
+            if (PlotThreeLegendComboBox.Text != "None")
             {
-                Legend lg = PlotControl.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(LegendFontSizeBox.Text);
-                SetAlignmentFromText(ComboBoxKl.Text);
-                PlotControl.Plot.Legend(true, legendAlignment);
+                Legend lg = plotThree.Plot.Legend(true, Alignment.LowerRight);
+                lg.FontSize = int.Parse(PlotThreeLegendFontSizeComboBox.Text);
+                SetAlignmentFromText(PlotThreeLegendComboBox.Text);
+                plotThree.Plot.Legend(true, legendAlignment);
             }
             else
             {
-                PlotControl.Plot.Legend(false, Alignment.LowerRight);
+                plotThree.Plot.Legend(false, Alignment.LowerRight);
             }
-            PlotControl.Render();
+            plotThree.Render();
         }
 
         private void PlotThreeRefreshed(object sender, EventArgs e)
@@ -374,13 +374,13 @@ namespace ChaDiPlo_Imp
 
         private void PlotThreeTypeAChanged(object sender, EventArgs e)
         {
-            TextBoxLf.Text = TranslateValue(ComboBoxSa.Text);
+            PlotThreeXLabelTextBox.Text = TranslateValue(PlotThreeXDataComboBox.Text);
             RedrawPlotOne();
         }
 
         private void PlotThreeTypeBChanged(object sender, EventArgs e)
         {
-            TextBoxLj.Text = TranslateValue(ComboBoxRz.Text);
+            PlotThreeYLabelTextBox.Text = TranslateValue(PlotThreeYDataComboBox.Text);
             RedrawPlotOne();
         }
 
@@ -388,11 +388,11 @@ namespace ChaDiPlo_Imp
 
         private void PlotTwoLegendChanged(object sender, EventArgs e)
         {
-            if (ComboBoxMe.Text != "None")
+            if (PlotTwoLegendComboBox.Text != "None")
             {
                 Legend lg = plotTwo.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(legendTwoFontSize.Text);
-                SetAlignmentFromText(ComboBoxMe.Text);
+                lg.FontSize = int.Parse(PlotTwoLegendFontSizeComboBox.Text);
+                SetAlignmentFromText(PlotTwoLegendComboBox.Text);
                 plotTwo.Plot.Legend(true, legendAlignment);
             }
             else
@@ -409,13 +409,13 @@ namespace ChaDiPlo_Imp
 
         private void PlotTwoTypeAChanged(object sender, EventArgs e)
         {
-            TextBoxNb.Text = TranslateValue(ComboBoxSf.Text);
+            PlotTwoXLabelTextBox.Text = TranslateValue(PlotTwoXDataComboBox.Text);
             RedrawPlotTwo();
         }
 
         private void PlotTwoTypeBChanged(object sender, EventArgs e)
         {
-            TextBoxMz.Text = TranslateValue(ComboBoxSe.Text);
+            PlotTwoYLabelTextBox.Text = TranslateValue(PlotTwoYDataComboBox.Text);
             RedrawPlotTwo();
         }
 
@@ -455,8 +455,8 @@ namespace ChaDiPlo_Imp
                     si = Loaded_FN;
                 }
             }
-            string ls2 = ComboBoxSa.Text;
-            string ls1 = ComboBoxRz.Text;
+            string ls2 = PlotThreeXDataComboBox.Text;
+            string ls1 = PlotThreeYDataComboBox.Text;
             if (ls2 == "Time") { ls2 = "Tijme"; }
             if (ls1 == "Time") { ls1 = "Tijme"; }
             sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
@@ -466,7 +466,7 @@ namespace ChaDiPlo_Imp
 
             if (sdf.ShowDialog() == DialogResult.OK)
             {
-                PlotControl.Plot.SaveFig(sdf.FileName);
+                plotThree.Plot.SaveFig(sdf.FileName);
             }
         }
 
@@ -506,8 +506,8 @@ namespace ChaDiPlo_Imp
                     si = Loaded_FN;
                 }
             }
-            string ls2 = ComboBoxSf.Text;
-            string ls1 = ComboBoxSe.Text;
+            string ls2 = PlotTwoXDataComboBox.Text;
+            string ls1 = PlotTwoYDataComboBox.Text;
             if (ls2 == "Time") { ls2 = "Tijme"; }
             if (ls1 == "Time") { ls1 = "Tijme"; }
             sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];

@@ -12,16 +12,16 @@ namespace ChaDiPlo_Imp
         {
             if (LineIndexes[Data_index_] < 0)
                 return;
-            if (ComboBoxSa.Text == NoSel)
+            if (PlotThreeXDataComboBox.Text == NoSel)
                 return;
-            if (ComboBoxRz.Text == NoSel)
+            if (PlotThreeYDataComboBox.Text == NoSel)
                 return;
-            if (CountSeriesOfKind(Data_index_, ComboBoxSa.Text) < 1)
+            if (CountSeriesOfKind(Data_index_, PlotThreeXDataComboBox.Text) < 1)
                 return;
-            if (CountSeriesOfKind(Data_index_, ComboBoxRz.Text) < 1)
+            if (CountSeriesOfKind(Data_index_, PlotThreeYDataComboBox.Text) < 1)
                 return;
-            SetLineStyleFromText(ComboBoxKn.Text);//統一 X軸轉換
-            SetMarkerShapeFromText(ComboBoxRs.Text);//統一 Y軸轉換
+            SetLineStyleFromText(PlotThreeLineStyleComboBox.Text);//統一 X軸轉換
+            SetMarkerShapeFromText(PlotThreeMarkerComboBox.Text);//統一 Y軸轉換
             int colorindex = 0;
             for (int i = 0; i < ValueData[Data_index_].Length; i++)
             {
@@ -56,152 +56,152 @@ namespace ChaDiPlo_Imp
             double? xMax= null, xMin = null, yMax = null, yMin = null;
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxKy.Text))
+                if (!string.IsNullOrEmpty(PlotThreeXMinTextBox.Text))
                 {
-                    if (ComboBoxSw.Text != LOG)
-                        xMin = double.Parse(TextBoxKy.Text);
-                    else if (double.Parse(TextBoxKy.Text) > 0)
-                        xMin = Math.Log10(double.Parse(TextBoxKy.Text));
+                    if (PlotThreeXScaleComboBox.Text != LOG)
+                        xMin = double.Parse(PlotThreeXMinTextBox.Text);
+                    else if (double.Parse(PlotThreeXMinTextBox.Text) > 0)
+                        xMin = Math.Log10(double.Parse(PlotThreeXMinTextBox.Text));
                     else
-                        TextBoxKy.Clear();
+                        PlotThreeXMinTextBox.Clear();
                 }
             }
             catch (FormatException)
             {
-                TextBoxKy.Clear();
+                PlotThreeXMinTextBox.Clear();
             }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxKu.Text))
+                if (!string.IsNullOrEmpty(PlotThreeXMaxTextBox.Text))
                 {
-                    if (ComboBoxSw.Text != LOG)
-                        xMax = double.Parse(TextBoxKu.Text);
-                    else if (double.Parse(TextBoxKu.Text) > 0)
-                        xMax = Math.Log10(double.Parse(TextBoxKu.Text));
+                    if (PlotThreeXScaleComboBox.Text != LOG)
+                        xMax = double.Parse(PlotThreeXMaxTextBox.Text);
+                    else if (double.Parse(PlotThreeXMaxTextBox.Text) > 0)
+                        xMax = Math.Log10(double.Parse(PlotThreeXMaxTextBox.Text));
                     else
-                        TextBoxKu.Clear();
+                        PlotThreeXMaxTextBox.Clear();
                 }
             }
             catch (FormatException)
             {
-                TextBoxKu.Clear();
+                PlotThreeXMaxTextBox.Clear();
             }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxKv.Text))
+                if (!string.IsNullOrEmpty(PlotThreeYMinTextBox.Text))
                 {
-                    if (ComboBoxSv.Text != LOG)
-                        yMin = double.Parse(TextBoxKv.Text);
-                    else if (double.Parse(TextBoxKv.Text) > 0)
-                        yMin = Math.Log10(double.Parse(TextBoxKv.Text));
+                    if (PlotThreeYScaleComboBox.Text != LOG)
+                        yMin = double.Parse(PlotThreeYMinTextBox.Text);
+                    else if (double.Parse(PlotThreeYMinTextBox.Text) > 0)
+                        yMin = Math.Log10(double.Parse(PlotThreeYMinTextBox.Text));
                     else
-                        TextBoxKv.Clear();
+                        PlotThreeYMinTextBox.Clear();
                 }
             }
             catch (FormatException)
             {
-                TextBoxKv.Clear();
+                PlotThreeYMinTextBox.Clear();
             }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxKw.Text))
+                if (!string.IsNullOrEmpty(PlotThreeYMaxTextBox.Text))
                 {
-                    if (ComboBoxSv.Text != LOG)
-                        yMax = double.Parse(TextBoxKw.Text);
-                    else if (double.Parse(TextBoxKw.Text) > 0)
-                        yMax = Math.Log10(double.Parse(TextBoxKw.Text));
+                    if (PlotThreeYScaleComboBox.Text != LOG)
+                        yMax = double.Parse(PlotThreeYMaxTextBox.Text);
+                    else if (double.Parse(PlotThreeYMaxTextBox.Text) > 0)
+                        yMax = Math.Log10(double.Parse(PlotThreeYMaxTextBox.Text));
                     else
-                        TextBoxKw.Clear();
+                        PlotThreeYMaxTextBox.Clear();
                 }
             }
             catch (FormatException)
             {
-                TextBoxKw.Clear();
+                PlotThreeYMaxTextBox.Clear();
             }
-            PlotControl.Plot.SetAxisLimits(xMin, xMax, yMin, yMax);//xmin,xmax,ymin,ymax
-            if (ComboBoxKl.Text != NoSel)
+            plotThree.Plot.SetAxisLimits(xMin, xMax, yMin, yMax);//xmin,xmax,ymin,ymax
+            if (PlotThreeLegendComboBox.Text != NoSel)
             {
-                PlotControl.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = (float)int.Parse(LegendFontSizeBox.Text);
-                SetAlignmentFromText(ComboBoxKl.Text);
-                PlotControl.Plot.Legend(true, legendAlignment);
-            }
-            else
-            {
-                PlotControl.Plot.Legend(false, ScottPlot.Alignment.LowerRight);
-            }
-            if (!string.IsNullOrEmpty(TextBoxLf.Text))
-                PlotControl.Plot.XAxis.Label(TextBoxLf.Text, null, (float)int.Parse(ComboBoxLd.Text));
-            else
-                PlotControl.Plot.XAxis.Label("", null, null);
-            if (!string.IsNullOrEmpty(TextBoxLj.Text))
-                PlotControl.Plot.YAxis.Label(TextBoxLj.Text, null, (float)int.Parse(ComboBoxLi.Text));
-            else
-                PlotControl.Plot.YAxis.Label("", null, null);
-            PlotControl.Plot.XAxis.TickLabelStyle(null, null, (float)int.Parse(ComboBoxLg.Text));
-            PlotControl.Plot.YAxis.TickLabelStyle(null, null, (float)int.Parse(ComboBoxLe.Text));
-            if (CheckBoxLq.Checked)
-            {
-                PlotControl.Plot.XAxis.MinorGrid(Enabled, null, null, null);
-                PlotControl.Plot.XAxis.MajorGrid(null, null, 3, null);
+                plotThree.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = (float)int.Parse(PlotThreeLegendFontSizeComboBox.Text);
+                SetAlignmentFromText(PlotThreeLegendComboBox.Text);
+                plotThree.Plot.Legend(true, legendAlignment);
             }
             else
             {
-                PlotControl.Plot.XAxis.MinorGrid(false, null, null, null);
-                PlotControl.Plot.XAxis.MajorGrid(null, null, 1, null);
+                plotThree.Plot.Legend(false, ScottPlot.Alignment.LowerRight);
             }
-            if (CheckBoxLp.Checked)
+            if (!string.IsNullOrEmpty(PlotThreeXLabelTextBox.Text))
+                plotThree.Plot.XAxis.Label(PlotThreeXLabelTextBox.Text, null, (float)int.Parse(PlotThreeXLabelSizeComboBox.Text));
+            else
+                plotThree.Plot.XAxis.Label("", null, null);
+            if (!string.IsNullOrEmpty(PlotThreeYLabelTextBox.Text))
+                plotThree.Plot.YAxis.Label(PlotThreeYLabelTextBox.Text, null, (float)int.Parse(PlotThreeYLabelSizeComboBox.Text));
+            else
+                plotThree.Plot.YAxis.Label("", null, null);
+            plotThree.Plot.XAxis.TickLabelStyle(null, null, (float)int.Parse(PlotThreeXTickFontComboBox.Text));
+            plotThree.Plot.YAxis.TickLabelStyle(null, null, (float)int.Parse(PlotThreeYTickFontComboBox.Text));
+            if (PlotThreeXGridCheckBox.Checked)
             {
-                PlotControl.Plot.YAxis.MinorGrid(Enabled, null, null, null);
-                PlotControl.Plot.YAxis.MajorGrid(null, null, 3, null);
-            }
-            else
-            {
-                PlotControl.Plot.YAxis.MinorGrid(false, null, null, null);
-                PlotControl.Plot.YAxis.MajorGrid(null, null, 1, null);
-            }
-            PlotControl.Plot.XAxis.TickDensity(int.Parse(ComboBoxLu.Text));
-            PlotControl.Plot.YAxis.TickDensity(int.Parse(ComboBoxLr.Text));
-            if (CheckBoxLo.Checked)
-                PlotControl.Plot.XAxis.Ticks(true, true, true);
-            else
-                PlotControl.Plot.XAxis.Ticks(true, false, true);
-            if (CheckBoxLn.Checked)
-                PlotControl.Plot.YAxis.Ticks(true, true, true);
-            else
-                PlotControl.Plot.YAxis.Ticks(true, false, true);
-            if (ComboBoxSw.Text == EXP)
-                PlotControl.Plot.XAxis.TickLabelNotation(null, null, null, true);
-            else
-                PlotControl.Plot.XAxis.TickLabelNotation(null, null, null, false);
-            if (ComboBoxSv.Text == EXP)
-                PlotControl.Plot.YAxis.TickLabelNotation(null, null, null, true);
-            else
-                PlotControl.Plot.YAxis.TickLabelNotation(null, null, null, false);
-            if (!string.IsNullOrEmpty(TextBoxLw.Text))
-                PlotControl.Plot.Title(TextBoxLw.Text);
-            else
-                PlotControl.Plot.Title("");
-            if (ComboBoxSw.Text == LOG)
-            {
-                PlotControl.Plot.XAxis.TickLabelFormat(FormatSecondPowerTick);
-                PlotControl.Plot.XAxis.MinorLogScale(true, true,int.Parse(ComboBoxLu.Text));
+                plotThree.Plot.XAxis.MinorGrid(Enabled, null, null, null);
+                plotThree.Plot.XAxis.MajorGrid(null, null, 3, null);
             }
             else
             {
-                PlotControl.Plot.XAxis.MinorLogScale(false, true, 10);
-                PlotControl.Plot.XAxis.TickLabelFormat("{0:N1}", false);
+                plotThree.Plot.XAxis.MinorGrid(false, null, null, null);
+                plotThree.Plot.XAxis.MajorGrid(null, null, 1, null);
             }
-            if (ComboBoxSv.Text == LOG)
+            if (PlotThreeYGridCheckBox.Checked)
             {
-                PlotControl.Plot.YAxis.TickLabelFormat(FormatSecondPowerTickFull);
-                PlotControl.Plot.YAxis.MinorLogScale(true, true, int.Parse(ComboBoxLr.Text));
+                plotThree.Plot.YAxis.MinorGrid(Enabled, null, null, null);
+                plotThree.Plot.YAxis.MajorGrid(null, null, 3, null);
             }
             else
             {
-                PlotControl.Plot.YAxis.MinorLogScale(false, true, 10);
-                PlotControl.Plot.YAxis.TickLabelFormat("{0:N1}", false);
+                plotThree.Plot.YAxis.MinorGrid(false, null, null, null);
+                plotThree.Plot.YAxis.MajorGrid(null, null, 1, null);
             }
-            PlotControl.Render();
+            plotThree.Plot.XAxis.TickDensity(int.Parse(PlotThreeXTickDensityComboBox.Text));
+            plotThree.Plot.YAxis.TickDensity(int.Parse(PlotThreeYTickDensityComboBox.Text));
+            if (PlotThreeXMinorTicksCheckBox.Checked)
+                plotThree.Plot.XAxis.Ticks(true, true, true);
+            else
+                plotThree.Plot.XAxis.Ticks(true, false, true);
+            if (PlotThreeYMinorTicksCheckBox.Checked)
+                plotThree.Plot.YAxis.Ticks(true, true, true);
+            else
+                plotThree.Plot.YAxis.Ticks(true, false, true);
+            if (PlotThreeXScaleComboBox.Text == EXP)
+                plotThree.Plot.XAxis.TickLabelNotation(null, null, null, true);
+            else
+                plotThree.Plot.XAxis.TickLabelNotation(null, null, null, false);
+            if (PlotThreeYScaleComboBox.Text == EXP)
+                plotThree.Plot.YAxis.TickLabelNotation(null, null, null, true);
+            else
+                plotThree.Plot.YAxis.TickLabelNotation(null, null, null, false);
+            if (!string.IsNullOrEmpty(PlotThreeTitleTextBox.Text))
+                plotThree.Plot.Title(PlotThreeTitleTextBox.Text);
+            else
+                plotThree.Plot.Title("");
+            if (PlotThreeXScaleComboBox.Text == LOG)
+            {
+                plotThree.Plot.XAxis.TickLabelFormat(FormatSecondPowerTick);
+                plotThree.Plot.XAxis.MinorLogScale(true, true,int.Parse(PlotThreeXTickDensityComboBox.Text));
+            }
+            else
+            {
+                plotThree.Plot.XAxis.MinorLogScale(false, true, 10);
+                plotThree.Plot.XAxis.TickLabelFormat("{0:N1}", false);
+            }
+            if (PlotThreeYScaleComboBox.Text == LOG)
+            {
+                plotThree.Plot.YAxis.TickLabelFormat(FormatSecondPowerTickFull);
+                plotThree.Plot.YAxis.MinorLogScale(true, true, int.Parse(PlotThreeYTickDensityComboBox.Text));
+            }
+            else
+            {
+                plotThree.Plot.YAxis.MinorLogScale(false, true, 10);
+                plotThree.Plot.YAxis.TickLabelFormat("{0:N1}", false);
+            }
+            plotThree.Render();
         }
     }
 }

@@ -26,23 +26,23 @@ namespace ChaDiPlo_Imp
             jre.Buffer = new double[ValueData[jre.Channel][kre.Total].Length];
             int success = 1;
 
-            if (ComboBoxRp.Text == "|Z|")
+            if (PlotFourXDataComboBox.Text == "|Z|")
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
                     jre.Buffer[i] = ValueData[jre.Channel][kre.Total][i];
                 }
             }
-            else if (ComboBoxRp.Text == "-Z''")
+            else if (PlotFourXDataComboBox.Text == "-Z''")
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
                     jre.Buffer[i] = AverageSeries[jre.Channel][kre.Total][i];
                 }
             }
-            else if (ComboBoxRp.Text == "Cp'")
+            else if (PlotFourXDataComboBox.Text == "Cp'")
             {
-                if (ComboBoxSt.Text != "logaritmic")
+                if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -67,9 +67,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == "-Cp''")
+            else if (PlotFourXDataComboBox.Text == "-Cp''")
             {
-                if (ComboBoxSt.Text != "logaritmic")
+                if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -94,9 +94,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == "-θp''")
+            else if (PlotFourXDataComboBox.Text == "-θp''")
             {
-                if (ComboBoxSt.Text != "logaritmic")
+                if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -120,16 +120,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == "Φp'")
+            else if (PlotFourXDataComboBox.Text == "Φp'")
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
                     jre.Buffer[i] = SumData[jre.Channel][kre.Total][i];
                 }
             }
-            else if (ComboBoxRp.Text == "p'")
+            else if (PlotFourXDataComboBox.Text == "p'")
             {
-                if (ComboBoxSt.Text != "logaritmic")
+                if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -153,9 +153,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == "p''")
+            else if (PlotFourXDataComboBox.Text == "p''")
             {
-                if (ComboBoxSt.Text != "logaritmic")
+                if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -178,9 +178,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRp.Text == "θp''")
+            else if (PlotFourXDataComboBox.Text == "θp''")
             {
-                if (ComboBoxSt.Text != "logaritmic")
+                if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -204,23 +204,23 @@ namespace ChaDiPlo_Imp
                 }
             }
 
-            if (ComboBoxRo.Text == "|Z|")
+            if (PlotFourYDataComboBox.Text == "|Z|")
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
                     jre.Values[i] = ValueData[jre.Channel][kre.Total][i];
                 }
             }
-            else if (ComboBoxRo.Text == "-Z''")
+            else if (PlotFourYDataComboBox.Text == "-Z''")
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
                     jre.Values[i] = AverageSeries[jre.Channel][kre.Total][i];
                 }
             }
-            else if (ComboBoxRo.Text == "Cp'")
+            else if (PlotFourYDataComboBox.Text == "Cp'")
             {
-                if (ComboBoxSu.Text != "logaritmic")
+                if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -244,9 +244,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == "-Cp''")
+            else if (PlotFourYDataComboBox.Text == "-Cp''")
             {
-                if (ComboBoxSu.Text != "logaritmic")
+                if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -270,9 +270,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == "-θp''")
+            else if (PlotFourYDataComboBox.Text == "-θp''")
             {
-                if (ComboBoxSu.Text != "logaritmic")
+                if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -296,16 +296,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == "Φp'")
+            else if (PlotFourYDataComboBox.Text == "Φp'")
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
                     jre.Values[i] = SumData[jre.Channel][kre.Total][i];
                 }
             }
-            else if (ComboBoxRo.Text == "p'")
+            else if (PlotFourYDataComboBox.Text == "p'")
             {
-                if (ComboBoxSu.Text != "logaritmic")
+                if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -329,9 +329,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == "p''")
+            else if (PlotFourYDataComboBox.Text == "p''")
             {
-                if (ComboBoxSu.Text != "logaritmic")
+                if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -355,9 +355,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRo.Text == "θp''")
+            else if (PlotFourYDataComboBox.Text == "θp''")
             {
-                if (ComboBoxSu.Text != "logaritmic")
+                if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
@@ -381,18 +381,18 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            if (ComboBoxSt.Text=="logaritmic")
+            if (PlotFourXScaleComboBox.Text=="logaritmic")
             {
                 if (jre.Buffer.Any(x => x <= 0)) { success = 0; }
                 jre.Buffer = jre.Buffer.Select(x => Math.Log10(x)).ToArray();
             }
 
-            if (ComboBoxSu.Text == "logaritmic")
+            if (PlotFourYScaleComboBox.Text == "logaritmic")
             {
                 if (jre.Values.Any(y => y <= 0)) { success = 0; }
                 jre.Values = jre.Values.Select(y => Math.Log10(y)).ToArray();
             }
-            if (ComboBoxSt.Text == "Logaritmic -")
+            if (PlotFourXScaleComboBox.Text == "Logaritmic -")
             {
                 for (int i = 0; i < jre.Buffer.Length; i++)
                 {
@@ -400,7 +400,7 @@ namespace ChaDiPlo_Imp
                 }
 
             }
-            if (ComboBoxSu.Text == "Logaritmic -")
+            if (PlotFourYScaleComboBox.Text == "Logaritmic -")
             {
                 for (int i = 0; i < jre.Values.Length; i++)
                 {
@@ -413,7 +413,7 @@ namespace ChaDiPlo_Imp
 
             if (success != 0)
             {
-                firstPlot.Plot.AddScatter(jre.Buffer, jre.Values,color:lre.Tint,lineWidth:int.Parse(ComboBoxNz.Text),markerSize:int.Parse(ComboBoxOb.Text),markerShape:markerShape,lineStyle:lineStyle,label:lre.Label);
+                plotFour.Plot.AddScatter(jre.Buffer, jre.Values,color:lre.Tint,lineWidth:int.Parse(PlotFourLineWidthComboBox.Text),markerSize:int.Parse(PlotFourMarkerSizeComboBox.Text),markerShape:markerShape,lineStyle:lineStyle,label:lre.Label);
                 jre.Cursor += 1;
             }
 
@@ -449,23 +449,23 @@ namespace ChaDiPlo_Imp
 
             int success = 1;
 
-            if (ComboBoxSa.Text == "|Z|")
+            if (PlotThreeXDataComboBox.Text == "|Z|")
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                 {
                     mre.Buffer[i] = ValueData[mre.Index][nre.Rank][i];
                 }
             }
-            else if (ComboBoxSa.Text == "-Z''")
+            else if (PlotThreeXDataComboBox.Text == "-Z''")
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                 {
                     mre.Buffer[i] = AverageSeries[mre.Index][nre.Rank][i];
                 }
             }
-            else if (ComboBoxSa.Text == "Cp'")
+            else if (PlotThreeXDataComboBox.Text == "Cp'")
             {
-                if (ComboBoxSw.Text != "logaritmic")
+                if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
@@ -490,9 +490,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == "-Cp''")
+            else if (PlotThreeXDataComboBox.Text == "-Cp''")
             {
-                if (ComboBoxSw.Text != "logaritmic")
+                if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -516,9 +516,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == "-θp''")
+            else if (PlotThreeXDataComboBox.Text == "-θp''")
             {
-                if (ComboBoxSw.Text != "logaritmic")
+                if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -543,16 +543,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == "Φp'")
+            else if (PlotThreeXDataComboBox.Text == "Φp'")
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                 {
                     mre.Buffer[i] = SumData[mre.Index][nre.Rank][i];
                 }
             }
-            else if (ComboBoxSa.Text == "p'")
+            else if (PlotThreeXDataComboBox.Text == "p'")
             {
-                if (ComboBoxSw.Text != "logaritmic")
+                if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -577,9 +577,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == "p''")
+            else if (PlotThreeXDataComboBox.Text == "p''")
             {
-                if (ComboBoxSw.Text != "logaritmic")
+                if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -604,9 +604,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxSa.Text == "θp''")
+            else if (PlotThreeXDataComboBox.Text == "θp''")
             {
-                if (ComboBoxSw.Text != "logaritmic")
+                if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -632,23 +632,23 @@ namespace ChaDiPlo_Imp
                 }
             }
 
-            if (ComboBoxRz.Text == "|Z|")
+            if (PlotThreeYDataComboBox.Text == "|Z|")
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                 {
                     mre.Values[i] = ValueData[mre.Index][nre.Rank][i];
                 }
             }
-            else if (ComboBoxRz.Text == "-Z''")
+            else if (PlotThreeYDataComboBox.Text == "-Z''")
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                 {
                     mre.Values[i] = AverageSeries[mre.Index][nre.Rank][i];
                 }
             }
-            else if (ComboBoxRz.Text == "Cp'")
+            else if (PlotThreeYDataComboBox.Text == "Cp'")
             {
-                if (ComboBoxSv.Text != "logaritmic")
+                if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
@@ -673,9 +673,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == "-Cp''")
+            else if (PlotThreeYDataComboBox.Text == "-Cp''")
             {
-                if (ComboBoxSv.Text != "logaritmic")
+                if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -700,9 +700,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == "-θp''")
+            else if (PlotThreeYDataComboBox.Text == "-θp''")
             {
-                if (ComboBoxSv.Text != "logaritmic")
+                if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -727,16 +727,16 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == "Φp'")
+            else if (PlotThreeYDataComboBox.Text == "Φp'")
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                 {
                     mre.Values[i] = SumData[mre.Index][nre.Rank][i];
                 }
             }
-            else if (ComboBoxRz.Text == "p'")
+            else if (PlotThreeYDataComboBox.Text == "p'")
             {
-                if (ComboBoxSv.Text != "logaritmic")
+                if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -761,9 +761,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == "p''")
+            else if (PlotThreeYDataComboBox.Text == "p''")
             {
-                if (ComboBoxSv.Text != "logaritmic")
+                if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -788,9 +788,9 @@ namespace ChaDiPlo_Imp
                     }
                 }
             }
-            else if (ComboBoxRz.Text == "θp''")
+            else if (PlotThreeYDataComboBox.Text == "θp''")
             {
-                if (ComboBoxSv.Text != "logaritmic")
+                if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
@@ -816,18 +816,18 @@ namespace ChaDiPlo_Imp
                 }
             }
 
-            if (ComboBoxSw.Text == "logaritmic")
+            if (PlotThreeXScaleComboBox.Text == "logaritmic")
             {
                 if (mre.Buffer.Any(x => x <= 0)) { success = 0; }
                 mre.Buffer = mre.Buffer.Select(x => Math.Log10(x)).ToArray();
             }
 
-            if (ComboBoxSv.Text == "logaritmic")
+            if (PlotThreeYScaleComboBox.Text == "logaritmic")
             {
                 if (mre.Values.Any(y => y <= 0)) { success = 0; }
                 mre.Values = mre.Values.Select(y => Math.Log10(y)).ToArray();
             }
-            if (ComboBoxSw.Text == "Logaritmic -")
+            if (PlotThreeXScaleComboBox.Text == "Logaritmic -")
             {
                 for (int i = 0; i < mre.Buffer.Length; i++)
                 {
@@ -835,7 +835,7 @@ namespace ChaDiPlo_Imp
                 }
 
             }
-            if (ComboBoxSv.Text == "Logaritmic -")
+            if (PlotThreeYScaleComboBox.Text == "Logaritmic -")
             {
                 for (int i = 0; i < mre.Values.Length; i++)
                 {
@@ -845,7 +845,7 @@ namespace ChaDiPlo_Imp
 
             if (success != 0)
             {
-                PlotControl.Plot.AddScatter(mre.Buffer, mre.Values, color:ore.Shade, lineWidth: int.Parse(ComboBoxKo.Text), markerSize: int.Parse(ComboBoxRu.Text), markerShape: markerShape, lineStyle: lineStyle, label: ore.Caption);
+                plotThree.Plot.AddScatter(mre.Buffer, mre.Values, color:ore.Shade, lineWidth: int.Parse(PlotThreeLineWidthComboBox.Text), markerSize: int.Parse(PlotThreeMarkerSizeComboBox.Text), markerShape: markerShape, lineStyle: lineStyle, label: ore.Caption);
                 mre.Cursor += 1;
             }
                

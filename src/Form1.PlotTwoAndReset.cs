@@ -16,13 +16,13 @@ namespace ChaDiPlo_Imp
         private void RedrawPlot(int index)
         {
             if (LineIndexes[index] < 0) return;
-            if (ComboBoxSf.Text == StringTable.GetString(11611)) return;
-            if (ComboBoxSe.Text == StringTable.GetString(11611)) return;
-            if (CountSeriesOfKind(index, ComboBoxSf.Text) < 1) return; // does x axis have any data at all?
-            if (CountSeriesOfKind(index, ComboBoxSe.Text) < 1) return; // does y axis have any data at all?
+            if (PlotTwoXDataComboBox.Text == StringTable.GetString(11611)) return;
+            if (PlotTwoYDataComboBox.Text == StringTable.GetString(11611)) return;
+            if (CountSeriesOfKind(index, PlotTwoXDataComboBox.Text) < 1) return; // does x axis have any data at all?
+            if (CountSeriesOfKind(index, PlotTwoYDataComboBox.Text) < 1) return; // does y axis have any data at all?
 
-            SetLineStyleFromText(ComboBoxMg.Text);
-            SetMarkerShapeFromText(ComboBoxRv.Text);
+            SetLineStyleFromText(PlotTwoLineStyleComboBox.Text);
+            SetMarkerShapeFromText(PlotTwoMarkerComboBox.Text);
 
             int cursor = 0;
 
@@ -54,106 +54,106 @@ namespace ChaDiPlo_Imp
 
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxMn.Text))
+                if (!string.IsNullOrEmpty(PlotTwoXMinTextBox.Text))
                 {
-                    if (ComboBoxSy.Text != StringTable.GetString(11631)) { x_left = Convert.ToDouble(TextBoxMn.Text); }
-                    else if (Convert.ToDouble(TextBoxMn.Text) > 0) { x_left = Math.Log10(Convert.ToDouble(TextBoxMn.Text)); }
-                    else { TextBoxMn.Clear(); }
+                    if (PlotTwoXScaleComboBox.Text != StringTable.GetString(11631)) { x_left = Convert.ToDouble(PlotTwoXMinTextBox.Text); }
+                    else if (Convert.ToDouble(PlotTwoXMinTextBox.Text) > 0) { x_left = Math.Log10(Convert.ToDouble(PlotTwoXMinTextBox.Text)); }
+                    else { PlotTwoXMinTextBox.Clear(); }
                 }
             }
-            catch (System.FormatException) { TextBoxMn.Clear(); }
+            catch (System.FormatException) { PlotTwoXMinTextBox.Clear(); }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxMp.Text))
+                if (!string.IsNullOrEmpty(PlotTwoXMaxTextBox.Text))
                 {
-                    if (ComboBoxSy.Text != StringTable.GetString(11631)) { x_right = Convert.ToDouble(TextBoxMp.Text); }
-                    else if (Convert.ToDouble(TextBoxMp.Text) > 0) { x_right = Math.Log10(Convert.ToDouble(TextBoxMp.Text)); }
-                    else { TextBoxMp.Clear(); }
+                    if (PlotTwoXScaleComboBox.Text != StringTable.GetString(11631)) { x_right = Convert.ToDouble(PlotTwoXMaxTextBox.Text); }
+                    else if (Convert.ToDouble(PlotTwoXMaxTextBox.Text) > 0) { x_right = Math.Log10(Convert.ToDouble(PlotTwoXMaxTextBox.Text)); }
+                    else { PlotTwoXMaxTextBox.Clear(); }
                 }
             }
-            catch (System.FormatException) { TextBoxMp.Clear(); }
+            catch (System.FormatException) { PlotTwoXMaxTextBox.Clear(); }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxMm.Text))
+                if (!string.IsNullOrEmpty(PlotTwoYMinTextBox.Text))
                 {
-                    if (ComboBoxSx.Text != StringTable.GetString(11631)) { y_down = Convert.ToDouble(TextBoxMm.Text); }
-                    else if (Convert.ToDouble(TextBoxMm.Text) > 0) { y_down = Math.Log10(Convert.ToDouble(TextBoxMm.Text)); }
-                    else { TextBoxMm.Clear(); }
+                    if (PlotTwoYScaleComboBox.Text != StringTable.GetString(11631)) { y_down = Convert.ToDouble(PlotTwoYMinTextBox.Text); }
+                    else if (Convert.ToDouble(PlotTwoYMinTextBox.Text) > 0) { y_down = Math.Log10(Convert.ToDouble(PlotTwoYMinTextBox.Text)); }
+                    else { PlotTwoYMinTextBox.Clear(); }
                 }
             }
-            catch (System.FormatException) { TextBoxMm.Clear(); }
+            catch (System.FormatException) { PlotTwoYMinTextBox.Clear(); }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxMq.Text))
+                if (!string.IsNullOrEmpty(PlotTwoYMaxTextBox.Text))
                 {
-                    if (ComboBoxSx.Text != StringTable.GetString(11631)) { y_top = Convert.ToDouble(TextBoxMq.Text); }
-                    else if (Convert.ToDouble(TextBoxMq.Text) > 0) { y_top = Math.Log10(Convert.ToDouble(TextBoxMq.Text)); }
-                    else { TextBoxMq.Clear(); }
+                    if (PlotTwoYScaleComboBox.Text != StringTable.GetString(11631)) { y_top = Convert.ToDouble(PlotTwoYMaxTextBox.Text); }
+                    else if (Convert.ToDouble(PlotTwoYMaxTextBox.Text) > 0) { y_top = Math.Log10(Convert.ToDouble(PlotTwoYMaxTextBox.Text)); }
+                    else { PlotTwoYMaxTextBox.Clear(); }
                 }
             }
-            catch (System.FormatException) { TextBoxMq.Clear(); }
+            catch (System.FormatException) { PlotTwoYMaxTextBox.Clear(); }
 
             plotTwo.Plot.SetAxisLimits(x_left, x_right, y_down, y_top);
 
-            if (ComboBoxMe.Text != StringTable.GetString(11611)) { plotTwo.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = Convert.ToInt32(legendTwoFontSize.Text); SetAlignmentFromText(ComboBoxMe.Text); plotTwo.Plot.Legend(true, legendAlignment); }
+            if (PlotTwoLegendComboBox.Text != StringTable.GetString(11611)) { plotTwo.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = Convert.ToInt32(PlotTwoLegendFontSizeComboBox.Text); SetAlignmentFromText(PlotTwoLegendComboBox.Text); plotTwo.Plot.Legend(true, legendAlignment); }
             else { plotTwo.Plot.Legend(false, ScottPlot.Alignment.LowerRight); }
 
-            if (!string.IsNullOrEmpty(TextBoxNb.Text)) { plotTwo.Plot.XAxis.Label(TextBoxNb.Text, size: Convert.ToInt32(ComboBoxNe.Text)); }
+            if (!string.IsNullOrEmpty(PlotTwoXLabelTextBox.Text)) { plotTwo.Plot.XAxis.Label(PlotTwoXLabelTextBox.Text, size: Convert.ToInt32(PlotTwoXLabelSizeComboBox.Text)); }
             else { plotTwo.Plot.XAxis.Label("", size: null); }
 
-            if (!string.IsNullOrEmpty(TextBoxMz.Text)) { plotTwo.Plot.YAxis.Label(TextBoxMz.Text, size: Convert.ToInt32(ComboBoxNa.Text)); }
+            if (!string.IsNullOrEmpty(PlotTwoYLabelTextBox.Text)) { plotTwo.Plot.YAxis.Label(PlotTwoYLabelTextBox.Text, size: Convert.ToInt32(PlotTwoYLabelSizeComboBox.Text)); }
             else { plotTwo.Plot.YAxis.Label("", size: null); }
 
-            plotTwo.Plot.XAxis.TickLabelStyle(fontSize: Convert.ToInt32(ComboBoxMy.Text));
-            plotTwo.Plot.YAxis.TickLabelStyle(fontSize: Convert.ToInt32(ComboBoxMv.Text));
+            plotTwo.Plot.XAxis.TickLabelStyle(fontSize: Convert.ToInt32(PlotTwoXTickFontComboBox.Text));
+            plotTwo.Plot.YAxis.TickLabelStyle(fontSize: Convert.ToInt32(PlotTwoYTickFontComboBox.Text));
 
 
             // "is grid on"
-            if (CheckBoxNj.Checked) { plotTwo.Plot.XAxis.MinorGrid(Enabled);
+            if (PlotTwoXGridCheckBox.Checked) { plotTwo.Plot.XAxis.MinorGrid(Enabled);
                               plotTwo.Plot.XAxis.MajorGrid(lineWidth: 3); }
             else { plotTwo.Plot.XAxis.MinorGrid(false);
                    plotTwo.Plot.XAxis.MajorGrid(lineWidth: 1); }
 
-            if (CheckBoxNi.Checked) { plotTwo.Plot.YAxis.MinorGrid(Enabled);
+            if (PlotTwoYGridCheckBox.Checked) { plotTwo.Plot.YAxis.MinorGrid(Enabled);
                               plotTwo.Plot.YAxis.MajorGrid(lineWidth: 3); }
             else { plotTwo.Plot.YAxis.MinorGrid(false);
                    plotTwo.Plot.YAxis.MajorGrid(lineWidth: 1); }
 
 
             // "tick density"
-            plotTwo.Plot.XAxis.TickDensity(Convert.ToInt32(ComboBoxNn.Text));
-            plotTwo.Plot.YAxis.TickDensity(Convert.ToInt32(ComboBoxNk.Text));
+            plotTwo.Plot.XAxis.TickDensity(Convert.ToInt32(PlotTwoXTickDensityComboBox.Text));
+            plotTwo.Plot.YAxis.TickDensity(Convert.ToInt32(PlotTwoYTickDensityComboBox.Text));
 
             // "show minor ticks"
-            if (CheckBoxNh.Checked) { plotTwo.Plot.XAxis.Ticks(true, true, true); }
+            if (PlotTwoXMinorTicksCheckBox.Checked) { plotTwo.Plot.XAxis.Ticks(true, true, true); }
             else { plotTwo.Plot.XAxis.Ticks(true, false, true); }
 
-            if (CheckBoxNg.Checked) { plotTwo.Plot.YAxis.Ticks(true, true, true); }
+            if (PlotTwoYMinorTicksCheckBox.Checked) { plotTwo.Plot.YAxis.Ticks(true, true, true); }
             else { plotTwo.Plot.YAxis.Ticks(true, false, true); }
 
-            if (ComboBoxSy.Text == StringTable.GetString(11617)) { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: true); }
+            if (PlotTwoXScaleComboBox.Text == StringTable.GetString(11617)) { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: true); }
             else { plotTwo.Plot.XAxis.TickLabelNotation(invertSign: false); }
 
-            if (ComboBoxSx.Text == StringTable.GetString(11617)) { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: true); }
+            if (PlotTwoYScaleComboBox.Text == StringTable.GetString(11617)) { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: true); }
             else { plotTwo.Plot.YAxis.TickLabelNotation(invertSign: false); }
 
             // "graph's title"
-            if (!string.IsNullOrEmpty(TextBoxNp.Text)) { plotTwo.Plot.Title(TextBoxNp.Text, bold: true); }
+            if (!string.IsNullOrEmpty(PlotTwoTitleTextBox.Text)) { plotTwo.Plot.Title(PlotTwoTitleTextBox.Text, bold: true); }
             else { plotTwo.Plot.Title("", bold: true); }
 
             // "logscale"
-            if (ComboBoxSy.Text == StringTable.GetString(11631))
+            if (PlotTwoXScaleComboBox.Text == StringTable.GetString(11631))
             {
                 plotTwo.Plot.XAxis.TickLabelFormat(FormatPowerOfTenLabel);
-                plotTwo.Plot.XAxis.MinorLogScale(true, true, Convert.ToInt32(ComboBoxNn.Text));
+                plotTwo.Plot.XAxis.MinorLogScale(true, true, Convert.ToInt32(PlotTwoXTickDensityComboBox.Text));
             }
             else { plotTwo.Plot.XAxis.MinorLogScale(false, true);
                    plotTwo.Plot.XAxis.TickLabelFormat(StringTable.GetString(11641), false); }
 
-            if (ComboBoxSx.Text == StringTable.GetString(11631))
+            if (PlotTwoYScaleComboBox.Text == StringTable.GetString(11631))
             {
                 plotTwo.Plot.YAxis.TickLabelFormat(FormatPowerOfTenValue);
-                plotTwo.Plot.YAxis.MinorLogScale(true, true, Convert.ToInt32(ComboBoxNk.Text));
+                plotTwo.Plot.YAxis.MinorLogScale(true, true, Convert.ToInt32(PlotTwoYTickDensityComboBox.Text));
             }
             else { plotTwo.Plot.YAxis.MinorLogScale(false, true);
                    plotTwo.Plot.YAxis.TickLabelFormat(StringTable.GetString(11641), false); }
@@ -186,11 +186,11 @@ namespace ChaDiPlo_Imp
             mainPlot.Plot.Clear();
             mainPlot.Refresh();
 
-            firstPlot.Plot.Clear();
-            firstPlot.Refresh();
+            plotFour.Plot.Clear();
+            plotFour.Refresh();
 
-            PlotControl.Plot.Clear();
-            PlotControl.Refresh();
+            plotThree.Plot.Clear();
+            plotThree.Refresh();
 
             plotTwo.Plot.Clear();
             plotTwo.Refresh();

@@ -63,31 +63,31 @@ namespace ChaDiPlo_Imp
                 return true;
             }
 
-            if (!CopySelected(ComboBoxSf.Text, ComboBoxSy.Text, state.Buffer))
+            if (!CopySelected(PlotTwoXDataComboBox.Text, PlotTwoXScaleComboBox.Text, state.Buffer))
             {
                 valid = 0;
             }
-            if (!CopySelected(ComboBoxSe.Text, ComboBoxSx.Text, state.Values))
+            if (!CopySelected(PlotTwoYDataComboBox.Text, PlotTwoYScaleComboBox.Text, state.Values))
             {
                 valid = 0;
             }
 
-            if (ComboBoxSy.Text == StringTable.GetString(29999))
+            if (PlotTwoXScaleComboBox.Text == StringTable.GetString(29999))
             {
                 state.Buffer = state.Buffer.Select(value => Math.Log10(value)).ToArray();
             }
-            if (ComboBoxSx.Text == StringTable.GetString(29999))
+            if (PlotTwoYScaleComboBox.Text == StringTable.GetString(29999))
             {
                 state.Values = state.Values.Select(value => Math.Log10(value)).ToArray();
             }
-            if (ComboBoxSy.Text == StringTable.GetString(30045))
+            if (PlotTwoXScaleComboBox.Text == StringTable.GetString(30045))
             {
                 for (int i = 0; i < state.Buffer.Length; i++)
                 {
                     state.Buffer[i] = state.Buffer[i] * -1d;
                 }
             }
-            if (ComboBoxSx.Text == StringTable.GetString(30045))
+            if (PlotTwoYScaleComboBox.Text == StringTable.GetString(30045))
             {
                 for (int i = 0; i < state.Values.Length; i++)
                 {
@@ -97,8 +97,8 @@ namespace ChaDiPlo_Imp
 
             if (valid != 0)
             {
-                float lineWidth = int.Parse(ComboBoxMi.Text);
-                float markerSize = int.Parse(ComboBoxRx.Text);
+                float lineWidth = int.Parse(PlotTwoLineWidthComboBox.Text);
+                float markerSize = int.Parse(PlotTwoMarkerSizeComboBox.Text);
                 plotTwo.Plot.AddScatter(state.Buffer, state.Values, style.Shade, lineWidth, markerSize, markerShape, lineStyle, style.Caption);
                 state.Cursor++;
             }
@@ -143,8 +143,8 @@ namespace ChaDiPlo_Imp
                     sheet.Cells[30, column, 30, column + 1].Merge = true;
                     sheet.Cells[30, column].Value = Data_name[set];
                     sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
-                    sheet.Cells[31, column].Value = SubjectBox.Text;
-                    sheet.Cells[31, column + 1].Value = TextBoxQl.Text;
+                    sheet.Cells[31, column].Value = MainPlotYLabelTextBox.Text;
+                    sheet.Cells[31, column + 1].Value = MainPlotXLabelTextBox.Text;
                     sheet.Cells[32, column].Value = StringTable.GetString(30078);
                     sheet.Cells[32, column + 1].Value = cycle + 1;
                     sheet.Cells[33, column].Value = StringTable.GetString(30070);
@@ -193,8 +193,8 @@ namespace ChaDiPlo_Imp
                     sheet.Cells[30, column, 30, column + 1].Merge = true;
                     sheet.Cells[30, column].Value = Data_name[record.Index];
                     sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
-                    sheet.Cells[31, column].Value = SubjectBox.Text;
-                    sheet.Cells[31, column + 1].Value = TextBoxQl.Text;
+                    sheet.Cells[31, column].Value = MainPlotYLabelTextBox.Text;
+                    sheet.Cells[31, column + 1].Value = MainPlotXLabelTextBox.Text;
                     sheet.Cells[32, column].Value = StringTable.GetString(30108);
                     sheet.Cells[32, column + 1].Value = cycle.Offset + 1;
                     sheet.Cells[33, column].Value = StringTable.GetString(30100);

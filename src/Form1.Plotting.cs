@@ -96,10 +96,10 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            Plot plot_area = firstPlot.Plot;
+            Plot plot_area = plotFour.Plot;
             plot_area.Clear();
 
-            FormsPlot plot_area_1 = firstPlot;
+            FormsPlot plot_area_1 = plotFour;
             Boolean use_render_queue = false;
             Boolean skipIfRenderingNow = false;
             plot_area_1.Render(use_render_queue, skipIfRenderingNow);
@@ -135,10 +135,10 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            Plot plot_area = PlotControl.Plot;
+            Plot plot_area = plotThree.Plot;
             plot_area.Clear();
 
-            FormsPlot plot_area_1 = PlotControl;
+            FormsPlot plot_area_1 = plotThree;
             Boolean use_render_queue = false;
             Boolean skipIfRenderingNow = false;
             plot_area_1.Render(use_render_queue, skipIfRenderingNow);
@@ -236,15 +236,15 @@ namespace ChaDiPlo_Imp
 
             double plot_gap_x, plot_gap_y;
             int equalization_pass = -1;
-            if (!string.IsNullOrEmpty(xOffsetText.Text))
+            if (!string.IsNullOrEmpty(CycleOffsetTextBox.Text))
             {
                 try
                 {
-                    plot_gap_x = Double.Parse(xOffsetText.Text);
+                    plot_gap_x = Double.Parse(CycleOffsetTextBox.Text);
                 }
                 catch (FormatException)
                 {
-                    xOffsetText.Clear();
+                    CycleOffsetTextBox.Clear();
                     plot_gap_x = 0;
                 }
             }
@@ -252,15 +252,15 @@ namespace ChaDiPlo_Imp
             {
                 plot_gap_x = 0;
             }
-            if (!string.IsNullOrEmpty(yOffsetText.Text))
+            if (!string.IsNullOrEmpty(DataSetOffsetTextBox.Text))
             {
                 try
                 {
-                    plot_gap_y = Double.Parse(yOffsetText.Text);
+                    plot_gap_y = Double.Parse(DataSetOffsetTextBox.Text);
                 }
                 catch (FormatException)
                 {
-                    yOffsetText.Clear();
+                    DataSetOffsetTextBox.Clear();
                     plot_gap_y = 0;
                 }
             }
@@ -276,8 +276,8 @@ namespace ChaDiPlo_Imp
                 }
             }
             plot_gap_y *= equalization_pass;
-            SetLineStyleFromText(ComboBoxPu.Text);
-            SetMarkerShapeFromText(ComboBoxPv.Text);
+            SetLineStyleFromText(MainPlotLineStyleComboBox.Text);
+            SetMarkerShapeFromText(MainPlotMarkerComboBox.Text);
             int plot_count = 0;
             for (int cycle = 0; cycle < ValueData[FN_temp].Length; cycle++)
             {
@@ -334,8 +334,8 @@ namespace ChaDiPlo_Imp
 
                         mainPlot.Plot.AddScatter(xs: plot_x,
                             ys: plot_y, color: plot_color,
-                            markerSize: int.Parse(ComboBoxPy.Text),
-                            lineWidth: int.Parse(ComboBoxPw.Text),
+                            markerSize: int.Parse(MainPlotMarkerSizeComboBox.Text),
+                            lineWidth: int.Parse(MainPlotLineWidthComboBox.Text),
                             markerShape: markerShape, lineStyle: lineStyle, label: plot_label);
 
                         plot_count++;
@@ -356,8 +356,8 @@ namespace ChaDiPlo_Imp
 
                         mainPlot.Plot.AddScatter(xs: plot_x,
                             ys: plot_y, color: plot_color,
-                            markerSize: int.Parse(ComboBoxPy.Text),
-                            lineWidth: int.Parse(ComboBoxPw.Text),
+                            markerSize: int.Parse(MainPlotMarkerSizeComboBox.Text),
+                            lineWidth: int.Parse(MainPlotLineWidthComboBox.Text),
                             markerShape: markerShape, lineStyle: lineStyle, label: plot_label);
 
                         plot_count++;
@@ -376,8 +376,8 @@ namespace ChaDiPlo_Imp
 
                     mainPlot.Plot.AddScatter(xs: plot_x,
                         ys: plot_y, color: plot_color,
-                        markerSize: int.Parse(ComboBoxPy.Text),
-                        lineWidth: int.Parse(ComboBoxPw.Text),
+                        markerSize: int.Parse(MainPlotMarkerSizeComboBox.Text),
+                        lineWidth: int.Parse(MainPlotLineWidthComboBox.Text),
                         markerShape: markerShape, lineStyle: lineStyle, label: plot_label);
 
                     plot_count++;
@@ -392,51 +392,51 @@ namespace ChaDiPlo_Imp
             y_axis_max = null;
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxQb.Text))
+                if (!string.IsNullOrEmpty(MainPlotXMinTextBox.Text))
                 {
-                    x_axis_min = double.Parse(TextBoxQb.Text);
+                    x_axis_min = double.Parse(MainPlotXMinTextBox.Text);
                 }
             }
             catch (FormatException)
             {
-                TextBoxQb.Clear();
+                MainPlotXMinTextBox.Clear();
             }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxQi.Text))
+                if (!string.IsNullOrEmpty(MainPlotXMaxTextBox.Text))
                 {
-                    x_axis_max = double.Parse(TextBoxQi.Text);
+                    x_axis_max = double.Parse(MainPlotXMaxTextBox.Text);
                 }
             }
             catch (FormatException)
             {
-                TextBoxQi.Clear();
+                MainPlotXMaxTextBox.Clear();
             }
 
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxQc.Text))
+                if (!string.IsNullOrEmpty(MainPlotYMinTextBox.Text))
                 {
-                    y_axis_min = double.Parse(TextBoxQc.Text);
+                    y_axis_min = double.Parse(MainPlotYMinTextBox.Text);
                 }
             }
             catch (FormatException)
             {
-                TextBoxQc.Clear();
+                MainPlotYMinTextBox.Clear();
             }
             try
             {
-                if (!string.IsNullOrEmpty(TextBoxQe.Text))
+                if (!string.IsNullOrEmpty(MainPlotYMaxTextBox.Text))
                 {
-                    y_axis_max = double.Parse(TextBoxQe.Text);
+                    y_axis_max = double.Parse(MainPlotYMaxTextBox.Text);
                 }
             }
             catch (FormatException)
             {
-                TextBoxQe.Clear();
+                MainPlotYMaxTextBox.Clear();
             }
 
-            if (CheckBoxRk.Checked)
+            if (MainPlotAutoRangeCheckBox.Checked)
             {
                 mainPlot.Plot.AxisScaleLock(true, EqualScaleMode.PreserveLargest);
                 mainPlot.Plot.AxisAuto();
@@ -448,11 +448,11 @@ namespace ChaDiPlo_Imp
                     yMin: y_axis_min, yMax: y_axis_max);
             }
 
-            if (ComboBoxPq.Text != AppCfg("No_text"))
+            if (MainPlotLegendComboBox.Text != AppCfg("No_text"))
             {
                 mainPlot.Plot.Legend(true, Alignment.LowerRight).FontSize
-                    = int.Parse(legendFontSizeCombo.Text);
-                SetAlignmentFromText(ComboBoxPq.Text);
+                    = int.Parse(MainPlotLegendFontSizeComboBox.Text);
+                SetAlignmentFromText(MainPlotLegendComboBox.Text);
                 mainPlot.Plot.Legend(true, legendAlignment);
             }
             else
@@ -460,18 +460,18 @@ namespace ChaDiPlo_Imp
                 mainPlot.Plot.Legend(false, Alignment.LowerRight);
             }
 
-            if (!string.IsNullOrEmpty(TextBoxQl.Text))
+            if (!string.IsNullOrEmpty(MainPlotXLabelTextBox.Text))
             {
-                mainPlot.Plot.XAxis.Label(TextBoxQl.Text, null, int.Parse(ComboBoxQn.Text));
+                mainPlot.Plot.XAxis.Label(MainPlotXLabelTextBox.Text, null, int.Parse(MainPlotXLabelSizeComboBox.Text));
             }
             else
             {
                 mainPlot.Plot.XAxis.Label("", null);
             }
 
-            if (!string.IsNullOrEmpty(SubjectBox.Text))
+            if (!string.IsNullOrEmpty(MainPlotYLabelTextBox.Text))
             {
-                mainPlot.Plot.YAxis.Label(SubjectBox.Text, null, int.Parse(ComboBoxQt.Text));
+                mainPlot.Plot.YAxis.Label(MainPlotYLabelTextBox.Text, null, int.Parse(MainPlotYLabelSizeComboBox.Text));
             }
             else
             {
@@ -479,11 +479,11 @@ namespace ChaDiPlo_Imp
             }
 
             //Set tick label size
-            mainPlot.Plot.XAxis.TickLabelStyle(fontSize: int.Parse(ComboBoxQr.Text));
-            mainPlot.Plot.YAxis.TickLabelStyle(fontSize: int.Parse(ComboBoxQp.Text));
+            mainPlot.Plot.XAxis.TickLabelStyle(fontSize: int.Parse(MainPlotXTickFontComboBox.Text));
+            mainPlot.Plot.YAxis.TickLabelStyle(fontSize: int.Parse(MainPlotYTickFontComboBox.Text));
 
             //Minor grid and major grids
-            if (CheckBoxQz.Checked)
+            if (MainPlotXGridCheckBox.Checked)
             {
                 mainPlot.Plot.XAxis.MinorGrid(enable: Enabled);
                 mainPlot.Plot.XAxis.MajorGrid(lineWidth: 3);
@@ -494,7 +494,7 @@ namespace ChaDiPlo_Imp
                 mainPlot.Plot.XAxis.MajorGrid(lineWidth: 1);
             }
 
-            if (CheckBoxQy.Checked)
+            if (MainPlotYGridCheckBox.Checked)
             {
                 mainPlot.Plot.YAxis.MinorGrid(enable: Enabled);
                 mainPlot.Plot.YAxis.MajorGrid(lineWidth: 3);
@@ -504,10 +504,10 @@ namespace ChaDiPlo_Imp
                 mainPlot.Plot.YAxis.MinorGrid(enable: false);
                 mainPlot.Plot.YAxis.MajorGrid(lineWidth: 1);
             }
-            mainPlot.Plot.XAxis.TickDensity(int.Parse(ComboBoxRd.Text));
-            mainPlot.Plot.YAxis.TickDensity(int.Parse(ComboBoxRa.Text));
+            mainPlot.Plot.XAxis.TickDensity(int.Parse(MainPlotXTickDensityComboBox.Text));
+            mainPlot.Plot.YAxis.TickDensity(int.Parse(MainPlotYTickDensityComboBox.Text));
 
-            if (CheckBoxQx.Checked)
+            if (MainPlotXMinorTicksCheckBox.Checked)
             {
                 mainPlot.Plot.XAxis.Ticks(true, true, true);
             }
@@ -516,7 +516,7 @@ namespace ChaDiPlo_Imp
                 mainPlot.Plot.XAxis.Ticks(true, false, true);
             }
 
-            if (CheckBoxQw.Checked)
+            if (MainPlotYMinorTicksCheckBox.Checked)
             {
                 mainPlot.Plot.YAxis.Ticks(true, true, true);
             }
@@ -525,9 +525,9 @@ namespace ChaDiPlo_Imp
                 mainPlot.Plot.YAxis.Ticks(true, false, true);
             }
 
-            if (!string.IsNullOrEmpty(ChartTitleTextBox.Text))
+            if (!string.IsNullOrEmpty(MainPlotTitleTextBox.Text))
             {
-                mainPlot.Plot.Title(ChartTitleTextBox.Text, bold: true);
+                mainPlot.Plot.Title(MainPlotTitleTextBox.Text, bold: true);
             }
             else
             {
@@ -537,7 +537,7 @@ namespace ChaDiPlo_Imp
             mainPlot.Render();        //show graphs
 
             //Zoom at the graphs
-            if (CheckBoxRk.Checked)
+            if (MainPlotAutoRangeCheckBox.Checked)
             {
                 AxisLimits limits_temp = mainPlot.Plot.GetAxisLimits();
                 savedXMin = limits_temp.XMin;

@@ -26,35 +26,35 @@ namespace ChaDiPlo_Imp
 			{
 				writer.WriteLine(StringTable.GetString(9580));
 				writer.WriteLine(StringTable.GetString(9612) + Width.ToString() + StringTable.GetString(9603) + Height.ToString());
-				if (RadioOptionThree.Checked)
+				if (AllPlotsRadioButton.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(9629));
 				}
-				else if (RadioOptionTwo.Checked)
+				else if (TopRowRadioButton.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(9617));
 				}
-				else if (RadioOptionSeven.Checked)
+				else if (BottomRowRadioButton.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(9637));
 				}
-				else if (RadioOptionOne.Checked)
+				else if (LeftColumnRadioButton.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(9657));
 				}
-				else if (RadioOptionSix.Checked)
+				else if (RightColumnRadioButton.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(9677));
 				}
-				else if (RadioOptionFive.Checked)
+				else if (TopLeftRadioButton.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(9665));
 				}
-				else if (RadioOptionFour.Checked)
+				else if (TopRightRadioButton.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(9685));
 				}
-				writer.WriteLine(StringTable.GetString(9705) + TitleTextBox.Text);
+				writer.WriteLine(StringTable.GetString(9705) + AllCyclesTextBox.Text);
 				writer.WriteLine(StringTable.GetString(9727) + Assigned_Color_Single_string[0]);
 				writer.WriteLine(StringTable.GetString(9712) + Assigned_Color_Single_string[1]);
 				writer.WriteLine(StringTable.GetString(9221) + Assigned_Color_Single_string[2]);
@@ -96,16 +96,16 @@ namespace ChaDiPlo_Imp
 				writer.WriteLine(StringTable.GetString(7077) + Assigned_Color_string[18]);
 				writer.WriteLine(StringTable.GetString(7097) + Assigned_Color_string[19]);
 				writer.WriteLine(StringTable.GetString(7117));
-				writer.WriteLine(StringTable.GetString(7106) + ComboBoxPq.Text);
-				writer.WriteLine(StringTable.GetString(7126) + ComboBoxPu.Text);
-				writer.WriteLine(StringTable.GetString(7143) + ComboBoxPw.Text);
-				writer.WriteLine(StringTable.GetString(7156) + ComboBoxPv.Text);
-				writer.WriteLine(StringTable.GetString(6663) + ComboBoxPy.Text);
-				writer.WriteLine(StringTable.GetString(6679) + TextBoxQb.Text);
-				writer.WriteLine(StringTable.GetString(6696) + TextBoxQi.Text);
-				writer.WriteLine(StringTable.GetString(6717) + TextBoxQc.Text);
-				writer.WriteLine(StringTable.GetString(6710) + TextBoxQe.Text);
-				if (CheckBoxRk.Checked)
+				writer.WriteLine(StringTable.GetString(7106) + MainPlotLegendComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7126) + MainPlotLineStyleComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7143) + MainPlotLineWidthComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7156) + MainPlotMarkerComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6663) + MainPlotMarkerSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6679) + MainPlotXMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6696) + MainPlotXMaxTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6717) + MainPlotYMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6710) + MainPlotYMaxTextBox.Text);
+				if (MainPlotAutoRangeCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(6731));
 				}
@@ -113,15 +113,15 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(6750));
 				}
-				writer.WriteLine(StringTable.GetString(6765) + ComboBoxRl.Text);
-				writer.WriteLine(StringTable.GetString(6752) + ComboBoxQn.Text);
-				writer.WriteLine(StringTable.GetString(6770) + TextBoxQl.Text);
-				writer.WriteLine(StringTable.GetString(6785) + ComboBoxQr.Text);
-				writer.WriteLine(StringTable.GetString(6803) + ComboBoxQt.Text);
-				writer.WriteLine(StringTable.GetString(6845) + SubjectBox.Text);
-				writer.WriteLine(StringTable.GetString(6832) + ComboBoxQp.Text);
-				writer.WriteLine(StringTable.GetString(6850) + ComboBoxRd.Text);
-				if (CheckBoxQz.Checked)
+				writer.WriteLine(StringTable.GetString(6765) + MainPlotRatioBaseComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6752) + MainPlotXLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6770) + MainPlotXLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6785) + MainPlotXTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6803) + MainPlotYLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6845) + MainPlotYLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6832) + MainPlotYTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6850) + MainPlotXTickDensityComboBox.Text);
+				if (MainPlotXGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(6866));
 				}
@@ -129,8 +129,8 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(6909));
 				}
-				writer.WriteLine(StringTable.GetString(6412) + ComboBoxRa.Text);
-				if (CheckBoxQy.Checked)
+				writer.WriteLine(StringTable.GetString(6412) + MainPlotYTickDensityComboBox.Text);
+				if (MainPlotYGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(6428));
 				}
@@ -138,7 +138,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(6447));
 				}
-				if (CheckBoxQx.Checked)
+				if (MainPlotXMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(6462));
 				}
@@ -146,7 +146,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(6473));
 				}
-				if (CheckBoxQw.Checked)
+				if (MainPlotYMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(6488));
 				}
@@ -154,20 +154,20 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(6507));
 				}
-				writer.WriteLine(StringTable.GetString(6522) + ChartTitleTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6522) + MainPlotTitleTextBox.Text);
 				writer.WriteLine(StringTable.GetString(6543));
-				writer.WriteLine(StringTable.GetString(6554) + ComboBoxNt.Text);
-				writer.WriteLine(StringTable.GetString(6571) + ComboBoxNx.Text);
-				writer.WriteLine(StringTable.GetString(6581) + ComboBoxNz.Text);
-				writer.WriteLine(StringTable.GetString(6599) + ComboBoxNw.Text);
-				writer.WriteLine(StringTable.GetString(6611) + ComboBoxOb.Text);
-				writer.WriteLine(StringTable.GetString(6652) + ComboBoxRp.Text);
-				writer.WriteLine(StringTable.GetString(6157) + ComboBoxRo.Text);
-				if (ComboBoxSt.Text == StringTable.GetString(6146))
+				writer.WriteLine(StringTable.GetString(6554) + PlotFourLegendComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6571) + PlotFourLineStyleComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6581) + PlotFourLineWidthComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6599) + PlotFourMarkerComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6611) + PlotFourMarkerSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6652) + PlotFourXDataComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6157) + PlotFourYDataComboBox.Text);
+				if (PlotFourXScaleComboBox.Text == StringTable.GetString(6146))
 				{
 					writer.WriteLine(StringTable.GetString(6164));
 				}
-				else if (ComboBoxSt.Text == StringTable.GetString(6176))
+				else if (PlotFourXScaleComboBox.Text == StringTable.GetString(6176))
 				{
 					writer.WriteLine(StringTable.GetString(6200));
 				}
@@ -175,11 +175,11 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(6212));
 				}
-				if (ComboBoxSu.Text == StringTable.GetString(6146))
+				if (PlotFourYScaleComboBox.Text == StringTable.GetString(6146))
 				{
 					writer.WriteLine(StringTable.GetString(6230));
 				}
-				else if (ComboBoxSu.Text == StringTable.GetString(6176))
+				else if (PlotFourYScaleComboBox.Text == StringTable.GetString(6176))
 				{
 					writer.WriteLine(StringTable.GetString(6242));
 				}
@@ -187,18 +187,18 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(6286));
 				}
-				writer.WriteLine(StringTable.GetString(6296) + TextBoxOl.Text);
-				writer.WriteLine(StringTable.GetString(6318) + TextBoxOh.Text);
-				writer.WriteLine(StringTable.GetString(6332) + TextBoxOj.Text);
-				writer.WriteLine(StringTable.GetString(6322) + TextBoxOe.Text);
-				writer.WriteLine(StringTable.GetString(6336) + ComboBoxOw.Text);
-				writer.WriteLine(StringTable.GetString(6383) + TextBoxOv.Text);
-				writer.WriteLine(StringTable.GetString(6399) + ComboBoxOu.Text);
-				writer.WriteLine(StringTable.GetString(7946) + ComboBoxOt.Text);
-				writer.WriteLine(StringTable.GetString(7953) + TextBoxOx.Text);
-				writer.WriteLine(StringTable.GetString(7969) + ComboBoxOq.Text);
-				writer.WriteLine(StringTable.GetString(8012) + ComboBoxPi.Text);
-				if (CheckBoxPe.Checked)
+				writer.WriteLine(StringTable.GetString(6296) + PlotFourXMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6318) + PlotFourXMaxTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6332) + PlotFourYMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6322) + PlotFourYMaxTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6336) + PlotFourXLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(6383) + PlotFourXLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(6399) + PlotFourXTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7946) + PlotFourYLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7953) + PlotFourYLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(7969) + PlotFourYTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(8012) + PlotFourXTickDensityComboBox.Text);
+				if (PlotFourXGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(8025));
 				}
@@ -206,8 +206,8 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(8037));
 				}
-				writer.WriteLine(StringTable.GetString(8049) + ComboBoxPf.Text);
-				if (CheckBoxPd.Checked)
+				writer.WriteLine(StringTable.GetString(8049) + PlotFourYTickDensityComboBox.Text);
+				if (PlotFourYGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(8066));
 				}
@@ -215,7 +215,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(8110));
 				}
-				if (CheckBoxPc.Checked)
+				if (PlotFourXMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(8122));
 				}
@@ -223,7 +223,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(8134));
 				}
-				if (CheckBoxPb.Checked)
+				if (PlotFourYMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(8146));
 				}
@@ -231,20 +231,20 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(8190));
 				}
-				writer.WriteLine(StringTable.GetString(7690) + TextBoxPm.Text);
+				writer.WriteLine(StringTable.GetString(7690) + PlotFourTitleTextBox.Text);
 				writer.WriteLine(StringTable.GetString(7704));
-				writer.WriteLine(StringTable.GetString(7719) + ComboBoxKl.Text);
-				writer.WriteLine(StringTable.GetString(7732) + ComboBoxKn.Text);
-				writer.WriteLine(StringTable.GetString(7750) + ComboBoxKo.Text);
-				writer.WriteLine(StringTable.GetString(7760) + ComboBoxRs.Text);
-				writer.WriteLine(StringTable.GetString(7804) + ComboBoxRu.Text);
-				writer.WriteLine(StringTable.GetString(7817) + ComboBoxSa.Text);
-				writer.WriteLine(StringTable.GetString(7838) + ComboBoxRz.Text);
-				if (ComboBoxSw.Text == StringTable.GetString(6146))
+				writer.WriteLine(StringTable.GetString(7719) + PlotThreeLegendComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7732) + PlotThreeLineStyleComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7750) + PlotThreeLineWidthComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7760) + PlotThreeMarkerComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7804) + PlotThreeMarkerSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7817) + PlotThreeXDataComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7838) + PlotThreeYDataComboBox.Text);
+				if (PlotThreeXScaleComboBox.Text == StringTable.GetString(6146))
 				{
 					writer.WriteLine(StringTable.GetString(7855));
 				}
-				else if (ComboBoxSw.Text == StringTable.GetString(6176))
+				else if (PlotThreeXScaleComboBox.Text == StringTable.GetString(6176))
 				{
 					writer.WriteLine(StringTable.GetString(7867));
 				}
@@ -252,11 +252,11 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(7879));
 				}
-				if (ComboBoxSv.Text == StringTable.GetString(6146))
+				if (PlotThreeYScaleComboBox.Text == StringTable.GetString(6146))
 				{
 					writer.WriteLine(StringTable.GetString(7889));
 				}
-				else if (ComboBoxSv.Text == StringTable.GetString(6176))
+				else if (PlotThreeYScaleComboBox.Text == StringTable.GetString(6176))
 				{
 					writer.WriteLine(StringTable.GetString(7933));
 				}
@@ -264,18 +264,18 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(7433));
 				}
-				writer.WriteLine(StringTable.GetString(7451) + TextBoxKy.Text);
-				writer.WriteLine(StringTable.GetString(7465) + TextBoxKu.Text);
-				writer.WriteLine(StringTable.GetString(7487) + TextBoxKv.Text);
-				writer.WriteLine(StringTable.GetString(7501) + TextBoxKw.Text);
-				writer.WriteLine(StringTable.GetString(7491) + ComboBoxLd.Text);
-				writer.WriteLine(StringTable.GetString(7534) + TextBoxLf.Text);
-				writer.WriteLine(StringTable.GetString(7550) + ComboBoxLg.Text);
-				writer.WriteLine(StringTable.GetString(7557) + ComboBoxLi.Text);
-				writer.WriteLine(StringTable.GetString(7568) + TextBoxLj.Text);
-				writer.WriteLine(StringTable.GetString(7584) + ComboBoxLe.Text);
-				writer.WriteLine(StringTable.GetString(7631) + ComboBoxLu.Text);
-				if (CheckBoxLq.Checked)
+				writer.WriteLine(StringTable.GetString(7451) + PlotThreeXMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(7465) + PlotThreeXMaxTextBox.Text);
+				writer.WriteLine(StringTable.GetString(7487) + PlotThreeYMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(7501) + PlotThreeYMaxTextBox.Text);
+				writer.WriteLine(StringTable.GetString(7491) + PlotThreeXLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7534) + PlotThreeXLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(7550) + PlotThreeXTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7557) + PlotThreeYLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7568) + PlotThreeYLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(7584) + PlotThreeYTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7631) + PlotThreeXTickDensityComboBox.Text);
+				if (PlotThreeXGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(7640));
 				}
@@ -283,8 +283,8 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(7652));
 				}
-				writer.WriteLine(StringTable.GetString(7664) + ComboBoxLr.Text);
-				if (CheckBoxLp.Checked)
+				writer.WriteLine(StringTable.GetString(7664) + PlotThreeYTickDensityComboBox.Text);
+				if (PlotThreeYGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(7197));
 				}
@@ -292,7 +292,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(7209));
 				}
-				if (CheckBoxLo.Checked)
+				if (PlotThreeXMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(7221));
 				}
@@ -300,7 +300,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(7233));
 				}
-				if (CheckBoxLn.Checked)
+				if (PlotThreeYMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(7277));
 				}
@@ -308,20 +308,20 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(7289));
 				}
-				writer.WriteLine(StringTable.GetString(7301) + TextBoxLw.Text);
+				writer.WriteLine(StringTable.GetString(7301) + PlotThreeTitleTextBox.Text);
 				writer.WriteLine(StringTable.GetString(7323));
-				writer.WriteLine(StringTable.GetString(7334) + ComboBoxMe.Text);
-				writer.WriteLine(StringTable.GetString(7351) + ComboBoxMg.Text);
-				writer.WriteLine(StringTable.GetString(7361) + ComboBoxMi.Text);
-				writer.WriteLine(StringTable.GetString(7379) + ComboBoxRv.Text);
-				writer.WriteLine(StringTable.GetString(7423) + ComboBoxRx.Text);
-				writer.WriteLine(StringTable.GetString(4872) + ComboBoxSf.Text);
-				writer.WriteLine(StringTable.GetString(4889) + ComboBoxSe.Text);
-				if (ComboBoxSy.Text == StringTable.GetString(6146))
+				writer.WriteLine(StringTable.GetString(7334) + PlotTwoLegendComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7351) + PlotTwoLineStyleComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7361) + PlotTwoLineWidthComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7379) + PlotTwoMarkerComboBox.Text);
+				writer.WriteLine(StringTable.GetString(7423) + PlotTwoMarkerSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(4872) + PlotTwoXDataComboBox.Text);
+				writer.WriteLine(StringTable.GetString(4889) + PlotTwoYDataComboBox.Text);
+				if (PlotTwoXScaleComboBox.Text == StringTable.GetString(6146))
 				{
 					writer.WriteLine(StringTable.GetString(4910));
 				}
-				else if (ComboBoxSy.Text == StringTable.GetString(6176))
+				else if (PlotTwoXScaleComboBox.Text == StringTable.GetString(6176))
 				{
 					writer.WriteLine(StringTable.GetString(4922));
 				}
@@ -329,11 +329,11 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(4934));
 				}
-				if (ComboBoxSx.Text == StringTable.GetString(6146))
+				if (PlotTwoYScaleComboBox.Text == StringTable.GetString(6146))
 				{
 					writer.WriteLine(StringTable.GetString(4944));
 				}
-				else if (ComboBoxSx.Text == StringTable.GetString(6176))
+				else if (PlotTwoYScaleComboBox.Text == StringTable.GetString(6176))
 				{
 					writer.WriteLine(StringTable.GetString(4988));
 				}
@@ -341,18 +341,18 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(5000));
 				}
-				writer.WriteLine(StringTable.GetString(5018) + TextBoxMn.Text);
-				writer.WriteLine(StringTable.GetString(5032) + TextBoxMp.Text);
-				writer.WriteLine(StringTable.GetString(5054) + TextBoxMm.Text);
-				writer.WriteLine(StringTable.GetString(5068) + TextBoxMq.Text);
-				writer.WriteLine(StringTable.GetString(5058) + ComboBoxNe.Text);
-				writer.WriteLine(StringTable.GetString(5097) + TextBoxNb.Text);
-				writer.WriteLine(StringTable.GetString(5113) + ComboBoxMy.Text);
-				writer.WriteLine(StringTable.GetString(4612) + ComboBoxNa.Text);
-				writer.WriteLine(StringTable.GetString(4627) + TextBoxMz.Text);
-				writer.WriteLine(StringTable.GetString(4643) + ComboBoxMv.Text);
-				writer.WriteLine(StringTable.GetString(4686) + ComboBoxNn.Text);
-				if (CheckBoxNj.Checked)
+				writer.WriteLine(StringTable.GetString(5018) + PlotTwoXMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(5032) + PlotTwoXMaxTextBox.Text);
+				writer.WriteLine(StringTable.GetString(5054) + PlotTwoYMinTextBox.Text);
+				writer.WriteLine(StringTable.GetString(5068) + PlotTwoYMaxTextBox.Text);
+				writer.WriteLine(StringTable.GetString(5058) + PlotTwoXLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(5097) + PlotTwoXLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(5113) + PlotTwoXTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(4612) + PlotTwoYLabelSizeComboBox.Text);
+				writer.WriteLine(StringTable.GetString(4627) + PlotTwoYLabelTextBox.Text);
+				writer.WriteLine(StringTable.GetString(4643) + PlotTwoYTickFontComboBox.Text);
+				writer.WriteLine(StringTable.GetString(4686) + PlotTwoXTickDensityComboBox.Text);
+				if (PlotTwoXGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(4699));
 				}
@@ -360,8 +360,8 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(4711));
 				}
-				writer.WriteLine(StringTable.GetString(4723) + ComboBoxNk.Text);
-				if (CheckBoxNi.Checked)
+				writer.WriteLine(StringTable.GetString(4723) + PlotTwoYTickDensityComboBox.Text);
+				if (PlotTwoYGridCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(4764));
 				}
@@ -369,7 +369,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(4776));
 				}
-				if (CheckBoxNh.Checked)
+				if (PlotTwoXMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(4788));
 				}
@@ -377,7 +377,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(4800));
 				}
-				if (CheckBoxNg.Checked)
+				if (PlotTwoYMinorTicksCheckBox.Checked)
 				{
 					writer.WriteLine(StringTable.GetString(4844));
 				}
@@ -385,7 +385,7 @@ namespace ChaDiPlo_Imp
 				{
 					writer.WriteLine(StringTable.GetString(4856));
 				}
-				writer.WriteLine(StringTable.GetString(4356) + TextBoxNp.Text);
+				writer.WriteLine(StringTable.GetString(4356) + PlotTwoTitleTextBox.Text);
 			}
 		}
 	}

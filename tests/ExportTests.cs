@@ -15,20 +15,20 @@ namespace ChaDiPlo_Imp.Tests
         static readonly PlotRow[] Rows =
         {
             new PlotRow("mainPlot", "Title", null, null, null, null,
-                new[] { "ChartTitleTextBox", "TextBoxQl", "SubjectBox" }, "ComboBoxPu", "Dash", "ComboBoxPv", "filledSquare",
-                new[] { "TextBoxQb", "TextBoxQi", "TextBoxQc", "TextBoxQe" }, new[] { "0", "200", "-10", "100" }),
-            new PlotRow("firstPlot", "Data_summary", "ComboBoxRp", "|Z|", "ComboBoxRo", "-θp''",
-                new[] { "TextBoxPm", "TextBoxOv", "TextBoxOx" }, "ComboBoxNx", "Dot", "ComboBoxNw", "filledDiamond",
-                new[] { "TextBoxOl", "TextBoxOh", "", "" }, new[] { "1", "1000000", "", "" },
-                "ComboBoxSt", "logaritmic", "ComboBoxSu", "linear"),
-            new PlotRow("PlotControl", "Summary_data", "ComboBoxSa", "Cp'", "ComboBoxRz", "-Z''",
-                new[] { "TextBoxLw", "TextBoxLf", "TextBoxLj" }, "ComboBoxKn", "DashDot", "ComboBoxRs", "triUp",
-                new[] { "TextBoxKy", "TextBoxKu", "", "" }, new[] { "5", "200", "", "" },
-                "ComboBoxSw", "linear", "ComboBoxSv", "Logaritmic -"),
-            new PlotRow("plotTwo", "Log_file", "ComboBoxSf", "-Z''", "ComboBoxSe", "|Z|",
-                new[] { "TextBoxNp", "TextBoxNb", "TextBoxMz" }, "ComboBoxMg", "Solid", "ComboBoxRv", "filledCircle",
-                new[] { "", "", "TextBoxMm", "TextBoxMq" }, new[] { "", "", "1", "1000000" },
-                "ComboBoxSy", "linear", "ComboBoxSx", "logaritmic"),
+                new[] { "MainPlotTitleTextBox", "MainPlotXLabelTextBox", "MainPlotYLabelTextBox" }, "MainPlotLineStyleComboBox", "Dash", "MainPlotMarkerComboBox", "filledSquare",
+                new[] { "MainPlotXMinTextBox", "MainPlotXMaxTextBox", "MainPlotYMinTextBox", "MainPlotYMaxTextBox" }, new[] { "0", "200", "-10", "100" }),
+            new PlotRow("plotFour", "Data_summary", "PlotFourXDataComboBox", "|Z|", "PlotFourYDataComboBox", "-θp''",
+                new[] { "PlotFourTitleTextBox", "PlotFourXLabelTextBox", "PlotFourYLabelTextBox" }, "PlotFourLineStyleComboBox", "Dot", "PlotFourMarkerComboBox", "filledDiamond",
+                new[] { "PlotFourXMinTextBox", "PlotFourXMaxTextBox", "", "" }, new[] { "1", "1000000", "", "" },
+                "PlotFourXScaleComboBox", "logaritmic", "PlotFourYScaleComboBox", "linear"),
+            new PlotRow("plotThree", "Summary_data", "PlotThreeXDataComboBox", "Cp'", "PlotThreeYDataComboBox", "-Z''",
+                new[] { "PlotThreeTitleTextBox", "PlotThreeXLabelTextBox", "PlotThreeYLabelTextBox" }, "PlotThreeLineStyleComboBox", "DashDot", "PlotThreeMarkerComboBox", "triUp",
+                new[] { "PlotThreeXMinTextBox", "PlotThreeXMaxTextBox", "", "" }, new[] { "5", "200", "", "" },
+                "PlotThreeXScaleComboBox", "linear", "PlotThreeYScaleComboBox", "Logaritmic -"),
+            new PlotRow("plotTwo", "Log_file", "PlotTwoXDataComboBox", "-Z''", "PlotTwoYDataComboBox", "|Z|",
+                new[] { "PlotTwoTitleTextBox", "PlotTwoXLabelTextBox", "PlotTwoYLabelTextBox" }, "PlotTwoLineStyleComboBox", "Solid", "PlotTwoMarkerComboBox", "filledCircle",
+                new[] { "", "", "PlotTwoYMinTextBox", "PlotTwoYMaxTextBox" }, new[] { "", "", "1", "1000000" },
+                "PlotTwoXScaleComboBox", "linear", "PlotTwoYScaleComboBox", "logaritmic"),
         };
 
         static readonly Dictionary<LineStyle, string> Dash = new Dictionary<LineStyle, string>
@@ -241,7 +241,7 @@ namespace ChaDiPlo_Imp.Tests
 
                     Get<RadioButton>(form, "Plot_mode_S_rbt").Checked = true;
                     form.Single_Plot_N_cmbx.Text = "";
-                    foreach (string box in new[] { "TextBoxQi", "TextBoxOl", "TextBoxKy", "TextBoxMn" })
+                    foreach (string box in new[] { "MainPlotXMaxTextBox", "PlotFourXMinTextBox", "PlotThreeXMinTextBox", "PlotTwoXMinTextBox" })
                     {
                         Get<TextBox>(form, box).Text = "abc";
                     }

@@ -8,9 +8,9 @@ namespace ChaDiPlo_Imp.Tests
     {
         // One plot per row: the plot, its X / Y kind combos, X / Y scale combos, X / Y tick density combos and its save handler.
         [Theory]
-        [InlineData("firstPlot", "ComboBoxRp", "ComboBoxRo", "ComboBoxSt", "ComboBoxSu", "ComboBoxPi", "ComboBoxPf", "PlotFourSaveClicked")]
-        [InlineData("PlotControl", "ComboBoxSa", "ComboBoxRz", "ComboBoxSw", "ComboBoxSv", "ComboBoxLu", "ComboBoxLr", "PlotThreeSaveClicked")]
-        [InlineData("plotTwo", "ComboBoxSf", "ComboBoxSe", "ComboBoxSy", "ComboBoxSx", "ComboBoxNn", "ComboBoxNk", "PlotTwoSaveClicked")]
+        [InlineData("plotFour", "PlotFourXDataComboBox", "PlotFourYDataComboBox", "PlotFourXScaleComboBox", "PlotFourYScaleComboBox", "PlotFourXTickDensityComboBox", "PlotFourYTickDensityComboBox", "PlotFourSaveClicked")]
+        [InlineData("plotThree", "PlotThreeXDataComboBox", "PlotThreeYDataComboBox", "PlotThreeXScaleComboBox", "PlotThreeYScaleComboBox", "PlotThreeXTickDensityComboBox", "PlotThreeYTickDensityComboBox", "PlotThreeSaveClicked")]
+        [InlineData("plotTwo", "PlotTwoXDataComboBox", "PlotTwoYDataComboBox", "PlotTwoXScaleComboBox", "PlotTwoYScaleComboBox", "PlotTwoXTickDensityComboBox", "PlotTwoYTickDensityComboBox", "PlotTwoSaveClicked")]
         public void ItemPlotDrawsTheChosenKindsOfEachCycleOnItsScalesAndSavesAPng(string name, string xKind, string yKind, string xScale, string yScale, string xDensity, string yDensity, string save)
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

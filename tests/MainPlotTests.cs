@@ -52,8 +52,8 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.Equal(new[] { "cellC", null, "cellA_01_PEIS_C01", null, null }, Series(form).Select(s => s.Label));
 
                 // The x offset steps each curve of a set, the y offset each ticked set: both go to y.
-                Get<TextBox>(form, "xOffsetText").Text = "1";
-                Get<TextBox>(form, "yOffsetText").Text = "10";
+                Get<TextBox>(form, "CycleOffsetTextBox").Text = "1";
+                Get<TextBox>(form, "DataSetOffsetTextBox").Text = "10";
                 Refresh(form);
                 AssertCurves(form, (0, 0, 0), (0, 1, 1), (1, 0, 10), (1, 1, 11), (1, 2, 12));
 
@@ -73,11 +73,11 @@ namespace ChaDiPlo_Imp.Tests
                 // Set 1's own list wins over the list for all sets; a reversed range counts.
                 form.Data_N_cmbx.Text = "1";
                 Get<TextBox>(form, "text_cycle").Text = "2";
-                Get<TextBox>(form, "TitleTextBox").Text = "3-2";
+                Get<TextBox>(form, "AllCyclesTextBox").Text = "3-2";
                 Assert.Empty(Refresh(form));
                 AssertCurves(form, (0, 1, 0), (1, 1, 0), (1, 2, 0));
 
-                Get<TextBox>(form, "TitleTextBox").Text = "";
+                Get<TextBox>(form, "AllCyclesTextBox").Text = "";
                 var bad = new Dictionary<string, string> {
                     { "2-x", StringTable.GetString(9150) },
                     { "0", StringTable.GetString(8845) },
@@ -116,15 +116,15 @@ namespace ChaDiPlo_Imp.Tests
                     Assert.InRange(s.Ys.Max(), auto.YMin, auto.YMax);
                 });
 
-                TextBox xMin = Get<TextBox>(form, "TextBoxQb"), xMax = Get<TextBox>(form, "TextBoxQi");
-                TextBox yMin = Get<TextBox>(form, "TextBoxQc"), yMax = Get<TextBox>(form, "TextBoxQe");
-                Get<CheckBox>(form, "CheckBoxRk").Checked = false;
+                TextBox xMin = Get<TextBox>(form, "MainPlotXMinTextBox"), xMax = Get<TextBox>(form, "MainPlotXMaxTextBox");
+                TextBox yMin = Get<TextBox>(form, "MainPlotYMinTextBox"), yMax = Get<TextBox>(form, "MainPlotYMaxTextBox");
+                Get<CheckBox>(form, "MainPlotAutoRangeCheckBox").Checked = false;
                 Assert.True(xMin.Enabled && yMax.Enabled);
                 Assert.Equal(auto.XMin.ToString(), xMin.Text);
                 Assert.Equal(auto.YMin.ToString(), yMin.Text);
 
                 double ratio = (auto.YMax - auto.YMin) / (auto.XMax - auto.XMin);
-                var aspect = Get<ComboBox>(form, "ComboBoxRl");
+                var aspect = Get<ComboBox>(form, "MainPlotRatioBaseComboBox");
                 aspect.Text = "X axis";
                 xMax.Text = "100";
                 Assert.Equal(ratio, (double.Parse(yMax.Text) - auto.YMin) / (100 - auto.XMin), 9);
@@ -151,19 +151,19 @@ namespace ChaDiPlo_Imp.Tests
             using (var form = LoadTwoSets())
             {
                 var settings = new Dictionary<string, string> {
-                    { "ComboBoxPu", "Dash" }, { "ComboBoxPv", "openSquare" }, { "ComboBoxPw", "3" }, { "ComboBoxPy", "7" },
-                    { "legendFontSizeCombo", "16" }, { "ComboBoxPq", "UpperLeft" },
-                    { "ComboBoxQn", "18" }, { "ComboBoxQt", "20" }, { "ComboBoxQr", "9" }, { "ComboBoxQp", "10" },
-                    { "ComboBoxRd", "2" }, { "ComboBoxRa", "3" } };
+                    { "MainPlotLineStyleComboBox", "Dash" }, { "MainPlotMarkerComboBox", "openSquare" }, { "MainPlotLineWidthComboBox", "3" }, { "MainPlotMarkerSizeComboBox", "7" },
+                    { "MainPlotLegendFontSizeComboBox", "16" }, { "MainPlotLegendComboBox", "UpperLeft" },
+                    { "MainPlotXLabelSizeComboBox", "18" }, { "MainPlotYLabelSizeComboBox", "20" }, { "MainPlotXTickFontComboBox", "9" }, { "MainPlotYTickFontComboBox", "10" },
+                    { "MainPlotXTickDensityComboBox", "2" }, { "MainPlotYTickDensityComboBox", "3" } };
                 foreach (var setting in settings)
                 {
                     Get<ComboBox>(form, setting.Key).Text = setting.Value;
                 }
-                Get<TextBox>(form, "TextBoxQl").Text = "Z' / Ohm";
-                Get<TextBox>(form, "SubjectBox").Text = "-Z'' / Ohm";
-                Get<TextBox>(form, "ChartTitleTextBox").Text = "Cell C and A";
-                Get<CheckBox>(form, "CheckBoxQz").Checked = true;
-                Get<CheckBox>(form, "CheckBoxQw").Checked = true;
+                Get<TextBox>(form, "MainPlotXLabelTextBox").Text = "Z' / Ohm";
+                Get<TextBox>(form, "MainPlotYLabelTextBox").Text = "-Z'' / Ohm";
+                Get<TextBox>(form, "MainPlotTitleTextBox").Text = "Cell C and A";
+                Get<CheckBox>(form, "MainPlotXGridCheckBox").Checked = true;
+                Get<CheckBox>(form, "MainPlotYMinorTicksCheckBox").Checked = true;
                 Refresh(form);
 
                 Plot plot = Get<FormsPlot>(form, "mainPlot").Plot;
@@ -183,7 +183,7 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.Equal((false, 1f, true), (plot.YAxis.MinorGridLines.Enabled, plot.YAxis.MajorGridLines.LineWidth, plot.YAxis.MinorTicks));
                 Assert.Equal("Cell C and A", plot.TitleText);
 
-                Get<ComboBox>(form, "ComboBoxPq").Text = "None";
+                Get<ComboBox>(form, "MainPlotLegendComboBox").Text = "None";
                 Refresh(form);
                 Assert.False(plot.LegendEnabled);
             }

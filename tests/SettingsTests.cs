@@ -11,51 +11,51 @@ namespace ChaDiPlo_Imp.Tests
         // Data kinds and scales come first: their handlers rewrite the axis labels and tick densities set after them.
         static readonly (string control, string saved, string changed)[] Texts =
         {
-            ("ComboBoxRp", "Cp'", "|Z|"), ("ComboBoxRo", "-Cp''", "-Z''"),
-            ("ComboBoxSa", "p'", "|Z|"), ("ComboBoxRz", "θp''", "-θp''"),
-            ("ComboBoxSf", "Φp'", "Cp'"), ("ComboBoxSe", "p''", "-Cp''"),
-            ("ComboBoxSt", "logaritmic", "linear"), ("ComboBoxSu", "Logaritmic -", "logaritmic"),
-            ("ComboBoxSw", "Logaritmic -", "linear"), ("ComboBoxSv", "linear", "Logaritmic -"),
-            ("ComboBoxSy", "logaritmic", "Logaritmic -"), ("ComboBoxSx", "Logaritmic -", "linear"),
+            ("PlotFourXDataComboBox", "Cp'", "|Z|"), ("PlotFourYDataComboBox", "-Cp''", "-Z''"),
+            ("PlotThreeXDataComboBox", "p'", "|Z|"), ("PlotThreeYDataComboBox", "θp''", "-θp''"),
+            ("PlotTwoXDataComboBox", "Φp'", "Cp'"), ("PlotTwoYDataComboBox", "p''", "-Cp''"),
+            ("PlotFourXScaleComboBox", "logaritmic", "linear"), ("PlotFourYScaleComboBox", "Logaritmic -", "logaritmic"),
+            ("PlotThreeXScaleComboBox", "Logaritmic -", "linear"), ("PlotThreeYScaleComboBox", "linear", "Logaritmic -"),
+            ("PlotTwoXScaleComboBox", "logaritmic", "Logaritmic -"), ("PlotTwoYScaleComboBox", "Logaritmic -", "linear"),
             // main plot
-            ("ComboBoxPq", "UpperLeft", "LowerRight"), ("ComboBoxPu", "Dash", "Solid"), ("ComboBoxPw", "3", "1"),
-            ("ComboBoxPv", "openSquare", "filledCircle"), ("ComboBoxPy", "8", "5"),
-            ("TextBoxQb", "1.5", "0"), ("TextBoxQi", "42.25", "10"), ("TextBoxQc", "-2", "0"), ("TextBoxQe", "17", "10"),
-            ("ComboBoxQn", "18", "14"), ("TextBoxQl", "Z' / Ohm", "x"), ("ComboBoxQr", "9", "12"),
-            ("ComboBoxQt", "20", "14"), ("SubjectBox", "-Z'' / Ohm", "y"), ("ComboBoxQp", "16", "12"),
-            ("ComboBoxRd", "4", "1"), ("ComboBoxRa", "6", "1"), ("ChartTitleTextBox", "Cell A, 25 °C", "t1"),
-            // firstPlot
-            ("ComboBoxNt", "MiddleLeft", "LowerRight"), ("ComboBoxNx", "Dot", "Solid"), ("ComboBoxNz", "4", "1"),
-            ("ComboBoxNw", "triUp", "filledCircle"), ("ComboBoxOb", "12", "5"),
-            ("TextBoxOl", "0.01", ""), ("TextBoxOh", "1e5", ""), ("TextBoxOj", "3", ""), ("TextBoxOe", "300", ""),
-            ("ComboBoxOw", "10", "14"), ("TextBoxOv", "Cp' / F", "a"), ("ComboBoxOu", "24", "12"),
-            ("ComboBoxOt", "28", "14"), ("TextBoxOx", "-Cp'' / F", "b"), ("ComboBoxOq", "8", "12"),
-            ("ComboBoxPi", "7", "1"), ("ComboBoxPf", "2", "1"), ("TextBoxPm", "Capacitance", "t2"),
-            // PlotControl
-            ("ComboBoxKl", "None", "LowerRight"), ("ComboBoxKn", "DashDotDot", "Solid"), ("ComboBoxKo", "6", "1"),
-            ("ComboBoxRs", "hashTag", "filledCircle"), ("ComboBoxRu", "0", "5"),
-            ("TextBoxKy", "-5", ""), ("TextBoxKu", "5", ""), ("TextBoxKv", "-1", ""), ("TextBoxKw", "1", ""),
-            ("ComboBoxLd", "32", "14"), ("TextBoxLf", "p'", "c"), ("ComboBoxLg", "11", "12"),
-            ("ComboBoxLi", "6", "14"), ("TextBoxLj", "θp''", "d"), ("ComboBoxLe", "14", "12"),
-            ("ComboBoxLu", "3", "1"), ("ComboBoxLr", "9", "1"), ("TextBoxLw", "Phase, p'", "t3"),
+            ("MainPlotLegendComboBox", "UpperLeft", "LowerRight"), ("MainPlotLineStyleComboBox", "Dash", "Solid"), ("MainPlotLineWidthComboBox", "3", "1"),
+            ("MainPlotMarkerComboBox", "openSquare", "filledCircle"), ("MainPlotMarkerSizeComboBox", "8", "5"),
+            ("MainPlotXMinTextBox", "1.5", "0"), ("MainPlotXMaxTextBox", "42.25", "10"), ("MainPlotYMinTextBox", "-2", "0"), ("MainPlotYMaxTextBox", "17", "10"),
+            ("MainPlotXLabelSizeComboBox", "18", "14"), ("MainPlotXLabelTextBox", "Z' / Ohm", "x"), ("MainPlotXTickFontComboBox", "9", "12"),
+            ("MainPlotYLabelSizeComboBox", "20", "14"), ("MainPlotYLabelTextBox", "-Z'' / Ohm", "y"), ("MainPlotYTickFontComboBox", "16", "12"),
+            ("MainPlotXTickDensityComboBox", "4", "1"), ("MainPlotYTickDensityComboBox", "6", "1"), ("MainPlotTitleTextBox", "Cell A, 25 °C", "t1"),
+            // plotFour
+            ("PlotFourLegendComboBox", "MiddleLeft", "LowerRight"), ("PlotFourLineStyleComboBox", "Dot", "Solid"), ("PlotFourLineWidthComboBox", "4", "1"),
+            ("PlotFourMarkerComboBox", "triUp", "filledCircle"), ("PlotFourMarkerSizeComboBox", "12", "5"),
+            ("PlotFourXMinTextBox", "0.01", ""), ("PlotFourXMaxTextBox", "1e5", ""), ("PlotFourYMinTextBox", "3", ""), ("PlotFourYMaxTextBox", "300", ""),
+            ("PlotFourXLabelSizeComboBox", "10", "14"), ("PlotFourXLabelTextBox", "Cp' / F", "a"), ("PlotFourXTickFontComboBox", "24", "12"),
+            ("PlotFourYLabelSizeComboBox", "28", "14"), ("PlotFourYLabelTextBox", "-Cp'' / F", "b"), ("PlotFourYTickFontComboBox", "8", "12"),
+            ("PlotFourXTickDensityComboBox", "7", "1"), ("PlotFourYTickDensityComboBox", "2", "1"), ("PlotFourTitleTextBox", "Capacitance", "t2"),
+            // plotThree
+            ("PlotThreeLegendComboBox", "None", "LowerRight"), ("PlotThreeLineStyleComboBox", "DashDotDot", "Solid"), ("PlotThreeLineWidthComboBox", "6", "1"),
+            ("PlotThreeMarkerComboBox", "hashTag", "filledCircle"), ("PlotThreeMarkerSizeComboBox", "0", "5"),
+            ("PlotThreeXMinTextBox", "-5", ""), ("PlotThreeXMaxTextBox", "5", ""), ("PlotThreeYMinTextBox", "-1", ""), ("PlotThreeYMaxTextBox", "1", ""),
+            ("PlotThreeXLabelSizeComboBox", "32", "14"), ("PlotThreeXLabelTextBox", "p'", "c"), ("PlotThreeXTickFontComboBox", "11", "12"),
+            ("PlotThreeYLabelSizeComboBox", "6", "14"), ("PlotThreeYLabelTextBox", "θp''", "d"), ("PlotThreeYTickFontComboBox", "14", "12"),
+            ("PlotThreeXTickDensityComboBox", "3", "1"), ("PlotThreeYTickDensityComboBox", "9", "1"), ("PlotThreeTitleTextBox", "Phase, p'", "t3"),
             // plotTwo
-            ("ComboBoxMe", "UpperCenter", "LowerRight"), ("ComboBoxMg", "DashDot", "Solid"), ("ComboBoxMi", "10", "1"),
-            ("ComboBoxRv", "openDiamond", "filledCircle"), ("ComboBoxRx", "20", "5"),
-            ("TextBoxMn", "2", ""), ("TextBoxMp", "4", ""), ("TextBoxMm", "6", ""), ("TextBoxMq", "8", ""),
-            ("ComboBoxNe", "9", "14"), ("TextBoxNb", "Φp'", "e"), ("ComboBoxMy", "18", "12"),
-            ("ComboBoxNa", "24", "14"), ("TextBoxMz", "p''", "f"), ("ComboBoxMv", "10", "12"),
-            ("ComboBoxNn", "5", "1"), ("ComboBoxNk", "8", "1"), ("TextBoxNp", "Φp' vs p''", "t4"),
+            ("PlotTwoLegendComboBox", "UpperCenter", "LowerRight"), ("PlotTwoLineStyleComboBox", "DashDot", "Solid"), ("PlotTwoLineWidthComboBox", "10", "1"),
+            ("PlotTwoMarkerComboBox", "openDiamond", "filledCircle"), ("PlotTwoMarkerSizeComboBox", "20", "5"),
+            ("PlotTwoXMinTextBox", "2", ""), ("PlotTwoXMaxTextBox", "4", ""), ("PlotTwoYMinTextBox", "6", ""), ("PlotTwoYMaxTextBox", "8", ""),
+            ("PlotTwoXLabelSizeComboBox", "9", "14"), ("PlotTwoXLabelTextBox", "Φp'", "e"), ("PlotTwoXTickFontComboBox", "18", "12"),
+            ("PlotTwoYLabelSizeComboBox", "24", "14"), ("PlotTwoYLabelTextBox", "p''", "f"), ("PlotTwoYTickFontComboBox", "10", "12"),
+            ("PlotTwoXTickDensityComboBox", "5", "1"), ("PlotTwoYTickDensityComboBox", "8", "1"), ("PlotTwoTitleTextBox", "Φp' vs p''", "t4"),
             // common cycle list and the main plot's aspect base (last: its handlers would derive a range from it)
-            ("TitleTextBox", "1,3", "2"), ("ComboBoxRl", "X axis", "Y axis"),
+            ("AllCyclesTextBox", "1,3", "2"), ("MainPlotRatioBaseComboBox", "X axis", "Y axis"),
         };
 
         static readonly (string control, bool saved)[] Checks =
         {
-            ("CheckBoxRk", false),
-            ("CheckBoxQz", true), ("CheckBoxQy", false), ("CheckBoxQx", true), ("CheckBoxQw", true),
-            ("CheckBoxPe", false), ("CheckBoxPd", true), ("CheckBoxPc", false), ("CheckBoxPb", true),
-            ("CheckBoxLq", true), ("CheckBoxLp", true), ("CheckBoxLo", false), ("CheckBoxLn", false),
-            ("CheckBoxNj", false), ("CheckBoxNi", false), ("CheckBoxNh", true), ("CheckBoxNg", true),
+            ("MainPlotAutoRangeCheckBox", false),
+            ("MainPlotXGridCheckBox", true), ("MainPlotYGridCheckBox", false), ("MainPlotXMinorTicksCheckBox", true), ("MainPlotYMinorTicksCheckBox", true),
+            ("PlotFourXGridCheckBox", false), ("PlotFourYGridCheckBox", true), ("PlotFourXMinorTicksCheckBox", false), ("PlotFourYMinorTicksCheckBox", true),
+            ("PlotThreeXGridCheckBox", true), ("PlotThreeYGridCheckBox", true), ("PlotThreeXMinorTicksCheckBox", false), ("PlotThreeYMinorTicksCheckBox", false),
+            ("PlotTwoXGridCheckBox", false), ("PlotTwoYGridCheckBox", false), ("PlotTwoXMinorTicksCheckBox", true), ("PlotTwoYMinorTicksCheckBox", true),
         };
 
         readonly string folder = Path.Combine(Path.GetTempPath(), "settings_" + Guid.NewGuid().ToString("N"));
@@ -113,9 +113,9 @@ namespace ChaDiPlo_Imp.Tests
             var state = new Dictionary<string, string>();
             foreach (var (control, _, _) in Texts) state[control] = Get<Control>(form, control).Text;
             foreach (var (control, _) in Checks) state[control] = Get<CheckBox>(form, control).Checked.ToString();
-            foreach (string radio in new[] { "One", "Two", "Three", "Four", "Five", "Six", "Seven" })
+            foreach (string radio in new[] { "LeftColumn", "TopRow", "AllPlots", "TopRight", "TopLeft", "RightColumn", "BottomRow" })
             {
-                state["RadioOption" + radio] = Get<RadioButton>(form, "RadioOption" + radio).Checked.ToString();
+                state[radio] = Get<RadioButton>(form, radio + "RadioButton").Checked.ToString();
             }
             for (int i = 0; i < 20; i++)
             {
@@ -136,7 +136,7 @@ namespace ChaDiPlo_Imp.Tests
             using (var form = new Form1())
             {
                 SetAll(form, saved: true);
-                Get<RadioButton>(form, "RadioOptionSix").Checked = true;
+                Get<RadioButton>(form, "RightColumnRadioButton").Checked = true;
                 for (int i = 0; i < multi.Length; i++) form.Assigned_Color_string[3 * i] = multi[i];
                 for (int i = 0; i < single.Length; i++) form.Assigned_Color_Single_string[19 - 5 * i] = single[i];
                 form.Width = 1234;
@@ -156,7 +156,7 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.Contains("G1_Title,Cell A, 25 °C", lines);
 
                 SetAll(form, saved: false);
-                Get<RadioButton>(form, "RadioOptionTwo").Checked = true;
+                Get<RadioButton>(form, "TopRowRadioButton").Checked = true;
                 for (int i = 0; i < 20; i++)
                 {
                     form.Assigned_Color_string[i] = "Black";
@@ -179,7 +179,7 @@ namespace ChaDiPlo_Imp.Tests
                 {
                     Assert.True(saved == Get<CheckBox>(form, control).Checked, control);
                 }
-                Assert.True(Get<RadioButton>(form, "RadioOptionSix").Checked);
+                Assert.True(Get<RadioButton>(form, "RightColumnRadioButton").Checked);
                 var layoutPanel = Get<TableLayoutPanel>(form, "layoutPanel");
                 Assert.Equal(new[] { 0f, 100f }, layoutPanel.ColumnStyles.Cast<ColumnStyle>().Select(c => c.Width));
                 Assert.Equal(savedMulti, form.Assigned_Color_string);
@@ -201,16 +201,16 @@ namespace ChaDiPlo_Imp.Tests
             using (var form = new Form1())
             {
                 Load(form, Data("cellB.DTA"));
-                Get<ComboBox>(form, "ComboBoxMg").Text = "Dash";
-                Get<ComboBox>(form, "ComboBoxRv").Text = "openSquare";
-                Get<ComboBox>(form, "ComboBoxMi").Text = "4";
-                Get<TextBox>(form, "TextBoxNp").Text = "Saved title";
+                Get<ComboBox>(form, "PlotTwoLineStyleComboBox").Text = "Dash";
+                Get<ComboBox>(form, "PlotTwoMarkerComboBox").Text = "openSquare";
+                Get<ComboBox>(form, "PlotTwoLineWidthComboBox").Text = "4";
+                Get<TextBox>(form, "PlotTwoTitleTextBox").Text = "Saved title";
                 Save(form, file);
 
-                Get<ComboBox>(form, "ComboBoxMg").Text = "Solid";
-                Get<ComboBox>(form, "ComboBoxRv").Text = "filledCircle";
-                Get<ComboBox>(form, "ComboBoxMi").Text = "1";
-                Get<TextBox>(form, "TextBoxNp").Text = "Other";
+                Get<ComboBox>(form, "PlotTwoLineStyleComboBox").Text = "Solid";
+                Get<ComboBox>(form, "PlotTwoMarkerComboBox").Text = "filledCircle";
+                Get<ComboBox>(form, "PlotTwoLineWidthComboBox").Text = "1";
+                Get<TextBox>(form, "PlotTwoTitleTextBox").Text = "Other";
                 Open(form, file);
 
                 Assert.Equal(0, form.Loaded_FN);

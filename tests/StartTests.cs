@@ -17,7 +17,7 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.All(controls, f => Assert.NotNull(f.GetValue(form)));
 
                 var layoutPanel = Get<TableLayoutPanel>(form, "layoutPanel");
-                foreach (string plot in new[] { "mainPlot", "firstPlot", "PlotControl", "plotTwo" })
+                foreach (string plot in new[] { "mainPlot", "plotFour", "plotThree", "plotTwo" })
                 {
                     Assert.True(layoutPanel.Contains(Get<Control>(form, plot)), plot);
                 }

@@ -8,7 +8,7 @@ namespace ChaDiPlo_Imp.Tests
     // Issue 14: data sets, colours, layouts, reset, clear buttons and About, each through its wired handler.
     public class WindowTests
     {
-        static readonly string[] Plots = { "mainPlot", "firstPlot", "PlotControl", "plotTwo" };
+        static readonly string[] Plots = { "mainPlot", "plotFour", "plotThree", "plotTwo" };
 
         // The palette of the single-colour dialog's Default button, which Reset also restores.
         static readonly string[] DefaultPalette =
@@ -222,13 +222,13 @@ namespace ChaDiPlo_Imp.Tests
             // radio, row heights, column widths, plots shown, whether the main plot is refitted
             var layouts = new (string radio, float[] rows, float[] columns, string[] shown, bool refit)[]
             {
-                ("RadioOptionFour", new[] { 113f, 100, 0, 0 }, new[] { 0f, 100 }, new[] { "plotTwo" }, false),
-                ("RadioOptionOne", new[] { 113f, 50, 113, 50 }, new[] { 100f, 0 }, new[] { "mainPlot", "PlotControl" }, true),
-                ("RadioOptionSix", new[] { 113f, 50, 113, 50 }, new[] { 0f, 100 }, new[] { "firstPlot", "plotTwo" }, false),
-                ("RadioOptionTwo", new[] { 113f, 100, 0, 0 }, new[] { 50f, 50 }, new[] { "mainPlot", "plotTwo" }, true),
-                ("RadioOptionSeven", new[] { 0f, 0, 113, 1000 }, new[] { 50f, 50 }, new[] { "firstPlot", "PlotControl" }, false),
-                ("RadioOptionFive", new[] { 113f, 100, 0, 0 }, new[] { 100f, 0 }, new[] { "mainPlot" }, true),
-                ("RadioOptionThree", new[] { 113f, 50, 113, 50 }, new[] { 50f, 50 }, new[] { "firstPlot", "mainPlot", "PlotControl", "plotTwo" }, true),
+                ("TopRightRadioButton", new[] { 113f, 100, 0, 0 }, new[] { 0f, 100 }, new[] { "plotTwo" }, false),
+                ("LeftColumnRadioButton", new[] { 113f, 50, 113, 50 }, new[] { 100f, 0 }, new[] { "mainPlot", "plotThree" }, true),
+                ("RightColumnRadioButton", new[] { 113f, 50, 113, 50 }, new[] { 0f, 100 }, new[] { "plotFour", "plotTwo" }, false),
+                ("TopRowRadioButton", new[] { 113f, 100, 0, 0 }, new[] { 50f, 50 }, new[] { "mainPlot", "plotTwo" }, true),
+                ("BottomRowRadioButton", new[] { 0f, 0, 113, 1000 }, new[] { 50f, 50 }, new[] { "plotFour", "plotThree" }, false),
+                ("TopLeftRadioButton", new[] { 113f, 100, 0, 0 }, new[] { 100f, 0 }, new[] { "mainPlot" }, true),
+                ("AllPlotsRadioButton", new[] { 113f, 50, 113, 50 }, new[] { 50f, 50 }, new[] { "plotFour", "mainPlot", "plotThree", "plotTwo" }, true),
             };
             using (Form1 form = TwoDataSets())
             {
@@ -253,16 +253,16 @@ namespace ChaDiPlo_Imp.Tests
                 }
 
                 // manual range with an aspect base: a refitting layout derives Y max from the data's aspect ratio
-                Get<CheckBox>(form, "CheckBoxRk").Checked = false;
-                Get<ComboBox>(form, "ComboBoxRl").Text = "X axis";
-                Get<TextBox>(form, "TextBoxQb").Text = "0";
-                Get<TextBox>(form, "TextBoxQc").Text = "0";
-                Get<TextBox>(form, "TextBoxQi").Text = "20";
+                Get<CheckBox>(form, "MainPlotAutoRangeCheckBox").Checked = false;
+                Get<ComboBox>(form, "MainPlotRatioBaseComboBox").Text = "X axis";
+                Get<TextBox>(form, "MainPlotXMinTextBox").Text = "0";
+                Get<TextBox>(form, "MainPlotYMinTextBox").Text = "0";
+                Get<TextBox>(form, "MainPlotXMaxTextBox").Text = "20";
                 foreach (var layout in layouts)
                 {
-                    Get<TextBox>(form, "TextBoxQe").Text = "999";
+                    Get<TextBox>(form, "MainPlotYMaxTextBox").Text = "999";
                     Get<RadioButton>(form, layout.radio).Checked = true;
-                    double yMax = double.Parse(Get<TextBox>(form, "TextBoxQe").Text);
+                    double yMax = double.Parse(Get<TextBox>(form, "MainPlotYMaxTextBox").Text);
                     if (!layout.refit)
                     {
                         Assert.Equal(999, yMax);
@@ -289,7 +289,7 @@ namespace ChaDiPlo_Imp.Tests
                 form.Data_N_cmbx.Text = "2";
                 cycles.Text = "1";
                 Click(form, "SaveAndLoadEntries");
-                Get<TextBox>(form, "TitleTextBox").Text = "1";
+                Get<TextBox>(form, "AllCyclesTextBox").Text = "1";
                 Click(form, "PlotAllGraphs");
                 form.Assigned_Color_string[1] = "#ABCDEF";
                 form.Assigned_Color_Single_string[4] = "#FEDCBA";
@@ -342,7 +342,7 @@ namespace ChaDiPlo_Imp.Tests
         {
             using (Form1 form = TwoDataSets())
             {
-                var title = Get<TextBox>(form, "TitleTextBox");
+                var title = Get<TextBox>(form, "AllCyclesTextBox");
                 var cycles = Get<TextBox>(form, "text_cycle");
                 title.Text = "1,2";
                 cycles.Text = "1-3";
@@ -363,12 +363,12 @@ namespace ChaDiPlo_Imp.Tests
 
                 var ranges = new (string handler, string[] boxes)[]
                 {
-                    ("ClearSecondGroup", new[] { "TextBoxQb", "TextBoxQi", "TextBoxQc", "TextBoxQe" }),
-                    ("ClearThirdGroup", new[] { "TextBoxOl", "TextBoxOh", "TextBoxOj", "TextBoxOe" }),
-                    ("ClearFirstGroup", new[] { "TextBoxKy", "TextBoxKu", "TextBoxKv", "TextBoxKw" }),
-                    ("ClearFourthGroup", new[] { "TextBoxMn", "TextBoxMp", "TextBoxMm", "TextBoxMq" }),
+                    ("ClearSecondGroup", new[] { "MainPlotXMinTextBox", "MainPlotXMaxTextBox", "MainPlotYMinTextBox", "MainPlotYMaxTextBox" }),
+                    ("ClearThirdGroup", new[] { "PlotFourXMinTextBox", "PlotFourXMaxTextBox", "PlotFourYMinTextBox", "PlotFourYMaxTextBox" }),
+                    ("ClearFirstGroup", new[] { "PlotThreeXMinTextBox", "PlotThreeXMaxTextBox", "PlotThreeYMinTextBox", "PlotThreeYMaxTextBox" }),
+                    ("ClearFourthGroup", new[] { "PlotTwoXMinTextBox", "PlotTwoXMaxTextBox", "PlotTwoYMinTextBox", "PlotTwoYMaxTextBox" }),
                 };
-                Get<CheckBox>(form, "CheckBoxRk").Checked = false;
+                Get<CheckBox>(form, "MainPlotAutoRangeCheckBox").Checked = false;
                 foreach (var (handler, boxes) in ranges)
                 {
                     foreach (string box in ranges.SelectMany(r => r.boxes)) Get<TextBox>(form, box).Text = "5";
