@@ -117,34 +117,34 @@ namespace ChaDiPlo_Imp
             }
             else if (i == StringTable.GetString(8474) | i == StringTable.GetString(8470))
             {
-                if (AverageSeries[j] != null)
+                if (MagnitudeData[j] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }
             else if (i == StringTable.GetString(8466))
             {
-                if (PeakSeries[j] != null)
+                if (XData[j] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }
             else if (i == StringTable.GetString(8489))
             {
-                if (MinSeries[j] != null)
+                if (YData[j] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }
             else if (i == StringTable.GetString(8487) | i == StringTable.GetString(8483))
             {
-                if (MaxSeries[j] != null)
+                if (AngleData[j] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }else if (i == StringTable.GetString(8507))
             {
-                if (RangeSeries[j] != null)
+                if (RangeData[j] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
@@ -183,7 +183,7 @@ namespace ChaDiPlo_Imp
             plotTwo.Render(false, false);
         }
 
-        void StoreCustomLabel()            //21番目の入力欄のテキストを格納
+        void StoreAllCyclesText()            //21番目の入力欄のテキストを格納
         {
             if (!string.IsNullOrEmpty(AllCyclesTextBox.Text))
             {
@@ -693,7 +693,7 @@ namespace ChaDiPlo_Imp
             return;
         }
 
-        void ComputeAxisOriginValue()      //ステップ充放電手動スケール設定、縦横比を保ってX最大値を取得
+        void ComputeXMaxFromRatio()      //ステップ充放電手動スケール設定、縦横比を保ってX最大値を取得
         {
             if (Loaded_FN < 0) { return; }    // no data, or a settings file being read: no plotted ratio to keep
             double span = savedXMax - savedXMin;
@@ -733,7 +733,7 @@ namespace ChaDiPlo_Imp
             return;
         }
 
-        void ComputeAxisLimitValue()      //ステップ充放電手動スケール設定、縦横比を保ってY最大値を取得
+        void ComputeYMaxFromRatio()      //ステップ充放電手動スケール設定、縦横比を保ってY最大値を取得
         {
             if (Loaded_FN < 0) { return; }    // no data, or a settings file being read: no plotted ratio to keep
             double span = savedXMax - savedXMin;

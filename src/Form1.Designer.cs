@@ -390,7 +390,7 @@ namespace ChaDiPlo_Imp
             this.LoadSettingsButton.TabIndex = 1;
             this.LoadSettingsButton.Text = "Load settings";
             this.LoadSettingsButton.UseVisualStyleBackColor = true;
-            this.LoadSettingsButton.Click += new System.EventHandler(this.OnImportClick);
+            this.LoadSettingsButton.Click += new System.EventHandler(this.LoadSettings);
             // 
             // SaveSettingsButton
             // 
@@ -400,7 +400,7 @@ namespace ChaDiPlo_Imp
             this.SaveSettingsButton.TabIndex = 2;
             this.SaveSettingsButton.Text = "Save settings";
             this.SaveSettingsButton.UseVisualStyleBackColor = true;
-            this.SaveSettingsButton.Click += new System.EventHandler(this.SaveReportToFile);
+            this.SaveSettingsButton.Click += new System.EventHandler(this.SaveSettings);
             // 
             // ExportExcelButton
             // 
@@ -502,7 +502,7 @@ namespace ChaDiPlo_Imp
             this.ClearAllCyclesButton.TabIndex = 2;
             this.ClearAllCyclesButton.Text = "Clear cycles";
             this.ClearAllCyclesButton.UseVisualStyleBackColor = true;
-            this.ClearAllCyclesButton.Click += new System.EventHandler(this.ClearPlotTextBoxes);
+            this.ClearAllCyclesButton.Click += new System.EventHandler(this.ClearAllCycles);
             // 
             // LayoutGroupBox
             // 
@@ -529,7 +529,7 @@ namespace ChaDiPlo_Imp
             this.LeftColumnRadioButton.TabIndex = 0;
             this.LeftColumnRadioButton.Text = "Left column";
             this.LeftColumnRadioButton.UseVisualStyleBackColor = true;
-            this.LeftColumnRadioButton.CheckedChanged += new System.EventHandler(this.ApplySingleColumnLayout);
+            this.LeftColumnRadioButton.CheckedChanged += new System.EventHandler(this.ApplyLeftColumnLayout);
             // 
             // TopRowRadioButton
             // 
@@ -540,7 +540,7 @@ namespace ChaDiPlo_Imp
             this.TopRowRadioButton.TabIndex = 1;
             this.TopRowRadioButton.Text = "Top row";
             this.TopRowRadioButton.UseVisualStyleBackColor = true;
-            this.TopRowRadioButton.CheckedChanged += new System.EventHandler(this.ApplyWideLayout);
+            this.TopRowRadioButton.CheckedChanged += new System.EventHandler(this.ApplyTopRowLayout);
             // 
             // AllPlotsRadioButton
             // 
@@ -553,7 +553,7 @@ namespace ChaDiPlo_Imp
             this.AllPlotsRadioButton.TabStop = true;
             this.AllPlotsRadioButton.Text = "All four plots";
             this.AllPlotsRadioButton.UseVisualStyleBackColor = true;
-            this.AllPlotsRadioButton.CheckedChanged += new System.EventHandler(this.ApplyFullLayout);
+            this.AllPlotsRadioButton.CheckedChanged += new System.EventHandler(this.ApplyAllPlotsLayout);
             // 
             // TopRightRadioButton
             // 
@@ -564,7 +564,7 @@ namespace ChaDiPlo_Imp
             this.TopRightRadioButton.TabIndex = 3;
             this.TopRightRadioButton.Text = "Top right only";
             this.TopRightRadioButton.UseVisualStyleBackColor = true;
-            this.TopRightRadioButton.CheckedChanged += new System.EventHandler(this.OnLayoutOneChecked);
+            this.TopRightRadioButton.CheckedChanged += new System.EventHandler(this.ApplyTopRightLayout);
             // 
             // TopLeftRadioButton
             // 
@@ -575,7 +575,7 @@ namespace ChaDiPlo_Imp
             this.TopLeftRadioButton.TabIndex = 4;
             this.TopLeftRadioButton.Text = "Top left only (main plot)";
             this.TopLeftRadioButton.UseVisualStyleBackColor = true;
-            this.TopLeftRadioButton.CheckedChanged += new System.EventHandler(this.OnLayoutTwoChecked);
+            this.TopLeftRadioButton.CheckedChanged += new System.EventHandler(this.ApplyTopLeftLayout);
             // 
             // RightColumnRadioButton
             // 
@@ -586,7 +586,7 @@ namespace ChaDiPlo_Imp
             this.RightColumnRadioButton.TabIndex = 5;
             this.RightColumnRadioButton.Text = "Right column";
             this.RightColumnRadioButton.UseVisualStyleBackColor = true;
-            this.RightColumnRadioButton.CheckedChanged += new System.EventHandler(this.OnLayoutThreeChecked);
+            this.RightColumnRadioButton.CheckedChanged += new System.EventHandler(this.ApplyRightColumnLayout);
             // 
             // BottomRowRadioButton
             // 
@@ -597,7 +597,7 @@ namespace ChaDiPlo_Imp
             this.BottomRowRadioButton.TabIndex = 6;
             this.BottomRowRadioButton.Text = "Bottom row";
             this.BottomRowRadioButton.UseVisualStyleBackColor = true;
-            this.BottomRowRadioButton.CheckedChanged += new System.EventHandler(this.ApplyCompactLayout);
+            this.BottomRowRadioButton.CheckedChanged += new System.EventHandler(this.ApplyBottomRowLayout);
             // 
             // LayoutReplotButton
             // 
@@ -878,7 +878,7 @@ namespace ChaDiPlo_Imp
             this.ClearCyclesButton.TabIndex = 9;
             this.ClearCyclesButton.Text = "Clear cycles";
             this.ClearCyclesButton.UseVisualStyleBackColor = true;
-            this.ClearCyclesButton.Click += new System.EventHandler(this.ClearResultBoxes);
+            this.ClearCyclesButton.Click += new System.EventHandler(this.ClearCycles);
             // 
             // SingleColoursButton
             // 
@@ -1405,7 +1405,7 @@ namespace ChaDiPlo_Imp
             this.Plot_15_cbx.TabIndex = 45;
             this.Plot_15_cbx.Text = "15";
             this.Plot_15_cbx.UseVisualStyleBackColor = true;
-            this.Plot_15_cbx.CheckedChanged += new System.EventHandler(this.Plot15Toggled);
+            this.Plot_15_cbx.CheckedChanged += new System.EventHandler(this.UpdatePlot15Selection);
             // 
             // DataNameTextBox14
             // 
@@ -1434,7 +1434,7 @@ namespace ChaDiPlo_Imp
             this.Plot_16_cbx.TabIndex = 48;
             this.Plot_16_cbx.Text = "16";
             this.Plot_16_cbx.UseVisualStyleBackColor = true;
-            this.Plot_16_cbx.CheckedChanged += new System.EventHandler(this.Plot16Toggled);
+            this.Plot_16_cbx.CheckedChanged += new System.EventHandler(this.UpdatePlot16Selection);
             // 
             // DataNameTextBox15
             // 
@@ -1463,7 +1463,7 @@ namespace ChaDiPlo_Imp
             this.Plot_17_cbx.TabIndex = 51;
             this.Plot_17_cbx.Text = "17";
             this.Plot_17_cbx.UseVisualStyleBackColor = true;
-            this.Plot_17_cbx.CheckedChanged += new System.EventHandler(this.Plot17Toggled);
+            this.Plot_17_cbx.CheckedChanged += new System.EventHandler(this.UpdatePlot17Selection);
             // 
             // DataNameTextBox16
             // 
@@ -1492,7 +1492,7 @@ namespace ChaDiPlo_Imp
             this.Plot_18_cbx.TabIndex = 54;
             this.Plot_18_cbx.Text = "18";
             this.Plot_18_cbx.UseVisualStyleBackColor = true;
-            this.Plot_18_cbx.CheckedChanged += new System.EventHandler(this.Plot18Toggled);
+            this.Plot_18_cbx.CheckedChanged += new System.EventHandler(this.UpdatePlot18Selection);
             // 
             // DataNameTextBox17
             // 
@@ -1521,7 +1521,7 @@ namespace ChaDiPlo_Imp
             this.Plot_19_cbx.TabIndex = 57;
             this.Plot_19_cbx.Text = "19";
             this.Plot_19_cbx.UseVisualStyleBackColor = true;
-            this.Plot_19_cbx.CheckedChanged += new System.EventHandler(this.Plot19Toggled);
+            this.Plot_19_cbx.CheckedChanged += new System.EventHandler(this.UpdatePlot19Selection);
             // 
             // DataNameTextBox18
             // 
@@ -1550,7 +1550,7 @@ namespace ChaDiPlo_Imp
             this.Plot_20_cbx.TabIndex = 60;
             this.Plot_20_cbx.Text = "20";
             this.Plot_20_cbx.UseVisualStyleBackColor = true;
-            this.Plot_20_cbx.CheckedChanged += new System.EventHandler(this.Plot20Toggled);
+            this.Plot_20_cbx.CheckedChanged += new System.EventHandler(this.UpdatePlot20Selection);
             // 
             // DataNameTextBox19
             // 
@@ -1656,7 +1656,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotLegendComboBox.Size = new System.Drawing.Size(110, 21);
             this.MainPlotLegendComboBox.TabIndex = 1;
             this.MainPlotLegendComboBox.Text = "LowerRight";
-            this.MainPlotLegendComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotOneLegendChanged);
+            this.MainPlotLegendComboBox.SelectedIndexChanged += new System.EventHandler(this.MainPlotLegendChanged);
             // 
             // MainPlotLegendFontSizeComboBox
             // 
@@ -1680,7 +1680,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotLegendFontSizeComboBox.Size = new System.Drawing.Size(50, 21);
             this.MainPlotLegendFontSizeComboBox.TabIndex = 2;
             this.MainPlotLegendFontSizeComboBox.Text = "12";
-            this.MainPlotLegendFontSizeComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotOneLegendChanged);
+            this.MainPlotLegendFontSizeComboBox.SelectedIndexChanged += new System.EventHandler(this.MainPlotLegendChanged);
             // 
             // MainPlotLineLabel
             // 
@@ -1794,7 +1794,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotLineRefreshButton.TabIndex = 9;
             this.MainPlotLineRefreshButton.Text = "Refresh";
             this.MainPlotLineRefreshButton.UseVisualStyleBackColor = true;
-            this.MainPlotLineRefreshButton.Click += new System.EventHandler(this.PlotOneRefreshed);
+            this.MainPlotLineRefreshButton.Click += new System.EventHandler(this.MainPlotRefreshed);
             // 
             // MainPlotRangeTabPage
             // 
@@ -1835,7 +1835,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotXMinTextBox.Name = "MainPlotXMinTextBox";
             this.MainPlotXMinTextBox.Size = new System.Drawing.Size(70, 20);
             this.MainPlotXMinTextBox.TabIndex = 1;
-            this.MainPlotXMinTextBox.TextChanged += new System.EventHandler(this.PlotOneUpdated);
+            this.MainPlotXMinTextBox.TextChanged += new System.EventHandler(this.MainPlotMinChanged);
             // 
             // MainPlotXMaxLabel
             // 
@@ -1853,7 +1853,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotXMaxTextBox.Name = "MainPlotXMaxTextBox";
             this.MainPlotXMaxTextBox.Size = new System.Drawing.Size(70, 20);
             this.MainPlotXMaxTextBox.TabIndex = 3;
-            this.MainPlotXMaxTextBox.TextChanged += new System.EventHandler(this.RangeOptionTwoChanged);
+            this.MainPlotXMaxTextBox.TextChanged += new System.EventHandler(this.MainPlotXMaxChanged);
             // 
             // MainPlotYMinLabel
             // 
@@ -1871,7 +1871,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotYMinTextBox.Name = "MainPlotYMinTextBox";
             this.MainPlotYMinTextBox.Size = new System.Drawing.Size(70, 20);
             this.MainPlotYMinTextBox.TabIndex = 5;
-            this.MainPlotYMinTextBox.TextChanged += new System.EventHandler(this.PlotOneUpdated);
+            this.MainPlotYMinTextBox.TextChanged += new System.EventHandler(this.MainPlotMinChanged);
             // 
             // MainPlotYMaxLabel
             // 
@@ -1889,7 +1889,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotYMaxTextBox.Name = "MainPlotYMaxTextBox";
             this.MainPlotYMaxTextBox.Size = new System.Drawing.Size(70, 20);
             this.MainPlotYMaxTextBox.TabIndex = 7;
-            this.MainPlotYMaxTextBox.TextChanged += new System.EventHandler(this.RangeOptionOneChanged);
+            this.MainPlotYMaxTextBox.TextChanged += new System.EventHandler(this.MainPlotYMaxChanged);
             // 
             // MainPlotRangeApplyButton
             // 
@@ -1899,7 +1899,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotRangeApplyButton.TabIndex = 8;
             this.MainPlotRangeApplyButton.Text = "Apply";
             this.MainPlotRangeApplyButton.UseVisualStyleBackColor = true;
-            this.MainPlotRangeApplyButton.Click += new System.EventHandler(this.PlotOneResetClicked);
+            this.MainPlotRangeApplyButton.Click += new System.EventHandler(this.MainPlotResetClicked);
             // 
             // MainPlotRangeClearButton
             // 
@@ -1909,7 +1909,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotRangeClearButton.TabIndex = 9;
             this.MainPlotRangeClearButton.Text = "Clear";
             this.MainPlotRangeClearButton.UseVisualStyleBackColor = true;
-            this.MainPlotRangeClearButton.Click += new System.EventHandler(this.ClearSecondGroup);
+            this.MainPlotRangeClearButton.Click += new System.EventHandler(this.ClearMainPlotRange);
             // 
             // MainPlotAutoRangeCheckBox
             // 
@@ -2117,7 +2117,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotLabelsRefreshButton.TabIndex = 10;
             this.MainPlotLabelsRefreshButton.Text = "Refresh";
             this.MainPlotLabelsRefreshButton.UseVisualStyleBackColor = true;
-            this.MainPlotLabelsRefreshButton.Click += new System.EventHandler(this.OnResetClicked);
+            this.MainPlotLabelsRefreshButton.Click += new System.EventHandler(this.MainPlotLabelsRefreshed);
             // 
             // MainPlotGridTabPage
             // 
@@ -2272,7 +2272,7 @@ namespace ChaDiPlo_Imp
             this.MainPlotSaveImageButton.TabIndex = 2;
             this.MainPlotSaveImageButton.Text = "Save image";
             this.MainPlotSaveImageButton.UseVisualStyleBackColor = true;
-            this.MainPlotSaveImageButton.Click += new System.EventHandler(this.PlotOneSaveClicked);
+            this.MainPlotSaveImageButton.Click += new System.EventHandler(this.MainPlotSaveClicked);
             // 
             // mainPlot
             // 
@@ -2587,7 +2587,7 @@ namespace ChaDiPlo_Imp
             this.PlotTwoRangeClearButton.TabIndex = 9;
             this.PlotTwoRangeClearButton.Text = "Clear";
             this.PlotTwoRangeClearButton.UseVisualStyleBackColor = true;
-            this.PlotTwoRangeClearButton.Click += new System.EventHandler(this.ClearFourthGroup);
+            this.PlotTwoRangeClearButton.Click += new System.EventHandler(this.ClearPlotTwoRange);
             // 
             // PlotTwoLabelsTabPage
             // 
@@ -2961,7 +2961,7 @@ namespace ChaDiPlo_Imp
             this.PlotTwoXDataComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotTwoXDataComboBox.TabIndex = 1;
             this.PlotTwoXDataComboBox.Text = "Cp'";
-            this.PlotTwoXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoTypeAChanged);
+            this.PlotTwoXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoXDataChanged);
             // 
             // PlotTwoXScaleComboBox
             // 
@@ -2975,7 +2975,7 @@ namespace ChaDiPlo_Imp
             this.PlotTwoXScaleComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotTwoXScaleComboBox.TabIndex = 2;
             this.PlotTwoXScaleComboBox.Text = "linear";
-            this.PlotTwoXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleNnText);
+            this.PlotTwoXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoXScaleChanged);
             // 
             // PlotTwoYDataLabel
             // 
@@ -3005,7 +3005,7 @@ namespace ChaDiPlo_Imp
             this.PlotTwoYDataComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotTwoYDataComboBox.TabIndex = 4;
             this.PlotTwoYDataComboBox.Text = "-Cp''";
-            this.PlotTwoYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoTypeBChanged);
+            this.PlotTwoYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoYDataChanged);
             // 
             // PlotTwoYScaleComboBox
             // 
@@ -3019,7 +3019,7 @@ namespace ChaDiPlo_Imp
             this.PlotTwoYScaleComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotTwoYScaleComboBox.TabIndex = 5;
             this.PlotTwoYScaleComboBox.Text = "linear";
-            this.PlotTwoYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleNkText);
+            this.PlotTwoYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotTwoYScaleChanged);
             // 
             // plotTwo
             // 
@@ -3334,7 +3334,7 @@ namespace ChaDiPlo_Imp
             this.PlotThreeRangeClearButton.TabIndex = 9;
             this.PlotThreeRangeClearButton.Text = "Clear";
             this.PlotThreeRangeClearButton.UseVisualStyleBackColor = true;
-            this.PlotThreeRangeClearButton.Click += new System.EventHandler(this.ClearFirstGroup);
+            this.PlotThreeRangeClearButton.Click += new System.EventHandler(this.ClearPlotThreeRange);
             // 
             // PlotThreeLabelsTabPage
             // 
@@ -3708,7 +3708,7 @@ namespace ChaDiPlo_Imp
             this.PlotThreeXDataComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotThreeXDataComboBox.TabIndex = 1;
             this.PlotThreeXDataComboBox.Text = "|Z|";
-            this.PlotThreeXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeTypeAChanged);
+            this.PlotThreeXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeXDataChanged);
             // 
             // PlotThreeXScaleComboBox
             // 
@@ -3722,7 +3722,7 @@ namespace ChaDiPlo_Imp
             this.PlotThreeXScaleComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotThreeXScaleComboBox.TabIndex = 2;
             this.PlotThreeXScaleComboBox.Text = "linear";
-            this.PlotThreeXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleLuText);
+            this.PlotThreeXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeXScaleChanged);
             // 
             // PlotThreeYDataLabel
             // 
@@ -3752,7 +3752,7 @@ namespace ChaDiPlo_Imp
             this.PlotThreeYDataComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotThreeYDataComboBox.TabIndex = 4;
             this.PlotThreeYDataComboBox.Text = "-θp''";
-            this.PlotThreeYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeTypeBChanged);
+            this.PlotThreeYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeYDataChanged);
             // 
             // PlotThreeYScaleComboBox
             // 
@@ -3766,7 +3766,7 @@ namespace ChaDiPlo_Imp
             this.PlotThreeYScaleComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotThreeYScaleComboBox.TabIndex = 5;
             this.PlotThreeYScaleComboBox.Text = "linear";
-            this.PlotThreeYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleLrText);
+            this.PlotThreeYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotThreeYScaleChanged);
             // 
             // plotThree
             // 
@@ -4081,7 +4081,7 @@ namespace ChaDiPlo_Imp
             this.PlotFourRangeClearButton.TabIndex = 9;
             this.PlotFourRangeClearButton.Text = "Clear";
             this.PlotFourRangeClearButton.UseVisualStyleBackColor = true;
-            this.PlotFourRangeClearButton.Click += new System.EventHandler(this.ClearThirdGroup);
+            this.PlotFourRangeClearButton.Click += new System.EventHandler(this.ClearPlotFourRange);
             // 
             // PlotFourLabelsTabPage
             // 
@@ -4455,7 +4455,7 @@ namespace ChaDiPlo_Imp
             this.PlotFourXDataComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotFourXDataComboBox.TabIndex = 1;
             this.PlotFourXDataComboBox.Text = "|Z|";
-            this.PlotFourXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourTypeAChanged);
+            this.PlotFourXDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourXDataChanged);
             // 
             // PlotFourXScaleComboBox
             // 
@@ -4469,7 +4469,7 @@ namespace ChaDiPlo_Imp
             this.PlotFourXScaleComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotFourXScaleComboBox.TabIndex = 2;
             this.PlotFourXScaleComboBox.Text = "linear";
-            this.PlotFourXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.ToggleLabelPi);
+            this.PlotFourXScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourXScaleChanged);
             // 
             // PlotFourYDataLabel
             // 
@@ -4499,7 +4499,7 @@ namespace ChaDiPlo_Imp
             this.PlotFourYDataComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotFourYDataComboBox.TabIndex = 4;
             this.PlotFourYDataComboBox.Text = "-Z''";
-            this.PlotFourYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourTypeBChanged);
+            this.PlotFourYDataComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourYDataChanged);
             // 
             // PlotFourYScaleComboBox
             // 
@@ -4513,7 +4513,7 @@ namespace ChaDiPlo_Imp
             this.PlotFourYScaleComboBox.Size = new System.Drawing.Size(100, 21);
             this.PlotFourYScaleComboBox.TabIndex = 5;
             this.PlotFourYScaleComboBox.Text = "linear";
-            this.PlotFourYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.TogglePfText);
+            this.PlotFourYScaleComboBox.SelectedIndexChanged += new System.EventHandler(this.PlotFourYScaleChanged);
             // 
             // plotFour
             // 
@@ -4541,8 +4541,8 @@ namespace ChaDiPlo_Imp
             this.Load += new System.EventHandler(this.CheckExpiryDate);
             this.DragDrop += new System.Windows.Forms.DragEventHandler(this.LoadDroppedFiles);
             this.DragEnter += new System.Windows.Forms.DragEventHandler(this.AllowFileDrop);
-            this.ResizeEnd += new System.EventHandler(this.RescaleOneChanged);
-            this.SizeChanged += new System.EventHandler(this.RescaleTwoChanged);
+            this.ResizeEnd += new System.EventHandler(this.RescaleOnResizeEnd);
+            this.SizeChanged += new System.EventHandler(this.RescaleOnSizeChanged);
             this.mainTabControl.ResumeLayout(false);
             this.PlotTabPage.ResumeLayout(false);
             this.PlotTabPage.PerformLayout();

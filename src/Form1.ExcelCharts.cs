@@ -11,7 +11,7 @@ namespace ChaDiPlo_Imp
     public partial class Form1 : Form
     {
 
-        private void WriteFirstChart(ref ExportState state)
+        private void WritePlotFourChart(ref ExportState state)
         {
 
             using (ExcelPackage excelPackage = new ExcelPackage(state.File))
@@ -137,7 +137,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void WriteSecondChart(ref ExportState state)
+        private void WritePlotThreeChart(ref ExportState state)
         {
 
 
@@ -269,7 +269,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void WriteThirdChart(ref ExportState state)
+        private void WritePlotTwoChart(ref ExportState state)
         {
 
 

@@ -8,7 +8,7 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private int FillSeriesPair(double[] xValues, double[] yValues, int valid, ref CycleRecord record, ref CycleRef cycle)
+        private int FillPlotFourSeries(double[] xValues, double[] yValues, int valid, ref CycleRecord record, ref CycleRef cycle)
         {
             if (PlotFourXDataComboBox.Text == StringTable.GetString(30126))
             {
@@ -16,19 +16,19 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotFourXDataComboBox.Text == StringTable.GetString(30112))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = AverageSeries[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MagnitudeData[record.Index][cycle.Offset][i]; }
             }
             else if (PlotFourXDataComboBox.Text == StringTable.GetString(30140))
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = XData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (PeakSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                        if (XData[record.Index][cycle.Offset][i] > 0) { xValues[i] = XData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -41,13 +41,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = YData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (MinSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                        if (YData[record.Index][cycle.Offset][i] > 0) { xValues[i] = YData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -60,13 +60,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = AngleData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (MaxSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                        if (AngleData[record.Index][cycle.Offset][i] > 0) { xValues[i] = AngleData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -83,13 +83,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = RangeData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (RangeSeries[record.Index][cycle.Offset][i] > 0) { xValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                        if (RangeData[record.Index][cycle.Offset][i] > 0) { xValues[i] = RangeData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -144,19 +144,19 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotFourYDataComboBox.Text == StringTable.GetString(30112))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = AverageSeries[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MagnitudeData[record.Index][cycle.Offset][i]; }
             }
             else if (PlotFourYDataComboBox.Text == StringTable.GetString(30140))
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = XData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (PeakSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = PeakSeries[record.Index][cycle.Offset][i]; }
+                        if (XData[record.Index][cycle.Offset][i] > 0) { yValues[i] = XData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -169,13 +169,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = YData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (MinSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = MinSeries[record.Index][cycle.Offset][i]; }
+                        if (YData[record.Index][cycle.Offset][i] > 0) { yValues[i] = YData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -188,13 +188,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = AngleData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (MaxSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = MaxSeries[record.Index][cycle.Offset][i]; }
+                        if (AngleData[record.Index][cycle.Offset][i] > 0) { yValues[i] = AngleData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -211,13 +211,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = RangeData[record.Index][cycle.Offset][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
                     {
-                        if (RangeSeries[record.Index][cycle.Offset][i] > 0) { yValues[i] = RangeSeries[record.Index][cycle.Offset][i]; }
+                        if (RangeData[record.Index][cycle.Offset][i] > 0) { yValues[i] = RangeData[record.Index][cycle.Offset][i]; }
                         else
                         {
                             i = ValueData[record.Index][cycle.Offset].Length;
@@ -267,7 +267,7 @@ namespace ChaDiPlo_Imp
 
             return valid;
         }
-        private void ExportWorkbook2(int depth, ref ExportState state)
+        private void WritePlotThreeSheet(int depth, ref ExportState state)
         {
             DepthHolder holder;
             holder.Depth = depth;
@@ -298,7 +298,7 @@ namespace ChaDiPlo_Imp
 
                                 int valid = 1;
 
-                                valid = FillSeriesPairForSheet(xValues, yValues, valid, ref holder, ref cursor);
+                                valid = FillPlotThreeSeries(xValues, yValues, valid, ref holder, ref cursor);
 
 
                                 if (valid == 1)
@@ -332,7 +332,7 @@ namespace ChaDiPlo_Imp
 
                             int valid = 1;
 
-                            valid = FillSeriesPairForSheet(xValues, yValues, valid, ref holder, ref cursor);
+                            valid = FillPlotThreeSeries(xValues, yValues, valid, ref holder, ref cursor);
 
 
                             if (valid == 1)
@@ -368,7 +368,7 @@ namespace ChaDiPlo_Imp
 
                             int valid = 1;
 
-                            valid = FillSeriesPairForSheet(xValues, yValues, valid, ref holder, ref cursor);
+                            valid = FillPlotThreeSeries(xValues, yValues, valid, ref holder, ref cursor);
 
 
                             if (valid == 1)
@@ -388,7 +388,7 @@ namespace ChaDiPlo_Imp
                 package.Save();
             }
         }
-        private int FillSeriesPairForSheet(double[] xValues, double[] yValues, int valid, ref DepthHolder holder, ref CycleCursor cursor)
+        private int FillPlotThreeSeries(double[] xValues, double[] yValues, int valid, ref DepthHolder holder, ref CycleCursor cursor)
         {
             if (PlotThreeXDataComboBox.Text == StringTable.GetString(29711))
             {
@@ -396,19 +396,19 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29697))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = AverageSeries[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MagnitudeData[holder.Depth][cursor.Limit][i]; }
             }
             else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29725))
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = XData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (PeakSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                        if (XData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = XData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;
@@ -421,13 +421,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = YData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (MinSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                        if (YData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = YData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;
@@ -440,13 +440,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (MaxSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                        if (AngleData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;
@@ -463,13 +463,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (RangeSeries[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                        if (RangeData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;
@@ -524,19 +524,19 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29697))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = AverageSeries[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MagnitudeData[holder.Depth][cursor.Limit][i]; }
             }
             else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29725))
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = XData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (PeakSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = PeakSeries[holder.Depth][cursor.Limit][i]; }
+                        if (XData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = XData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;
@@ -549,13 +549,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = YData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (MinSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = MinSeries[holder.Depth][cursor.Limit][i]; }
+                        if (YData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = YData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;
@@ -568,13 +568,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (MaxSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = MaxSeries[holder.Depth][cursor.Limit][i]; }
+                        if (AngleData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;
@@ -591,13 +591,13 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
                     {
-                        if (RangeSeries[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = RangeSeries[holder.Depth][cursor.Limit][i]; }
+                        if (RangeData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
                         else
                         {
                             i = ValueData[holder.Depth][cursor.Limit].Length;

@@ -15,7 +15,7 @@ namespace ChaDiPlo_Imp
     public partial class Form1 : Form
     {
         // 方法：將各圈數據寫入Excel
-        private void ExportWorkbook(int seriesIndex, ref ExportState state)
+        private void WritePlotTwoSheet(int seriesIndex, ref ExportState state)
         {
             // 初始化SeriesSelector結構體
             SeriesSelector selector;
@@ -70,7 +70,7 @@ namespace ChaDiPlo_Imp
                             yValues = new double[ValueData[selector.Step][phase.Phase].Length];
                             xValues = new double[ValueData[selector.Step][phase.Phase].Length];
                             int valid = 1;
-                            valid = FillSeriesValues(xValues, yValues, valid, ref selector, ref phase);
+                            valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
                             if (valid == 1)
                             {
                                 for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
@@ -118,7 +118,7 @@ namespace ChaDiPlo_Imp
                             yValues = new double[ValueData[selector.Step][phase.Phase].Length];
                             xValues = new double[ValueData[selector.Step][phase.Phase].Length];
                             int valid = 1;
-                            valid = FillSeriesValues(xValues, yValues, valid, ref selector, ref phase);
+                            valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
                             if (valid == 1)
                             {
                                 for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
@@ -163,7 +163,7 @@ namespace ChaDiPlo_Imp
                         yValues = new double[ValueData[selector.Step][phase.Phase].Length];
                         xValues = new double[ValueData[selector.Step][phase.Phase].Length];
                         int valid = 1;
-                        valid = FillSeriesValues(xValues, yValues, valid, ref selector, ref phase);
+                        valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
                         if (valid == 1)
                         {
                             for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
@@ -188,7 +188,7 @@ namespace ChaDiPlo_Imp
         }
 
         // 方法：依選擇的單位填入X軸與Y軸數據
-        private int FillSeriesValues(double[] xValues, double[] yValues, int valid, ref SeriesSelector selector, ref PhaseHolder phase)
+        private int FillPlotTwoSeries(double[] xValues, double[] yValues, int valid, ref SeriesSelector selector, ref PhaseHolder phase)
         {
             // Plot_X_unit
             if (PlotTwoXDataComboBox.Text == StringTable.GetString(29804))
@@ -202,7 +202,7 @@ namespace ChaDiPlo_Imp
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
-                    xValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
+                    xValues[idx] = MagnitudeData[selector.Step][phase.Phase][idx];
                 }
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29794))
@@ -211,16 +211,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        xValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                        xValues[idx] = XData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (PeakSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (XData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            xValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                            xValues[idx] = XData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -236,16 +236,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        xValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                        xValues[idx] = YData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (MinSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (YData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            xValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                            xValues[idx] = YData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -261,16 +261,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        xValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                        xValues[idx] = AngleData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (MaxSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (AngleData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            xValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                            xValues[idx] = AngleData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -293,16 +293,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        xValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                        xValues[idx] = RangeData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (RangeSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (RangeData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            xValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                            xValues[idx] = RangeData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -374,7 +374,7 @@ namespace ChaDiPlo_Imp
             {
                 for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                 {
-                    yValues[idx] = AverageSeries[selector.Step][phase.Phase][idx];
+                    yValues[idx] = MagnitudeData[selector.Step][phase.Phase][idx];
                 }
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29794))
@@ -383,16 +383,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        yValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                        yValues[idx] = XData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (PeakSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (XData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            yValues[idx] = PeakSeries[selector.Step][phase.Phase][idx];
+                            yValues[idx] = XData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -408,16 +408,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        yValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                        yValues[idx] = YData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (MinSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (YData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            yValues[idx] = MinSeries[selector.Step][phase.Phase][idx];
+                            yValues[idx] = YData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -433,16 +433,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        yValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                        yValues[idx] = AngleData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (MaxSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (AngleData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            yValues[idx] = MaxSeries[selector.Step][phase.Phase][idx];
+                            yValues[idx] = AngleData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -465,16 +465,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        yValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                        yValues[idx] = RangeData[selector.Step][phase.Phase][idx];
                     }
                 }
                 else
                 {
                     for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
                     {
-                        if (RangeSeries[selector.Step][phase.Phase][idx] > 0.0)
+                        if (RangeData[selector.Step][phase.Phase][idx] > 0.0)
                         {
-                            yValues[idx] = RangeSeries[selector.Step][phase.Phase][idx];
+                            yValues[idx] = RangeData[selector.Step][phase.Phase][idx];
                         }
                         else
                         {
@@ -538,7 +538,7 @@ namespace ChaDiPlo_Imp
         }
 
         // 方法：將圖表寫入Excel
-        private void CreateScatterChart(ref ExportState state)
+        private void WriteMainPlotChart(ref ExportState state)
         {
             // 開啟Excel檔
             using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(state.File))

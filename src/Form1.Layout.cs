@@ -1,7 +1,7 @@
 #pragma warning disable IDE1006
 namespace ChaDiPlo_Imp;
 public partial class Form1: Form {
-    private void OnLayoutThreeChecked(object sender, EventArgs e) {
+    private void ApplyRightColumnLayout(object sender, EventArgs e) {
         var isChecked = RightColumnRadioButton.Checked;
         if (!isChecked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
@@ -11,7 +11,7 @@ public partial class Form1: Form {
         layoutPanel.ColumnStyles[0].Width = 0;
         layoutPanel.ColumnStyles[1].Width = 100;
     }
-    private void OnLayoutTwoChecked(object sender, EventArgs e) {
+    private void ApplyTopLeftLayout(object sender, EventArgs e) {
         var isChecked = TopLeftRadioButton.Checked;
         if (!isChecked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
@@ -23,7 +23,7 @@ public partial class Form1: Form {
         if (MainPlotAutoRangeCheckBox.Checked && Loaded_FN > -1) { RedrawMainPlot(); return; }
         if (!MainPlotAutoRangeCheckBox.Checked && Loaded_FN > -1 && MainPlotRatioBaseComboBox.Text != "No file loaded") { MainPlotAutoRangeCheckBox.Checked = true; ComputeAxisFromScale(); MainPlotAutoRangeCheckBox.Checked = false; }
     }
-    private void OnLayoutOneChecked(object sender, EventArgs e) {
+    private void ApplyTopRightLayout(object sender, EventArgs e) {
         var isChecked = TopRightRadioButton.Checked;
         if (!isChecked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
@@ -33,31 +33,31 @@ public partial class Form1: Form {
         layoutPanel.ColumnStyles[0].Width = 0;
         layoutPanel.ColumnStyles[1].Width = 100;
     }
-    private void ClearSecondGroup(object sender, EventArgs e) {
+    private void ClearMainPlotRange(object sender, EventArgs e) {
         MainPlotXMinTextBox.Clear();
         MainPlotYMinTextBox.Clear();
         MainPlotXMaxTextBox.Clear();
         MainPlotYMaxTextBox.Clear();
     }
-    private void ClearThirdGroup(object sender, EventArgs e) {
+    private void ClearPlotFourRange(object sender, EventArgs e) {
         PlotFourXMinTextBox.Clear();
         PlotFourYMinTextBox.Clear();
         PlotFourXMaxTextBox.Clear();
         PlotFourYMaxTextBox.Clear();
     }
-    private void ClearFirstGroup(object sender, EventArgs e) {
+    private void ClearPlotThreeRange(object sender, EventArgs e) {
         PlotThreeXMinTextBox.Clear();
         PlotThreeYMinTextBox.Clear();
         PlotThreeXMaxTextBox.Clear();
         PlotThreeYMaxTextBox.Clear();
     }
-    private void ClearFourthGroup(object sender, EventArgs e) {
+    private void ClearPlotTwoRange(object sender, EventArgs e) {
         PlotTwoXMinTextBox.Clear();
         PlotTwoYMinTextBox.Clear();
         PlotTwoXMaxTextBox.Clear();
         PlotTwoYMaxTextBox.Clear();
     }
-    private void OnResetClicked(object sender, EventArgs e) { RedrawMainPlot(); }
+    private void MainPlotLabelsRefreshed(object sender, EventArgs e) { RedrawMainPlot(); }
     protected override void Dispose(bool disposing) {
         if (disposing && components != null) { components.Dispose(); }
         base.Dispose(disposing);

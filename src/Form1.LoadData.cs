@@ -425,23 +425,23 @@ namespace ChaDiPlo_Imp
                     ValueData[Loaded_FN] = new double[segmentLengths.Count][];
                     if (magnitudeColumn != -1 | (xColumn != -1 & yColumn != -1))
                     {
-                        AverageSeries[Loaded_FN] = new double[segmentLengths.Count][];
+                        MagnitudeData[Loaded_FN] = new double[segmentLengths.Count][];
                     }
                     if (xColumn != -1)
                     {
-                        PeakSeries[Loaded_FN] = new double[segmentLengths.Count][];
+                        XData[Loaded_FN] = new double[segmentLengths.Count][];
                     }
                     if (yColumn != -1)
                     {
-                        MinSeries[Loaded_FN] = new double[segmentLengths.Count][];
+                        YData[Loaded_FN] = new double[segmentLengths.Count][];
                     }
                     if (angleColumn != -1 | (xColumn != -1 & yColumn != -1))
                     {
-                        MaxSeries[Loaded_FN] = new double[segmentLengths.Count][];
+                        AngleData[Loaded_FN] = new double[segmentLengths.Count][];
                     }
                     if (rangeColumn != -1)
                     {
-                        RangeSeries[Loaded_FN] = new double[segmentLengths.Count][];
+                        RangeData[Loaded_FN] = new double[segmentLengths.Count][];
                     }
                     if (peakColumn != -1)
                     {
@@ -461,23 +461,23 @@ namespace ChaDiPlo_Imp
                         ValueData[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
                         if (magnitudeColumn != -1 | (xColumn != -1 & yColumn != -1))
                         {
-                            AverageSeries[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
+                            MagnitudeData[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
                         }
                         if (xColumn != -1)
                         {
-                            PeakSeries[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
+                            XData[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
                         }
                         if (yColumn != -1)
                         {
-                            MinSeries[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
+                            YData[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
                         }
                         if (angleColumn != -1 | (xColumn != -1 & yColumn != -1))
                         {
-                            MaxSeries[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
+                            AngleData[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
                         }
                         if (rangeColumn != -1)
                         {
-                            RangeSeries[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
+                            RangeData[Loaded_FN][segment] = new double[segmentLengths[segment] + 1];
                         }
                         if (peakColumn != -1)
                         {
@@ -632,38 +632,38 @@ namespace ChaDiPlo_Imp
                                 ValueData[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[valueColumn]);
                                 if (xColumn != -1)
                                 {
-                                    PeakSeries[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[xColumn]);
+                                    XData[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[xColumn]);
                                 }
                                 if (yColumn != -1)
                                 {
-                                    MinSeries[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[yColumn]) * sign;
+                                    YData[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[yColumn]) * sign;
                                 }
 
                                 if (magnitudeColumn != -1)
                                 {
-                                    AverageSeries[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[magnitudeColumn]);
+                                    MagnitudeData[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[magnitudeColumn]);
                                 }
                                 else if (xColumn != -1 & yColumn != -1)
                                 {
-                                    AverageSeries[Loaded_FN][segmentIndex][pointIndex] =
-                                        Math.Sqrt(Math.Pow(PeakSeries[Loaded_FN][segmentIndex][pointIndex], 2)
-                                                  + Math.Pow(MinSeries[Loaded_FN][segmentIndex][pointIndex], 2));
+                                    MagnitudeData[Loaded_FN][segmentIndex][pointIndex] =
+                                        Math.Sqrt(Math.Pow(XData[Loaded_FN][segmentIndex][pointIndex], 2)
+                                                  + Math.Pow(YData[Loaded_FN][segmentIndex][pointIndex], 2));
                                 }
 
                                 if (angleColumn != -1)
                                 {
-                                    MaxSeries[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[angleColumn]);
+                                    AngleData[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[angleColumn]);
                                 }
                                 else if (xColumn != -1 & yColumn != -1)
                                 {
-                                    MaxSeries[Loaded_FN][segmentIndex][pointIndex] =
-                                        Math.Atan2(MinSeries[Loaded_FN][segmentIndex][pointIndex] * sign, PeakSeries[Loaded_FN][segmentIndex][pointIndex])
+                                    AngleData[Loaded_FN][segmentIndex][pointIndex] =
+                                        Math.Atan2(YData[Loaded_FN][segmentIndex][pointIndex] * sign, XData[Loaded_FN][segmentIndex][pointIndex])
                                         / Math.PI * 180;
                                 }
 
                                 if (rangeColumn != -1)
                                 {
-                                    RangeSeries[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[rangeColumn]);
+                                    RangeData[Loaded_FN][segmentIndex][pointIndex] = double.Parse(items[rangeColumn]);
                                 }
                                 if (peakColumn != -1)
                                 {

@@ -10,7 +10,7 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void OnImportClick(object sender, EventArgs e)
+        private void LoadSettings(object sender, EventArgs e)
         {
             string fileName;
             string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;

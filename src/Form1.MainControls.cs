@@ -14,14 +14,14 @@ namespace ChaDiPlo_Imp
             SH.ShowDialog(this);
         }
 
-        private void ClearPlotTextBoxes(object sender, EventArgs e)
+        private void ClearAllCycles(object sender, EventArgs e)
         {
             AllCyclesTextBox.Clear();
             Array.Clear(Plot_cycle_N, 0, Plot_cycle_N.Length);
             text_cycle.Clear();
         }
 
-        private void ClearResultBoxes(object sender, EventArgs e)
+        private void ClearCycles(object sender, EventArgs e)
         {
             text_cycle.Clear();
             Array.Clear(CycleNames, 0, CycleNames.Length);
@@ -61,37 +61,37 @@ namespace ChaDiPlo_Imp
             RedrawMainPlot();
         }
 
-        private void ToggleLabelPi(object sender, EventArgs e)
+        private void PlotFourXScaleChanged(object sender, EventArgs e)
         {
             if (PlotFourXScaleComboBox.Text == StringTable.GetString(2436)) { PlotFourXTickDensityComboBox.Text = StringTable.GetString(2462); } else { PlotFourXTickDensityComboBox.Text = StringTable.GetString(2459); }
-            RedrawPlotThree();
+            RedrawPlotFour();
         }
 
-        private void TogglePfText(object sender, EventArgs e)
+        private void PlotFourYScaleChanged(object sender, EventArgs e)
         {
             if (PlotFourYScaleComboBox.Text == StringTable.GetString(2453)) { PlotFourYTickDensityComboBox.Text = StringTable.GetString(2479); } else { PlotFourYTickDensityComboBox.Text = StringTable.GetString(2472); }
+            RedrawPlotFour();
+        }
+
+        private void PlotThreeXScaleChanged(object sender, EventArgs e)
+        {
+            if (PlotThreeXScaleComboBox.Text == StringTable.GetString(2474)) { PlotThreeXTickDensityComboBox.Text = StringTable.GetString(2492); } else { PlotThreeXTickDensityComboBox.Text = StringTable.GetString(2489); }
             RedrawPlotThree();
         }
 
-        private void ToggleLuText(object sender, EventArgs e)
-        {
-            if (PlotThreeXScaleComboBox.Text == StringTable.GetString(2474)) { PlotThreeXTickDensityComboBox.Text = StringTable.GetString(2492); } else { PlotThreeXTickDensityComboBox.Text = StringTable.GetString(2489); }
-            RedrawPlotOne();
-        }
-
-        private void ToggleLrText(object sender, EventArgs e)
+        private void PlotThreeYScaleChanged(object sender, EventArgs e)
         {
             if (PlotThreeYScaleComboBox.Text == StringTable.GetString(2491)) { PlotThreeYTickDensityComboBox.Text = StringTable.GetString(2509); } else { PlotThreeYTickDensityComboBox.Text = StringTable.GetString(2510); }
-            RedrawPlotOne();
+            RedrawPlotThree();
         }
 
-        private void ToggleNnText(object sender, EventArgs e)
+        private void PlotTwoXScaleChanged(object sender, EventArgs e)
         {
             if (PlotTwoXScaleComboBox.Text == StringTable.GetString(2504)) { PlotTwoXTickDensityComboBox.Text = StringTable.GetString(2498); } else { PlotTwoXTickDensityComboBox.Text = StringTable.GetString(2527); }
             RedrawPlotTwo();
         }
 
-        private void ToggleNkText(object sender, EventArgs e)
+        private void PlotTwoYScaleChanged(object sender, EventArgs e)
         {
             if (PlotTwoYScaleComboBox.Text == StringTable.GetString(2521)) { PlotTwoYTickDensityComboBox.Text = StringTable.GetString(2515); } else { PlotTwoYTickDensityComboBox.Text = StringTable.GetString(2540); }
             RedrawPlotTwo();
@@ -383,7 +383,7 @@ namespace ChaDiPlo_Imp
                     MessageBox.Show("대상 파일이 다른 작업에 사용되고 있습니다. 닫고 다시 시도하십시오.");
                     return;
                 }
-                StoreCustomLabel(); SaveCurrentEntry(); RefreshDataSlots();
+                StoreAllCyclesText(); SaveCurrentEntry(); RefreshDataSlots();
 
                 ExportState state;
                 state.StartRow = 1; state.EndRow = 1; state.StartColumn = 1; state.EndColumn = 1;
@@ -418,14 +418,14 @@ namespace ChaDiPlo_Imp
                     {
                         if (CountSeriesOfKind(a, "Cp'") > 0 & CountSeriesOfKind(a, "-Cp''") > 0)
                         {
-                            WriteCycleSheet(a, ref state);
+                            WriteMainPlotSheet(a, ref state);
                         }
                         PGBR.progressBar1.Value = 5 + 8;
-                        if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotFourYDataComboBox.Text) > 0) { WriteStatisticsSheet(a, ref state); }
+                        if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotFourYDataComboBox.Text) > 0) { WritePlotFourSheet(a, ref state); }
                         PGBR.progressBar1.Value = 26;
-                        if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotThreeYDataComboBox.Text) > 0) { ExportWorkbook2(a, ref state); }
+                        if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotThreeYDataComboBox.Text) > 0) { WritePlotThreeSheet(a, ref state); }
                         PGBR.progressBar1.Value = 39;
-                        if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotTwoYDataComboBox.Text) > 0) { ExportWorkbook(a, ref state); }
+                        if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotTwoYDataComboBox.Text) > 0) { WritePlotTwoSheet(a, ref state); }
                         PGBR.progressBar1.Value = 50;
                     }
                 }
@@ -441,11 +441,11 @@ namespace ChaDiPlo_Imp
                         {
                             if (CountSeriesOfKind(i, "Cp'") > 0 & CountSeriesOfKind(i, "-Cp''") > 0)
                             {
-                                WriteCycleSheet(i, ref state);
+                                WriteMainPlotSheet(i, ref state);
                             }
-                            if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotFourYDataComboBox.Text) > 0) { WriteStatisticsSheet(i, ref state); }
-                            if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotThreeYDataComboBox.Text) > 0) { ExportWorkbook2(i, ref state); }
-                            if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotTwoYDataComboBox.Text) > 0) { ExportWorkbook(i, ref state); }
+                            if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotFourYDataComboBox.Text) > 0) { WritePlotFourSheet(i, ref state); }
+                            if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotThreeYDataComboBox.Text) > 0) { WritePlotThreeSheet(i, ref state); }
+                            if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(i, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(i, PlotTwoYDataComboBox.Text) > 0) { WritePlotTwoSheet(i, ref state); }
                         }
 
 
@@ -459,10 +459,10 @@ namespace ChaDiPlo_Imp
                     state.StartRow--; state.EndRow--; state.StartColumn--; state.EndColumn--;
                     int zzv = 200;
                     if (state.StartRow > zzv) { state.StartRow = zzv; }; if (state.EndRow > zzv) { state.EndRow = zzv; }; if (state.StartColumn > zzv) { state.StartColumn = zzv; }; if (state.EndColumn > zzv) { state.EndColumn = zzv; };
-                    if (state.StartRow > 0) { CreateScatterChart(ref state); }
-                    if (state.EndRow > 0) { WriteFirstChart(ref state); }
-                    if (state.StartColumn > 0) { WriteSecondChart(ref state); }
-                    if (state.EndColumn > 0) { WriteThirdChart(ref state); }
+                    if (state.StartRow > 0) { WriteMainPlotChart(ref state); }
+                    if (state.EndRow > 0) { WritePlotFourChart(ref state); }
+                    if (state.StartColumn > 0) { WritePlotThreeChart(ref state); }
+                    if (state.EndColumn > 0) { WritePlotTwoChart(ref state); }
                     PGBR.Dispose();
                 }
 
@@ -486,7 +486,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void ApplyFullLayout(object sender, EventArgs e)
+        private void ApplyAllPlotsLayout(object sender, EventArgs e)
         {
             if (AllPlotsRadioButton.Checked)
             {
@@ -499,7 +499,7 @@ namespace ChaDiPlo_Imp
 
         }
 
-        private void ApplyWideLayout(object sender, EventArgs e)
+        private void ApplyTopRowLayout(object sender, EventArgs e)
         {
             if (TopRowRadioButton.Checked)
             {
@@ -510,7 +510,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void ApplyCompactLayout(object sender, EventArgs e)
+        private void ApplyBottomRowLayout(object sender, EventArgs e)
         {
             if (BottomRowRadioButton.Checked)
             {
@@ -521,7 +521,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void ApplySingleColumnLayout(object sender, EventArgs e)
+        private void ApplyLeftColumnLayout(object sender, EventArgs e)
         {
             if (LeftColumnRadioButton.Checked)
             {

@@ -7,7 +7,7 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void UpdateChannelPlot(int cn )
+        private void DrawPlotFour(int cn )
         {
             #region #0 prepare
             if (LineIndexes[cn] < 0)
@@ -89,15 +89,15 @@ namespace ChaDiPlo_Imp
 
                 if (!string.IsNullOrEmpty(CycleNames[cn]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[cn], args_n) != -1) { AddFirstScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); } 
+                    if (Array.IndexOf(Plot_cycle_N[cn], args_n) != -1) { AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); } 
                 }
                 else if (!string.IsNullOrEmpty(CycleNames[20]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[20], args_n) != -1) { AddFirstScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); }
+                    if (Array.IndexOf(Plot_cycle_N[20], args_n) != -1) { AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); }
                 }
                 else
                 {
-                    AddFirstScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N);
+                    AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N);
                 }
 
               
@@ -317,7 +317,7 @@ namespace ChaDiPlo_Imp
             #region #3 : log scale
             if (PlotFourXScaleComboBox.Text == MultiLanguageResourceManager.GetString("Str_Normal"))
             {
-                plotFour.Plot.XAxis.TickLabelFormat(FormatFirstPowerTick);
+                plotFour.Plot.XAxis.TickLabelFormat(FormatPlotFourPowerTick);
                 plotFour.Plot.XAxis.MinorLogScale(true, true, int.Parse(PlotFourXTickDensityComboBox.Text));
             }
             else
@@ -328,7 +328,7 @@ namespace ChaDiPlo_Imp
 
             if (PlotFourYScaleComboBox.Text == MultiLanguageResourceManager.GetString("Str_Normal"))
             {
-                plotFour.Plot.YAxis.TickLabelFormat(FormatFirstPowerTickFull);
+                plotFour.Plot.YAxis.TickLabelFormat(FormatPlotFourPowerTickFull);
                 plotFour.Plot.YAxis.MinorLogScale(true, true, int.Parse(PlotFourYTickDensityComboBox.Text));
             }
             else

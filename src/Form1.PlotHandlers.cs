@@ -8,7 +8,7 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void Plot15Toggled(object sender, EventArgs e)
+        private void UpdatePlot15Selection(object sender, EventArgs e)
         {
             if (Plot_15_cbx.Checked)
             {
@@ -20,7 +20,7 @@ namespace ChaDiPlo_Imp
             }
 
         }
-        private void Plot16Toggled(object sender, EventArgs e)
+        private void UpdatePlot16Selection(object sender, EventArgs e)
         {
             if (Plot_16_cbx.Checked)
             {
@@ -31,7 +31,7 @@ namespace ChaDiPlo_Imp
                 Plot_this_data[15] = -1;
             }
         }
-        private void Plot17Toggled(object sender, EventArgs e)
+        private void UpdatePlot17Selection(object sender, EventArgs e)
         {
             if (Plot_17_cbx.Checked)
             {
@@ -42,7 +42,7 @@ namespace ChaDiPlo_Imp
                 Plot_this_data[16] = -1;
             }
         }
-        private void Plot18Toggled(object sender, EventArgs e)
+        private void UpdatePlot18Selection(object sender, EventArgs e)
         {
             if (Plot_18_cbx.Checked)
             {
@@ -53,7 +53,7 @@ namespace ChaDiPlo_Imp
                 Plot_this_data[17] = -1;
             }
         }
-        private void Plot19Toggled(object sender, EventArgs e)
+        private void UpdatePlot19Selection(object sender, EventArgs e)
         {
             if (Plot_19_cbx.Checked)
             {
@@ -64,7 +64,7 @@ namespace ChaDiPlo_Imp
                 Plot_this_data[18] = -1;
             }
         }
-        private void Plot20Toggled(object sender, EventArgs e)
+        private void UpdatePlot20Selection(object sender, EventArgs e)
         {
             if (Plot_20_cbx.Checked)
             {
@@ -105,7 +105,7 @@ namespace ChaDiPlo_Imp
 
 
 
-        private void PlotOneLegendChanged(object sender, EventArgs e)
+        private void MainPlotLegendChanged(object sender, EventArgs e)
         {
             if (MainPlotLegendComboBox.Text == "None")
             {
@@ -121,12 +121,12 @@ namespace ChaDiPlo_Imp
             mainPlot.Render();
         }
 
-        private void PlotOneRefreshed(object sender, EventArgs e)
+        private void MainPlotRefreshed(object sender, EventArgs e)
         {
             RedrawMainPlot();
         }
 
-        private void PlotOneSaveClicked(object sender, EventArgs e)
+        private void MainPlotSaveClicked(object sender, EventArgs e)
         {
             if (Loaded_FN == -1)
             {
@@ -173,34 +173,34 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void PlotOneResetClicked(object sender, EventArgs e)
+        private void MainPlotResetClicked(object sender, EventArgs e)
         {
             ComputeAxisFromScale();
             RedrawMainPlot();
         }
 
-        private void PlotOneUpdated(object sender, EventArgs e)
+        private void MainPlotMinChanged(object sender, EventArgs e)
         {
             ComputeAxisFromScaleChecked();
         }
 
-        private void RangeOptionOneChanged(object sender, EventArgs e)
+        private void MainPlotYMaxChanged(object sender, EventArgs e)
         {
             if (MainPlotRatioBaseComboBox.Text == "Y axis")
             {
-                ComputeAxisOriginValue();
+                ComputeXMaxFromRatio();
             }
         }
 
-        private void RangeOptionTwoChanged(object sender, EventArgs e)
+        private void MainPlotXMaxChanged(object sender, EventArgs e)
         {
             if (MainPlotRatioBaseComboBox.Text == "X axis")
             {
-                ComputeAxisLimitValue();
+                ComputeYMaxFromRatio();
             }
         }
 
-        private void RescaleOneChanged(object sender, EventArgs e)
+        private void RescaleOnResizeEnd(object sender, EventArgs e)
         {
             if (MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1)
             {
@@ -214,7 +214,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void RescaleTwoChanged(object sender, EventArgs e)
+        private void RescaleOnSizeChanged(object sender, EventArgs e)
         {
             if (MainPlotAutoRangeCheckBox.Checked & Loaded_FN > -1)
             {
@@ -246,7 +246,7 @@ namespace ChaDiPlo_Imp
 
         private void PlotFourRefreshed(object sender, EventArgs e)
         {
-            RedrawPlotThree();
+            RedrawPlotFour();
         }
 
         private void PlotFourSaveClicked(object sender, EventArgs e)
@@ -300,16 +300,16 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void PlotFourTypeAChanged(object sender, EventArgs e)
+        private void PlotFourXDataChanged(object sender, EventArgs e)
         {
             PlotFourXLabelTextBox.Text = TranslateValue(PlotFourXDataComboBox.Text);
-            RedrawPlotThree();
+            RedrawPlotFour();
         }
 
-        private void PlotFourTypeBChanged(object sender, EventArgs e)
+        private void PlotFourYDataChanged(object sender, EventArgs e)
         {
             PlotFourYLabelTextBox.Text = TranslateValue(PlotFourYDataComboBox.Text);
-            RedrawPlotThree();
+            RedrawPlotFour();
         }
 
         private string TranslateValue(string _s)
@@ -369,19 +369,19 @@ namespace ChaDiPlo_Imp
 
         private void PlotThreeRefreshed(object sender, EventArgs e)
         {
-            RedrawPlotOne();
+            RedrawPlotThree();
         }
 
-        private void PlotThreeTypeAChanged(object sender, EventArgs e)
+        private void PlotThreeXDataChanged(object sender, EventArgs e)
         {
             PlotThreeXLabelTextBox.Text = TranslateValue(PlotThreeXDataComboBox.Text);
-            RedrawPlotOne();
+            RedrawPlotThree();
         }
 
-        private void PlotThreeTypeBChanged(object sender, EventArgs e)
+        private void PlotThreeYDataChanged(object sender, EventArgs e)
         {
             PlotThreeYLabelTextBox.Text = TranslateValue(PlotThreeYDataComboBox.Text);
-            RedrawPlotOne();
+            RedrawPlotThree();
         }
 
 
@@ -407,13 +407,13 @@ namespace ChaDiPlo_Imp
             RedrawPlotTwo();
         }
 
-        private void PlotTwoTypeAChanged(object sender, EventArgs e)
+        private void PlotTwoXDataChanged(object sender, EventArgs e)
         {
             PlotTwoXLabelTextBox.Text = TranslateValue(PlotTwoXDataComboBox.Text);
             RedrawPlotTwo();
         }
 
-        private void PlotTwoTypeBChanged(object sender, EventArgs e)
+        private void PlotTwoYDataChanged(object sender, EventArgs e)
         {
             PlotTwoYLabelTextBox.Text = TranslateValue(PlotTwoYDataComboBox.Text);
             RedrawPlotTwo();

@@ -8,7 +8,7 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void RebuildPlot(int Data_index_)
+        private void DrawPlotThree(int Data_index_)
         {
             if (LineIndexes[Data_index_] < 0)
                 return;
@@ -43,15 +43,15 @@ namespace ChaDiPlo_Imp
                 if (!string.IsNullOrEmpty(CycleNames[Data_index_]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[Data_index_], i) != -1)
-                        AddSecondScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
+                        AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
                 }
                 else if (!string.IsNullOrEmpty(CycleNames[20]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[20], i) != -1)
-                        AddSecondScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
+                        AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
                 }
                 else                
-                    AddSecondScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);                
+                    AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);                
             }
             double? xMax= null, xMin = null, yMax = null, yMin = null;
             try
@@ -183,7 +183,7 @@ namespace ChaDiPlo_Imp
                 plotThree.Plot.Title("");
             if (PlotThreeXScaleComboBox.Text == LOG)
             {
-                plotThree.Plot.XAxis.TickLabelFormat(FormatSecondPowerTick);
+                plotThree.Plot.XAxis.TickLabelFormat(FormatPlotThreePowerTick);
                 plotThree.Plot.XAxis.MinorLogScale(true, true,int.Parse(PlotThreeXTickDensityComboBox.Text));
             }
             else
@@ -193,7 +193,7 @@ namespace ChaDiPlo_Imp
             }
             if (PlotThreeYScaleComboBox.Text == LOG)
             {
-                plotThree.Plot.YAxis.TickLabelFormat(FormatSecondPowerTickFull);
+                plotThree.Plot.YAxis.TickLabelFormat(FormatPlotThreePowerTickFull);
                 plotThree.Plot.YAxis.MinorLogScale(true, true, int.Parse(PlotThreeYTickDensityComboBox.Text));
             }
             else

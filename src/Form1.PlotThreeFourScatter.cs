@@ -11,16 +11,16 @@ namespace ChaDiPlo_Imp
     public partial class Form1 : Form
     {
 
-        private void AddFirstScatter(int channel, int total, string label, System.Drawing.Color tint, ref int cursor)
+        private void AddPlotFourScatter(int channel, int total, string label, System.Drawing.Color tint, ref int cursor)
         {
             ChannelContext jre = new ChannelContext { Channel = channel, Cursor = cursor };
             FirstIndex kre = new FirstIndex { Total = total };
             FirstStyle lre = new FirstStyle { Tint = tint, Label = label };
-            AddFirstScatter(ref jre, ref kre, ref lre);
+            AddPlotFourScatter(ref jre, ref kre, ref lre);
             cursor = jre.Cursor;
         }
 
-        private void AddFirstScatter(ref ChannelContext jre, ref FirstIndex kre, ref FirstStyle lre)
+        private void AddPlotFourScatter(ref ChannelContext jre, ref FirstIndex kre, ref FirstStyle lre)
         {
             jre.Values = new double[ValueData[jre.Channel][kre.Total].Length];
             jre.Buffer = new double[ValueData[jre.Channel][kre.Total].Length];
@@ -37,7 +37,7 @@ namespace ChaDiPlo_Imp
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
-                    jre.Buffer[i] = AverageSeries[jre.Channel][kre.Total][i];
+                    jre.Buffer[i] = MagnitudeData[jre.Channel][kre.Total][i];
                 }
             }
             else if (PlotFourXDataComboBox.Text == "Cp'")
@@ -46,7 +46,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Buffer[i] = PeakSeries[jre.Channel][kre.Total][i];
+                        jre.Buffer[i] = XData[jre.Channel][kre.Total][i];
                     }
                 }
 
@@ -54,9 +54,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (PeakSeries[jre.Channel][kre.Total][i] > 0)
+                        if (XData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Buffer[i] = PeakSeries[jre.Channel][kre.Total][i];
+                            jre.Buffer[i] = XData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -73,7 +73,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Buffer[i] = MinSeries[jre.Channel][kre.Total][i];
+                        jre.Buffer[i] = YData[jre.Channel][kre.Total][i];
                     }
                 }
 
@@ -81,9 +81,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (MinSeries[jre.Channel][kre.Total][i] > 0)
+                        if (YData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Buffer[i] = MinSeries[jre.Channel][kre.Total][i];
+                            jre.Buffer[i] = YData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -100,16 +100,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Buffer[i] = MaxSeries[jre.Channel][kre.Total][i];
+                        jre.Buffer[i] = AngleData[jre.Channel][kre.Total][i];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (MaxSeries[jre.Channel][kre.Total][i] > 0)
+                        if (AngleData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Buffer[i] = MaxSeries[jre.Channel][kre.Total][i];
+                            jre.Buffer[i] = AngleData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -133,16 +133,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Buffer[i] = RangeSeries[jre.Channel][kre.Total][i];
+                        jre.Buffer[i] = RangeData[jre.Channel][kre.Total][i];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (RangeSeries[jre.Channel][kre.Total][i] > 0)
+                        if (RangeData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Buffer[i] = RangeSeries[jre.Channel][kre.Total][i];
+                            jre.Buffer[i] = RangeData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -215,7 +215,7 @@ namespace ChaDiPlo_Imp
             {
                 for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                 {
-                    jre.Values[i] = AverageSeries[jre.Channel][kre.Total][i];
+                    jre.Values[i] = MagnitudeData[jre.Channel][kre.Total][i];
                 }
             }
             else if (PlotFourYDataComboBox.Text == "Cp'")
@@ -224,16 +224,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Values[i] = PeakSeries[jre.Channel][kre.Total][i];
+                        jre.Values[i] = XData[jre.Channel][kre.Total][i];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (PeakSeries[jre.Channel][kre.Total][i] > 0)
+                        if (XData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Values[i] = PeakSeries[jre.Channel][kre.Total][i];
+                            jre.Values[i] = XData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -250,16 +250,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Values[i] = MinSeries[jre.Channel][kre.Total][i];
+                        jre.Values[i] = YData[jre.Channel][kre.Total][i];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (MinSeries[jre.Channel][kre.Total][i] > 0)
+                        if (YData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Values[i] = MinSeries[jre.Channel][kre.Total][i];
+                            jre.Values[i] = YData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -276,16 +276,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Values[i] = MaxSeries[jre.Channel][kre.Total][i];
+                        jre.Values[i] = AngleData[jre.Channel][kre.Total][i];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (MaxSeries[jre.Channel][kre.Total][i] > 0)
+                        if (AngleData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Values[i] = MaxSeries[jre.Channel][kre.Total][i];
+                            jre.Values[i] = AngleData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -309,16 +309,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        jre.Values[i] = RangeSeries[jre.Channel][kre.Total][i];
+                        jre.Values[i] = RangeData[jre.Channel][kre.Total][i];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
                     {
-                        if (RangeSeries[jre.Channel][kre.Total][i] > 0)
+                        if (RangeData[jre.Channel][kre.Total][i] > 0)
                         {
-                            jre.Values[i] = RangeSeries[jre.Channel][kre.Total][i];
+                            jre.Values[i] = RangeData[jre.Channel][kre.Total][i];
                         }
 
                         else
@@ -424,25 +424,25 @@ namespace ChaDiPlo_Imp
 
         
 
-        internal static string FormatFirstPowerTick(double d)
+        internal static string FormatPlotFourPowerTick(double d)
         {
             return Math.Pow(10, d).ToString("0.####");
         }
-        internal static string FormatFirstPowerTickFull(double n)
+        internal static string FormatPlotFourPowerTickFull(double n)
         {
             return Math.Pow(10, n).ToString("0.###E+0");
         }
 
-        private void AddSecondScatter(ref int index, ref int cursor, ref int rank, ref string caption, ref System.Drawing.Color shade)
+        private void AddPlotThreeScatter(ref int index, ref int cursor, ref int rank, ref string caption, ref System.Drawing.Color shade)
         {
             PlotContext mre = new PlotContext { Index = index, Cursor = cursor };
             PointCursor nre = new PointCursor { Rank = rank };
             LabeledColorCopy ore = new LabeledColorCopy { Shade = shade, Caption = caption };
-            AddSecondScatter(ref mre, ref nre, ref ore);
+            AddPlotThreeScatter(ref mre, ref nre, ref ore);
             cursor = mre.Cursor;
         }
 
-        private void AddSecondScatter(ref PlotContext mre, ref PointCursor nre, ref LabeledColorCopy ore)
+        private void AddPlotThreeScatter(ref PlotContext mre, ref PointCursor nre, ref LabeledColorCopy ore)
         {
             mre.Values = new double[ValueData[mre.Index][nre.Rank].Length];
             mre.Buffer = new double[ValueData[mre.Index][nre.Rank].Length];
@@ -460,7 +460,7 @@ namespace ChaDiPlo_Imp
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                 {
-                    mre.Buffer[i] = AverageSeries[mre.Index][nre.Rank][i];
+                    mre.Buffer[i] = MagnitudeData[mre.Index][nre.Rank][i];
                 }
             }
             else if (PlotThreeXDataComboBox.Text == "Cp'")
@@ -469,7 +469,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        mre.Buffer[i] = PeakSeries[mre.Index][nre.Rank][i];
+                        mre.Buffer[i] = XData[mre.Index][nre.Rank][i];
                     }
                 }
                 
@@ -477,9 +477,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (PeakSeries[mre.Index][nre.Rank][i] > 0)
+                        if (XData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Buffer[i] = PeakSeries[mre.Index][nre.Rank][i];
+                            mre.Buffer[i] = XData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -496,16 +496,16 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
-                        mre.Buffer[i] = MinSeries[mre.Index][nre.Rank][i];
+                        mre.Buffer[i] = YData[mre.Index][nre.Rank][i];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (MinSeries[mre.Index][nre.Rank][i] > 0)
+                        if (YData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Buffer[i] = MinSeries[mre.Index][nre.Rank][i];
+                            mre.Buffer[i] = YData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -522,7 +522,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
-                        mre.Buffer[i] = MaxSeries[mre.Index][nre.Rank][i];
+                        mre.Buffer[i] = AngleData[mre.Index][nre.Rank][i];
                     }
                 }
 
@@ -530,9 +530,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (MaxSeries[mre.Index][nre.Rank][i] > 0)
+                        if (AngleData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Buffer[i] = MaxSeries[mre.Index][nre.Rank][i];
+                            mre.Buffer[i] = AngleData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -556,7 +556,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
-                        mre.Buffer[i] = RangeSeries[mre.Index][nre.Rank][i];
+                        mre.Buffer[i] = RangeData[mre.Index][nre.Rank][i];
                     }
                 }
 
@@ -564,9 +564,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (RangeSeries[mre.Index][nre.Rank][i] > 0)
+                        if (RangeData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Buffer[i] = RangeSeries[mre.Index][nre.Rank][i];
+                            mre.Buffer[i] = RangeData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -643,7 +643,7 @@ namespace ChaDiPlo_Imp
             {
                 for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                 {
-                    mre.Values[i] = AverageSeries[mre.Index][nre.Rank][i];
+                    mre.Values[i] = MagnitudeData[mre.Index][nre.Rank][i];
                 }
             }
             else if (PlotThreeYDataComboBox.Text == "Cp'")
@@ -652,7 +652,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        mre.Values[i] = PeakSeries[mre.Index][nre.Rank][i];
+                        mre.Values[i] = XData[mre.Index][nre.Rank][i];
                     }
                 }
 
@@ -660,9 +660,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (PeakSeries[mre.Index][nre.Rank][i] > 0)
+                        if (XData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Values[i] = PeakSeries[mre.Index][nre.Rank][i];
+                            mre.Values[i] = XData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -679,7 +679,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
-                        mre.Values[i] = MinSeries[mre.Index][nre.Rank][i];
+                        mre.Values[i] = YData[mre.Index][nre.Rank][i];
                     }
                 }
 
@@ -687,9 +687,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (MinSeries[mre.Index][nre.Rank][i] > 0)
+                        if (YData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Values[i] = MinSeries[mre.Index][nre.Rank][i];
+                            mre.Values[i] = YData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -706,7 +706,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
-                        mre.Values[i] = MaxSeries[mre.Index][nre.Rank][i];
+                        mre.Values[i] = AngleData[mre.Index][nre.Rank][i];
                     }
                 }
 
@@ -714,9 +714,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (MaxSeries[mre.Index][nre.Rank][i] > 0)
+                        if (AngleData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Values[i] = MaxSeries[mre.Index][nre.Rank][i];
+                            mre.Values[i] = AngleData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -740,7 +740,7 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
                     {
-                        mre.Values[i] = RangeSeries[mre.Index][nre.Rank][i];
+                        mre.Values[i] = RangeData[mre.Index][nre.Rank][i];
                     }
                 }
 
@@ -748,9 +748,9 @@ namespace ChaDiPlo_Imp
                 {
                     for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
                     {
-                        if (RangeSeries[mre.Index][nre.Rank][i] > 0)
+                        if (RangeData[mre.Index][nre.Rank][i] > 0)
                         {
-                            mre.Values[i] = RangeSeries[mre.Index][nre.Rank][i];
+                            mre.Values[i] = RangeData[mre.Index][nre.Rank][i];
                         }
 
                         else
@@ -850,11 +850,11 @@ namespace ChaDiPlo_Imp
             }
                
         }
-        internal static string FormatSecondPowerTick(double n)
+        internal static string FormatPlotThreePowerTick(double n)
         {
             return Math.Pow(10, n).ToString("0.####");
         }
-        internal static string FormatSecondPowerTickFull(double n)
+        internal static string FormatPlotThreePowerTickFull(double n)
         {
             return Math.Pow(10, n).ToString("0.###E+0");
         }

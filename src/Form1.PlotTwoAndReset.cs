@@ -13,7 +13,7 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void RedrawPlot(int index)
+        private void DrawPlotTwo(int index)
         {
             if (LineIndexes[index] < 0) return;
             if (PlotTwoXDataComboBox.Text == StringTable.GetString(11611)) return;
@@ -41,13 +41,13 @@ namespace ChaDiPlo_Imp
 
                 if (!string.IsNullOrEmpty(CycleNames[index])) // CycleNames가 만약 존재한다면
                 {
-                    if (Array.IndexOf(Plot_cycle_N[index], count) != -1) { PlotSeries(index, ref cursor, count, caption, shade); }
+                    if (Array.IndexOf(Plot_cycle_N[index], count) != -1) { AddPlotTwoScatter(index, ref cursor, count, caption, shade); }
                 }
                 else if (!string.IsNullOrEmpty(CycleNames[20])) // CycleNames가 존재하지 않는데, 맨 끝번호를 가진 CycleNames가 존재한다면, 
                 {
-                    if (Array.IndexOf(Plot_cycle_N[20], count) != -1) { PlotSeries(index, ref cursor, count, caption, shade); }
+                    if (Array.IndexOf(Plot_cycle_N[20], count) != -1) { AddPlotTwoScatter(index, ref cursor, count, caption, shade); }
                 }
-                else { PlotSeries(index, ref cursor, count, caption, shade); } // 없다면 그냥 다.
+                else { AddPlotTwoScatter(index, ref cursor, count, caption, shade); } // 없다면 그냥 다.
             }
 
             double? x_left = null, x_right = null, y_down = null, y_top = null;
@@ -276,11 +276,11 @@ namespace ChaDiPlo_Imp
 
             if (selectedFiles != null) { System.Array.Clear(selectedFiles, 0, selectedFiles.Length); }
             if (ValueData != null) { System.Array.Clear(ValueData, 0, ValueData.Length); }
-            if (PeakSeries != null) { System.Array.Clear(PeakSeries, 0, PeakSeries.Length); }
-            if (MinSeries != null) { System.Array.Clear(MinSeries, 0, MinSeries.Length); }
-            if (AverageSeries != null) { System.Array.Clear(AverageSeries, 0, AverageSeries.Length); }
-            if (MaxSeries != null) { System.Array.Clear(MaxSeries, 0, MaxSeries.Length); }
-            if (RangeSeries != null) { System.Array.Clear(RangeSeries, 0, RangeSeries.Length); }
+            if (XData != null) { System.Array.Clear(XData, 0, XData.Length); }
+            if (YData != null) { System.Array.Clear(YData, 0, YData.Length); }
+            if (MagnitudeData != null) { System.Array.Clear(MagnitudeData, 0, MagnitudeData.Length); }
+            if (AngleData != null) { System.Array.Clear(AngleData, 0, AngleData.Length); }
+            if (RangeData != null) { System.Array.Clear(RangeData, 0, RangeData.Length); }
             if (PeakData != null) { System.Array.Clear(PeakData, 0, PeakData.Length); }
             if (SumData != null) { System.Array.Clear(SumData, 0, SumData.Length); }
             if (IntegralData != null) { System.Array.Clear(IntegralData, 0, IntegralData.Length); }
@@ -305,7 +305,7 @@ namespace ChaDiPlo_Imp
             DataNameTextBox17.Clear();
             DataNameTextBox18.Clear();
             DataNameTextBox19.Clear();
-            StoreCustomLabel();
+            StoreAllCyclesText();
             RefreshDataSlots();
         }
 

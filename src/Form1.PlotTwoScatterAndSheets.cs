@@ -17,16 +17,16 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void PlotSeries(int index, ref int plotted, int count, string caption, System.Drawing.Color shade)
+        private void AddPlotTwoScatter(int index, ref int plotted, int count, string caption, System.Drawing.Color shade)
         {
             PlotState state = new PlotState { Index = index, Cursor = plotted };
             PointCursor2 cursor = new PointCursor2 { Count = count };
             SeriesStyle style = new SeriesStyle { Shade = shade, Caption = caption };
-            PlotSeries(ref state, ref cursor, ref style);
+            AddPlotTwoScatter(ref state, ref cursor, ref style);
             plotted = state.Cursor;
         }
 
-        private void PlotSeries(ref PlotState state, ref PointCursor2 cursor, ref SeriesStyle style)
+        private void AddPlotTwoScatter(ref PlotState state, ref PointCursor2 cursor, ref SeriesStyle style)
         {
             int set = state.Index;
             int cycle = cursor.Count;
@@ -41,12 +41,12 @@ namespace ChaDiPlo_Imp
                 double[][][] source;
                 bool positiveOnly;
                 if (item == StringTable.GetString(29954)) { source = ValueData; positiveOnly = logScale; }
-                else if (item == StringTable.GetString(29972)) { source = AverageSeries; positiveOnly = logScale; }
-                else if (item == StringTable.GetString(29968)) { source = PeakSeries; positiveOnly = logScale; }
-                else if (item == StringTable.GetString(29985)) { source = MinSeries; positiveOnly = logScale; }
-                else if (item == StringTable.GetString(30015)) { source = MaxSeries; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(29972)) { source = MagnitudeData; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(29968)) { source = XData; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(29985)) { source = YData; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(30015)) { source = AngleData; positiveOnly = logScale; }
                 else if (item == StringTable.GetString(30007)) { source = SumData; positiveOnly = logScale; }
-                else if (item == StringTable.GetString(30003)) { source = RangeSeries; positiveOnly = logScale; }
+                else if (item == StringTable.GetString(30003)) { source = RangeData; positiveOnly = logScale; }
                 else if (item == StringTable.GetString(30030)) { source = PeakData; positiveOnly = logScale; }
                 else if (item == StringTable.GetString(30021)) { source = IntegralData; positiveOnly = logScale; }
                 else return true;
@@ -114,7 +114,7 @@ namespace ChaDiPlo_Imp
             return Math.Pow(10, set_Y_range).ToString("0");
         }
 
-        private void WriteCycleSheet(int set, ref ExportState export)
+        private void WriteMainPlotSheet(int set, ref ExportState export)
         {
             using (ExcelPackage package = new ExcelPackage(export.File))
             {
@@ -151,8 +151,8 @@ namespace ChaDiPlo_Imp
                     sheet.Cells[33, column + 1].Value = ValueData[set][cycle].Length;
                     for (int i = 0; i < ValueData[set][cycle].Length; i++)
                     {
-                        sheet.Cells[i + 34, column].Value = PeakSeries[set][cycle][i];
-                        sheet.Cells[i + 34, column + 1].Value = MinSeries[set][cycle][i];
+                        sheet.Cells[i + 34, column].Value = XData[set][cycle][i];
+                        sheet.Cells[i + 34, column + 1].Value = YData[set][cycle][i];
                     }
                     export.StartRow++;
                 }
@@ -160,7 +160,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        private void WriteStatisticsSheet(int set, ref ExportState export)
+        private void WritePlotFourSheet(int set, ref ExportState export)
         {
             CycleRecord record = default;
             record.Index = set;
@@ -202,7 +202,7 @@ namespace ChaDiPlo_Imp
 
                     double[] yValues = new double[length];
                     double[] xValues = new double[length];
-                    int valid = FillSeriesPair(xValues, yValues, 1, ref record, ref cycle);
+                    int valid = FillPlotFourSeries(xValues, yValues, 1, ref record, ref cycle);
                     if (valid == 1)
                     {
                         for (int i = 0; i < length; i++)

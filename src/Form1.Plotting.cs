@@ -12,7 +12,7 @@ namespace ChaDiPlo_Imp
             }
 
             ClearAllPlots();
-            StoreCustomLabel();
+            StoreAllCyclesText();
             SaveCurrentEntry();
             RefreshDataSlots();
 
@@ -22,11 +22,11 @@ namespace ChaDiPlo_Imp
                 {
                     Plot_Imp_cycle(int.Parse(Single_Plot_N_cmbx.Text) - 1);
 
-                    UpdateChannelPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                    DrawPlotFour(int.Parse(Single_Plot_N_cmbx.Text) - 1);
 
-                    RebuildPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                    DrawPlotThree(int.Parse(Single_Plot_N_cmbx.Text) - 1);
 
-                    RedrawPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                    DrawPlotTwo(int.Parse(Single_Plot_N_cmbx.Text) - 1);
                 }
             }
             else if (Plot_mode_M_rbt.Checked)
@@ -37,11 +37,11 @@ namespace ChaDiPlo_Imp
                     {
                         Plot_Imp_cycle(k);
 
-                        UpdateChannelPlot(k);
+                        DrawPlotFour(k);
 
-                        RebuildPlot(k);
+                        DrawPlotThree(k);
 
-                        RedrawPlot(k);
+                        DrawPlotTwo(k);
                     }
 
                 }
@@ -64,7 +64,7 @@ namespace ChaDiPlo_Imp
             Boolean skipIfRenderingNow = false;
             plot_area_1.Render(use_render_queue, skipIfRenderingNow);
 
-            StoreCustomLabel();
+            StoreAllCyclesText();
             SaveCurrentEntry();
             RefreshDataSlots();
 
@@ -89,7 +89,7 @@ namespace ChaDiPlo_Imp
 
         }
 
-        private void RedrawPlotThree()
+        private void RedrawPlotFour()
         {
             if (Loaded_FN < 0)
             {
@@ -104,7 +104,7 @@ namespace ChaDiPlo_Imp
             Boolean skipIfRenderingNow = false;
             plot_area_1.Render(use_render_queue, skipIfRenderingNow);
 
-            StoreCustomLabel();
+            StoreAllCyclesText();
             SaveCurrentEntry();
             RefreshDataSlots();
 
@@ -112,7 +112,7 @@ namespace ChaDiPlo_Imp
             {
                 if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
                 {
-                    UpdateChannelPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                    DrawPlotFour(int.Parse(Single_Plot_N_cmbx.Text) - 1);
                 }
             }
             else if (Plot_mode_M_rbt.Checked)
@@ -121,14 +121,14 @@ namespace ChaDiPlo_Imp
                 {
                     if (Plot_this_data[k] > 0)
                     {
-                        UpdateChannelPlot(k);
+                        DrawPlotFour(k);
                     }
                 }
             }
 
         }
 
-        private void RedrawPlotOne()
+        private void RedrawPlotThree()
         {
             if (Loaded_FN < 0)
             {
@@ -143,7 +143,7 @@ namespace ChaDiPlo_Imp
             Boolean skipIfRenderingNow = false;
             plot_area_1.Render(use_render_queue, skipIfRenderingNow);
 
-            StoreCustomLabel();
+            StoreAllCyclesText();
             SaveCurrentEntry();
             RefreshDataSlots();
 
@@ -151,7 +151,7 @@ namespace ChaDiPlo_Imp
             {
                 if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
                 {
-                    RebuildPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                    DrawPlotThree(int.Parse(Single_Plot_N_cmbx.Text) - 1);
 
                 }
             }
@@ -161,7 +161,7 @@ namespace ChaDiPlo_Imp
                 {
                     if (Plot_this_data[k] > 0)
                     {
-                        RebuildPlot(k);
+                        DrawPlotThree(k);
                     }
                 }
             }
@@ -183,7 +183,7 @@ namespace ChaDiPlo_Imp
             Boolean skipIfRenderingNow = false;
             plot_area_1.Render(use_render_queue, skipIfRenderingNow);
 
-            StoreCustomLabel();
+            StoreAllCyclesText();
             SaveCurrentEntry();
             RefreshDataSlots();
 
@@ -191,7 +191,7 @@ namespace ChaDiPlo_Imp
             {
                 if (int.Parse(Single_Plot_N_cmbx.Text) < Loaded_FN + 2)
                 {
-                    RedrawPlot(int.Parse(Single_Plot_N_cmbx.Text) - 1);
+                    DrawPlotTwo(int.Parse(Single_Plot_N_cmbx.Text) - 1);
                 }
             }
             else if (Plot_mode_M_rbt.Checked)
@@ -200,7 +200,7 @@ namespace ChaDiPlo_Imp
                 {
                     if (Plot_this_data[k] > 0)
                     {
-                        RedrawPlot(k);
+                        DrawPlotTwo(k);
                     }
 
                 }
@@ -211,9 +211,9 @@ namespace ChaDiPlo_Imp
         private void PlotCycleAll(int k)
         {
             Plot_Imp_cycle(k);
-            UpdateChannelPlot(k);
-            RebuildPlot(k);
-            RedrawPlot(k);
+            DrawPlotFour(k);
+            DrawPlotThree(k);
+            DrawPlotTwo(k);
         }
 
         public void Plot_Imp_cycle(int FN_temp)
@@ -324,12 +324,12 @@ namespace ChaDiPlo_Imp
                 {
                     if (Array.IndexOf(Plot_cycle_N[FN_temp], cycle) != -1)
                     {
-                        double[] plot_y = new double[MinSeries[FN_temp][cycle].Length];
-                        double[] plot_x = new double[PeakSeries[FN_temp][cycle].Length];
+                        double[] plot_y = new double[YData[FN_temp][cycle].Length];
+                        double[] plot_x = new double[XData[FN_temp][cycle].Length];
                         for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
                         {
-                            plot_y[pn] = MinSeries[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
-                            plot_x[pn] = PeakSeries[FN_temp][cycle][pn];
+                            plot_y[pn] = YData[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                            plot_x[pn] = XData[FN_temp][cycle][pn];
                         }
 
                         mainPlot.Plot.AddScatter(xs: plot_x,
@@ -346,12 +346,12 @@ namespace ChaDiPlo_Imp
                 {
                     if (Array.IndexOf(Plot_cycle_N[20], cycle) != -1)
                     {
-                        double[] plot_y = new double[MinSeries[FN_temp][cycle].Length];
-                        double[] plot_x = new double[PeakSeries[FN_temp][cycle].Length];
+                        double[] plot_y = new double[YData[FN_temp][cycle].Length];
+                        double[] plot_x = new double[XData[FN_temp][cycle].Length];
                         for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
                         {
-                            plot_y[pn] = MinSeries[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
-                            plot_x[pn] = PeakSeries[FN_temp][cycle][pn];
+                            plot_y[pn] = YData[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                            plot_x[pn] = XData[FN_temp][cycle][pn];
                         }
 
                         mainPlot.Plot.AddScatter(xs: plot_x,
@@ -366,12 +366,12 @@ namespace ChaDiPlo_Imp
                 }
                 else
                 {
-                    double[] plot_y = new double[MinSeries[FN_temp][cycle].Length];
-                    double[] plot_x = new double[PeakSeries[FN_temp][cycle].Length];
+                    double[] plot_y = new double[YData[FN_temp][cycle].Length];
+                    double[] plot_x = new double[XData[FN_temp][cycle].Length];
                     for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
                     {
-                        plot_y[pn] = MinSeries[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
-                        plot_x[pn] = PeakSeries[FN_temp][cycle][pn];
+                        plot_y[pn] = YData[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                        plot_x[pn] = XData[FN_temp][cycle][pn];
                     }
 
                     mainPlot.Plot.AddScatter(xs: plot_x,

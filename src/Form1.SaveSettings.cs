@@ -7,7 +7,7 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-	  private void SaveReportToFile(object? sender, EventArgs e)
+	  private void SaveSettings(object? sender, EventArgs e)
 	{
 		using (SaveFileDialog dialog = new SaveFileDialog())
 		{

@@ -12,13 +12,13 @@ namespace ChaDiPlo_Imp {
         int selectedFileCount;
         const int DataCapacity = 20;
         double[][][] ValueData = new double[20][][];
-        double[][][] AverageSeries = new double[20][][];
-        double[][][] PeakSeries = new double[20][][];
-        double[][][] MinSeries = new double[20][][];
-        double[][][] MaxSeries = new double[20][][];
+        double[][][] MagnitudeData = new double[20][][];
+        double[][][] XData = new double[20][][];
+        double[][][] YData = new double[20][][];
+        double[][][] AngleData = new double[20][][];
         double[][][] PeakData = new double[20][][];
         double[][][] SumData = new double[20][][];
-        double[][][] RangeSeries = new double[20][][];
+        double[][][] RangeData = new double[20][][];
         double[][][] IntegralData = new double[20][][];
         int[] LineIndexes = new int[20];
         public string[] Data_name = new string[20];

@@ -23,7 +23,7 @@ namespace ChaDiPlo_Imp.Tests
                 {
                     Load(form, Data("cellC.txt"));
                     Plot plot = Get<FormsPlot>(form, name).Plot;
-                    double[][] xs = Get<double[][][]>(form, "MinSeries")[0], ys = Get<double[][][]>(form, "PeakSeries")[0];
+                    double[][] xs = Get<double[][][]>(form, "YData")[0], ys = Get<double[][][]>(form, "XData")[0];
 
                     // Choosing a kind (its SelectedIndexChanged handler) fills the axis label and redraws: one series per cycle.
                     Get<ComboBox>(form, xKind).Text = "-Cp''";
@@ -55,7 +55,7 @@ namespace ChaDiPlo_Imp.Tests
                     Assert.Equal(xs[0].Select(x => -x), only.Xs);
                     Assert.Equal(ys[0].Select(Math.Log10), only.Ys);
                     // So does a kind drawn as it is read (-Z'', the magnitude) with a zero in cycle 2.
-                    double[][] magnitudes = Get<double[][][]>(form, "AverageSeries")[0];
+                    double[][] magnitudes = Get<double[][][]>(form, "MagnitudeData")[0];
                     magnitudes[1][5] = 0;
                     Get<ComboBox>(form, yKind).Text = "-Z''";
                     Assert.Equal(magnitudes[0].Select(Math.Log10), plot.GetPlottables().Single().Ys);

@@ -25,8 +25,8 @@ namespace ChaDiPlo_Imp.Tests
 
                 // EC-Lab, 2nd row of cycle 3 (file _02_): every column as written, -Im(Z) kept positive.
                 var ecLab = new Dictionary<string, double> {
-                    { "ValueData", 4.641589E+04 }, { "PeakSeries", 1.000118E+01 }, { "MinSeries", 3.428849E-01 },
-                    { "AverageSeries", 1.000705E+01 }, { "MaxSeries", -1.963586 }, { "RangeSeries", 9.987085E-02 },
+                    { "ValueData", 4.641589E+04 }, { "XData", 1.000118E+01 }, { "YData", 3.428849E-01 },
+                    { "MagnitudeData", 1.000705E+01 }, { "AngleData", -1.963586 }, { "RangeData", 9.987085E-02 },
                     { "PeakData", 3.424018E-03 }, { "SumData", 9.992953E-02 }, { "IntegralData", 1.963586 } };
                 foreach (var column in ecLab)
                 {
@@ -35,18 +35,18 @@ namespace ChaDiPlo_Imp.Tests
 
                 // Gamry: Zimag turned positive, Zmod and Zphz as written, no admittance columns.
                 Assert.Equal(46415.88833612779, Of(form, "ValueData", 1)[0][1]);
-                Assert.Equal(10.0011757143633, Of(form, "PeakSeries", 1)[0][1]);
-                Assert.Equal(0.3428848990928237, Of(form, "MinSeries", 1)[0][1]);
-                Assert.Equal(10.007051799785797, Of(form, "AverageSeries", 1)[0][1]);
-                Assert.Equal(-1.9635856979928963, Of(form, "MaxSeries", 1)[0][1]);
-                Assert.All(new[] { "RangeSeries", "PeakData", "SumData", "IntegralData" }, a => Assert.Null(Of(form, a, 1)));
+                Assert.Equal(10.0011757143633, Of(form, "XData", 1)[0][1]);
+                Assert.Equal(0.3428848990928237, Of(form, "YData", 1)[0][1]);
+                Assert.Equal(10.007051799785797, Of(form, "MagnitudeData", 1)[0][1]);
+                Assert.Equal(-1.9635856979928963, Of(form, "AngleData", 1)[0][1]);
+                Assert.All(new[] { "RangeData", "PeakData", "SumData", "IntegralData" }, a => Assert.Null(Of(form, a, 1)));
 
                 // Text, 2nd row of cycle 2: Z'' turned positive, magnitude and phase computed from Z' and Z''.
                 double x = 10.000783814695213, y = -0.34288713874467935;
-                Assert.Equal(x, Of(form, "PeakSeries", 2)[1][1]);
-                Assert.Equal(-y, Of(form, "MinSeries", 2)[1][1]);
-                Assert.Equal(Math.Sqrt(x * x + y * y), Of(form, "AverageSeries", 2)[1][1], 12);
-                Assert.Equal(Math.Atan2(y, x) * 180 / Math.PI, Of(form, "MaxSeries", 2)[1][1], 12);
+                Assert.Equal(x, Of(form, "XData", 2)[1][1]);
+                Assert.Equal(-y, Of(form, "YData", 2)[1][1]);
+                Assert.Equal(Math.Sqrt(x * x + y * y), Of(form, "MagnitudeData", 2)[1][1], 12);
+                Assert.Equal(Math.Atan2(y, x) * 180 / Math.PI, Of(form, "AngleData", 2)[1][1], 12);
 
                 Assert.Equal("cellC", Get<TextBox>(form, "SelectedDataNameTextBox").Text);
                 Assert.Equal(new[] { "cellA_01_PEIS_C01", "cellB", "cellC", "" },

@@ -25,21 +25,21 @@ namespace ChaDiPlo_Imp.Tests
             return Get<double[][][]>(form, array)[set][cycle];
         }
 
-        // Asserts that the curves are these (set, cycle) pairs, x = PeakSeries, y = MinSeries + offset.
+        // Asserts that the curves are these (set, cycle) pairs, x = XData, y = YData + offset.
         static void AssertCurves(Form1 form, params (int set, int cycle, double offset)[] curves)
         {
             Assert.Equal(curves.Length, Series(form).Count);
             for (int i = 0; i < curves.Length; i++)
             {
                 var (set, cycle, offset) = curves[i];
-                Assert.Equal(Cycle(form, "PeakSeries", set, cycle), Series(form)[i].Xs);
-                Assert.Equal(Cycle(form, "MinSeries", set, cycle).Select(y => y + offset), Series(form)[i].Ys);
+                Assert.Equal(Cycle(form, "XData", set, cycle), Series(form)[i].Xs);
+                Assert.Equal(Cycle(form, "YData", set, cycle).Select(y => y + offset), Series(form)[i].Ys);
             }
         }
 
         static List<string> Refresh(Form1 form)
         {
-            return Answering(() => Click(form, "PlotOneRefreshed"));
+            return Answering(() => Click(form, "MainPlotRefreshed"));
         }
 
         [Fact]
@@ -138,7 +138,7 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.Equal(new[] { xMin.Text, xMax.Text, yMin.Text, yMax.Text }.Select(double.Parse),
                     new[] { manual.XMin, manual.XMax, manual.YMin, manual.YMax });
 
-                Click(form, "ClearSecondGroup");
+                Click(form, "ClearMainPlotRange");
                 Assert.All(new[] { xMin, xMax, yMin, yMax }, box => Assert.Equal("", box.Text));
                 Refresh(form);
                 Assert.True(plot.GetAxisLimits().XMax > Series(form).Max(s => s.Xs.Max()));
@@ -201,7 +201,7 @@ namespace ChaDiPlo_Imp.Tests
                 using (var form = new Form1())
                 {
                     Load(form, Data("cellC.txt"));
-                    Assert.Single(Answering(() => Click(form, "PlotOneSaveClicked")));
+                    Assert.Single(Answering(() => Click(form, "MainPlotSaveClicked")));
                     // The preset name .\Graph\cellC is one file name on Linux.
                     byte[] image = File.ReadAllBytes(Path.Combine(folder, @".\Graph\cellC"));
                     Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, image.Take(4));
@@ -210,7 +210,7 @@ namespace ChaDiPlo_Imp.Tests
                     File.Delete(Path.Combine(folder, @".\Graph\cellC"));
                     Get<RadioButton>(form, "Plot_mode_S_rbt").Checked = true;
                     form.Single_Plot_N_cmbx.Text = "";
-                    Assert.Single(Answering(() => Click(form, "PlotOneSaveClicked")));
+                    Assert.Single(Answering(() => Click(form, "MainPlotSaveClicked")));
                     Assert.True(File.Exists(Path.Combine(folder, @".\Graph\cellC")));
                 }
             }

@@ -4,7 +4,7 @@ using static ChaDiPlo_Imp.Tests.FormDriver;
 
 namespace ChaDiPlo_Imp.Tests
 {
-    // Issue 13: SaveReportToFile writes the settings, OnImportClick reads them back, each through its file dialog.
+    // Issue 13: SaveSettings writes the settings, LoadSettings reads them back, each through its file dialog.
     public class SettingsTests : IDisposable
     {
         // Control, the value saved, the value it is changed to before the file is loaded again.
@@ -70,12 +70,12 @@ namespace ChaDiPlo_Imp.Tests
             Directory.Delete(folder, true);
         }
 
-        // SaveReportToFile through its dialog: the file name box shows the name the table presets; it is replaced
+        // SaveSettings through its dialog: the file name box shows the name the table presets; it is replaced
         // by a full path, as a user types one, and Save is clicked.
         static List<string> Save(Form1 form, string path)
         {
             string preset = null;
-            List<string> seen = Answering(() => Click(form, "SaveReportToFile"), dialog =>
+            List<string> seen = Answering(() => Click(form, "SaveSettings"), dialog =>
             {
                 ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(box => box.Text == StringTable.GetString(9945));
                 if (name != null)
@@ -89,11 +89,11 @@ namespace ChaDiPlo_Imp.Tests
             return seen;
         }
 
-        // OnImportClick through Form1's openFileDialog, its file name set before, Open clicked.
+        // LoadSettings through Form1's openFileDialog, its file name set before, Open clicked.
         static List<string> Open(Form1 form, string path)
         {
             Get<OpenFileDialog>(form, "openFileDialog").FileName = path;
-            return Answering(() => Click(form, "OnImportClick"));
+            return Answering(() => Click(form, "LoadSettings"));
         }
 
         static void SetAll(Form1 form, bool saved)

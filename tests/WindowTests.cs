@@ -309,7 +309,7 @@ namespace ChaDiPlo_Imp.Tests
                 seen = Answering(() => Click(form, "ConfirmAndReset"));
                 Assert.Equal(new[] { "Clear all loaded data and settings?" }, seen);
                 Assert.Equal(-1, form.Loaded_FN);
-                foreach (string data in new[] { "ValueData", "AverageSeries", "PeakSeries", "MinSeries", "MaxSeries", "RangeSeries", "PeakData", "SumData", "IntegralData" })
+                foreach (string data in new[] { "ValueData", "MagnitudeData", "XData", "YData", "AngleData", "RangeData", "PeakData", "SumData", "IntegralData" })
                 {
                     Assert.All(Get<double[][][]>(form, data), Assert.Null);
                 }
@@ -349,7 +349,7 @@ namespace ChaDiPlo_Imp.Tests
                 Click(form, "PlotAllGraphs");
                 Assert.NotNull(Get<int[][]>(form, "Plot_cycle_N")[20]);
 
-                Click(form, "ClearPlotTextBoxes");
+                Click(form, "ClearAllCycles");
                 Assert.Equal("", title.Text);
                 Assert.Equal("", cycles.Text);
                 Assert.All(Get<int[][]>(form, "Plot_cycle_N"), Assert.Null);
@@ -357,16 +357,16 @@ namespace ChaDiPlo_Imp.Tests
                 cycles.Text = "2";
                 Click(form, "SaveAndLoadEntries");
                 Assert.Equal("2", Get<string[]>(form, "CycleNames")[1]);
-                Click(form, "ClearResultBoxes");
+                Click(form, "ClearCycles");
                 Assert.Equal("", cycles.Text);
                 Assert.All(Get<string[]>(form, "CycleNames"), Assert.Null);
 
                 var ranges = new (string handler, string[] boxes)[]
                 {
-                    ("ClearSecondGroup", new[] { "MainPlotXMinTextBox", "MainPlotXMaxTextBox", "MainPlotYMinTextBox", "MainPlotYMaxTextBox" }),
-                    ("ClearThirdGroup", new[] { "PlotFourXMinTextBox", "PlotFourXMaxTextBox", "PlotFourYMinTextBox", "PlotFourYMaxTextBox" }),
-                    ("ClearFirstGroup", new[] { "PlotThreeXMinTextBox", "PlotThreeXMaxTextBox", "PlotThreeYMinTextBox", "PlotThreeYMaxTextBox" }),
-                    ("ClearFourthGroup", new[] { "PlotTwoXMinTextBox", "PlotTwoXMaxTextBox", "PlotTwoYMinTextBox", "PlotTwoYMaxTextBox" }),
+                    ("ClearMainPlotRange", new[] { "MainPlotXMinTextBox", "MainPlotXMaxTextBox", "MainPlotYMinTextBox", "MainPlotYMaxTextBox" }),
+                    ("ClearPlotFourRange", new[] { "PlotFourXMinTextBox", "PlotFourXMaxTextBox", "PlotFourYMinTextBox", "PlotFourYMaxTextBox" }),
+                    ("ClearPlotThreeRange", new[] { "PlotThreeXMinTextBox", "PlotThreeXMaxTextBox", "PlotThreeYMinTextBox", "PlotThreeYMaxTextBox" }),
+                    ("ClearPlotTwoRange", new[] { "PlotTwoXMinTextBox", "PlotTwoXMaxTextBox", "PlotTwoYMinTextBox", "PlotTwoYMaxTextBox" }),
                 };
                 Get<CheckBox>(form, "MainPlotAutoRangeCheckBox").Checked = false;
                 foreach (var (handler, boxes) in ranges)
