@@ -23,7 +23,7 @@ namespace ChaDiPlo_Imp
                 var chart = worksheet2.Drawings.AddScatterChart("Scatter_ChaNaP1", eScatterChartType.XYScatterLines);
 
                 int P = 1;
-                for (int o = 1; o < state.EndRow + 1; o++)
+                for (int o = 1; o < state.PlotFourSeries + 1; o++)
                 {
 
 
@@ -151,7 +151,7 @@ namespace ChaDiPlo_Imp
                 var chart = worksheet2.Drawings.AddScatterChart("Scatter_PA_Cq", eScatterChartType.XYScatterLines);
 
                 int P = 1;
-                for (int o = 1; o < state.StartColumn + 1; o++)
+                for (int o = 1; o < state.PlotThreeSeries + 1; o++)
                 {
 
 
@@ -284,7 +284,7 @@ namespace ChaDiPlo_Imp
                 var chart = worksheet2.Drawings.AddScatterChart("DeltaQ_Tm_Chart", eScatterChartType.XYScatterLines);
 
                 int P = 1;
-                for (int o = 1; o < state.EndColumn + 1; o++)
+                for (int o = 1; o < state.PlotTwoSeries + 1; o++)
                 {
 
 

@@ -12,26 +12,26 @@ namespace ChaDiPlo_Imp
         {
             if (PlotFourXDataComboBox.Text == StringTable.GetString(30126))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = ValueData[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = ValueData[record.DataIndex][cycle.Index][i]; }
             }
             else if (PlotFourXDataComboBox.Text == StringTable.GetString(30112))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = MagnitudeData[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = MagnitudeData[record.DataIndex][cycle.Index][i]; }
             }
             else if (PlotFourXDataComboBox.Text == StringTable.GetString(30140))
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = XData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = XData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (XData[record.Index][cycle.Offset][i] > 0) { xValues[i] = XData[record.Index][cycle.Offset][i]; }
+                        if (XData[record.DataIndex][cycle.Index][i] > 0) { xValues[i] = XData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -41,16 +41,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = YData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = YData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (YData[record.Index][cycle.Offset][i] > 0) { xValues[i] = YData[record.Index][cycle.Offset][i]; }
+                        if (YData[record.DataIndex][cycle.Index][i] > 0) { xValues[i] = YData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -60,16 +60,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = AngleData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = AngleData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (AngleData[record.Index][cycle.Offset][i] > 0) { xValues[i] = AngleData[record.Index][cycle.Offset][i]; }
+                        if (AngleData[record.DataIndex][cycle.Index][i] > 0) { xValues[i] = AngleData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -77,22 +77,22 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotFourXDataComboBox.Text == StringTable.GetString(30147))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = SumData[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = SumData[record.DataIndex][cycle.Index][i]; }
             }
             else if (PlotFourXDataComboBox.Text == StringTable.GetString(30175))
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = RangeData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = RangeData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (RangeData[record.Index][cycle.Offset][i] > 0) { xValues[i] = RangeData[record.Index][cycle.Offset][i]; }
+                        if (RangeData[record.DataIndex][cycle.Index][i] > 0) { xValues[i] = RangeData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -102,16 +102,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = PeakData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (PeakData[record.Index][cycle.Offset][i] > 0) { xValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                        if (PeakData[record.DataIndex][cycle.Index][i] > 0) { xValues[i] = PeakData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -121,16 +121,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { xValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { xValues[i] = IntegralData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (IntegralData[record.Index][cycle.Offset][i] > 0) { xValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                        if (IntegralData[record.DataIndex][cycle.Index][i] > 0) { xValues[i] = IntegralData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -140,26 +140,26 @@ namespace ChaDiPlo_Imp
 
             if (PlotFourYDataComboBox.Text == StringTable.GetString(30126))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = ValueData[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = ValueData[record.DataIndex][cycle.Index][i]; }
             }
             else if (PlotFourYDataComboBox.Text == StringTable.GetString(30112))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = MagnitudeData[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = MagnitudeData[record.DataIndex][cycle.Index][i]; }
             }
             else if (PlotFourYDataComboBox.Text == StringTable.GetString(30140))
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = XData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = XData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (XData[record.Index][cycle.Offset][i] > 0) { yValues[i] = XData[record.Index][cycle.Offset][i]; }
+                        if (XData[record.DataIndex][cycle.Index][i] > 0) { yValues[i] = XData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -169,16 +169,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = YData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = YData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (YData[record.Index][cycle.Offset][i] > 0) { yValues[i] = YData[record.Index][cycle.Offset][i]; }
+                        if (YData[record.DataIndex][cycle.Index][i] > 0) { yValues[i] = YData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -188,16 +188,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = AngleData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = AngleData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (AngleData[record.Index][cycle.Offset][i] > 0) { yValues[i] = AngleData[record.Index][cycle.Offset][i]; }
+                        if (AngleData[record.DataIndex][cycle.Index][i] > 0) { yValues[i] = AngleData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -205,22 +205,22 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotFourYDataComboBox.Text == StringTable.GetString(30147))
             {
-                for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = SumData[record.Index][cycle.Offset][i]; }
+                for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = SumData[record.DataIndex][cycle.Index][i]; }
             }
             else if (PlotFourYDataComboBox.Text == StringTable.GetString(30175))
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = RangeData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = RangeData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (RangeData[record.Index][cycle.Offset][i] > 0) { yValues[i] = RangeData[record.Index][cycle.Offset][i]; }
+                        if (RangeData[record.DataIndex][cycle.Index][i] > 0) { yValues[i] = RangeData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -230,16 +230,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = PeakData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (PeakData[record.Index][cycle.Offset][i] > 0) { yValues[i] = PeakData[record.Index][cycle.Offset][i]; }
+                        if (PeakData[record.DataIndex][cycle.Index][i] > 0) { yValues[i] = PeakData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -249,16 +249,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != StringTable.GetString(30139))
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++) { yValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++) { yValues[i] = IntegralData[record.DataIndex][cycle.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[record.Index][cycle.Offset].Length; i++)
+                    for (int i = 0; i < ValueData[record.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (IntegralData[record.Index][cycle.Offset][i] > 0) { yValues[i] = IntegralData[record.Index][cycle.Offset][i]; }
+                        if (IntegralData[record.DataIndex][cycle.Index][i] > 0) { yValues[i] = IntegralData[record.DataIndex][cycle.Index][i]; }
                         else
                         {
-                            i = ValueData[record.Index][cycle.Offset].Length;
+                            i = ValueData[record.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -270,31 +270,31 @@ namespace ChaDiPlo_Imp
         private void WritePlotThreeSheet(int depth, ref ExportState state)
         {
             DepthHolder holder;
-            holder.Depth = depth;
+            holder.DataIndex = depth;
             using (ExcelPackage package = new ExcelPackage(state.File))
             {
                 CycleCursor cursor;
-                for (cursor.Limit = 0; cursor.Limit < LineIndexes[holder.Depth] + 1; cursor.Limit++)
+                for (cursor.Index = 0; cursor.Index < LineIndexes[holder.DataIndex] + 1; cursor.Index++)
                 {
-                    if (string.IsNullOrEmpty(CycleNames[holder.Depth]))
+                    if (string.IsNullOrEmpty(CycleNames[holder.DataIndex]))
                     {
                         if (!string.IsNullOrEmpty(CycleNames[20]))
                         {
                             double[] xValues;
-                            if (Array.IndexOf(Plot_cycle_N[20], cursor.Limit) != -1)
+                            if (Array.IndexOf(Plot_cycle_N[20], cursor.Index) != -1)
                             {
                                 ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30185)];
-                                sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
-                                sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
-                                sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                                sheet.Cells[31, state.StartColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
-                                sheet.Cells[31, state.StartColumn * 2].Value = MainPlotXLabelTextBox.Text;
-                                sheet.Cells[32, state.StartColumn * 2 - 1].Value = StringTable.GetString(30205);
-                                sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
-                                sheet.Cells[33, state.StartColumn * 2 - 1].Value = StringTable.GetString(30197);
-                                sheet.Cells[33, state.StartColumn * 2].Value = ValueData[holder.Depth][cursor.Limit].Length;
-                                double[] yValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
-                                xValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                                sheet.Cells[30, state.PlotThreeSeries * 2 - 1, 30, state.PlotThreeSeries * 2].Merge = true;
+                                sheet.Cells[30, state.PlotThreeSeries * 2 - 1].Value = Data_name[holder.DataIndex];
+                                sheet.Cells[30, state.PlotThreeSeries * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                                sheet.Cells[31, state.PlotThreeSeries * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                                sheet.Cells[31, state.PlotThreeSeries * 2].Value = MainPlotXLabelTextBox.Text;
+                                sheet.Cells[32, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30205);
+                                sheet.Cells[32, state.PlotThreeSeries * 2].Value = cursor.Index + 1;
+                                sheet.Cells[33, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30197);
+                                sheet.Cells[33, state.PlotThreeSeries * 2].Value = ValueData[holder.DataIndex][cursor.Index].Length;
+                                double[] yValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
+                                xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
 
                                 int valid = 1;
 
@@ -303,32 +303,32 @@ namespace ChaDiPlo_Imp
 
                                 if (valid == 1)
                                 {
-                                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                                     {
-                                        sheet.Cells[i + 34, state.StartColumn * 2 - 1].Value = xValues[i];
-                                        sheet.Cells[i + 34, state.StartColumn * 2].Value = yValues[i];
+                                        sheet.Cells[i + 34, state.PlotThreeSeries * 2 - 1].Value = xValues[i];
+                                        sheet.Cells[i + 34, state.PlotThreeSeries * 2].Value = yValues[i];
                                     }
                                 }
-                                else { sheet.Cells[33, state.StartColumn * 2].Value = 0; }
+                                else { sheet.Cells[33, state.PlotThreeSeries * 2].Value = 0; }
 
-                                state.StartColumn += 1;
+                                state.PlotThreeSeries += 1;
                             }
                         }
                         else
                         {
                             ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30185)];
-                            sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
-                            sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
-                            sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
-                            sheet.Cells[31, state.StartColumn * 2].Value = MainPlotXLabelTextBox.Text;
-                            sheet.Cells[32, state.StartColumn * 2 - 1].Value = StringTable.GetString(30205);
-                            sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
-                            sheet.Cells[33, state.StartColumn * 2 - 1].Value = StringTable.GetString(30197);
-                            sheet.Cells[33, state.StartColumn * 2].Value = ValueData[holder.Depth][cursor.Limit].Length;
-                            double[] yValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                            sheet.Cells[30, state.PlotThreeSeries * 2 - 1, 30, state.PlotThreeSeries * 2].Merge = true;
+                            sheet.Cells[30, state.PlotThreeSeries * 2 - 1].Value = Data_name[holder.DataIndex];
+                            sheet.Cells[30, state.PlotThreeSeries * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                            sheet.Cells[31, state.PlotThreeSeries * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                            sheet.Cells[31, state.PlotThreeSeries * 2].Value = MainPlotXLabelTextBox.Text;
+                            sheet.Cells[32, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30205);
+                            sheet.Cells[32, state.PlotThreeSeries * 2].Value = cursor.Index + 1;
+                            sheet.Cells[33, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30197);
+                            sheet.Cells[33, state.PlotThreeSeries * 2].Value = ValueData[holder.DataIndex][cursor.Index].Length;
+                            double[] yValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
                             double[] xValues;
-                            xValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                            xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
 
                             int valid = 1;
 
@@ -337,34 +337,34 @@ namespace ChaDiPlo_Imp
 
                             if (valid == 1)
                             {
-                                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                                 {
-                                    sheet.Cells[i + 34, state.StartColumn * 2 - 1].Value = xValues[i];
-                                    sheet.Cells[i + 34, state.StartColumn * 2].Value = yValues[i];
+                                    sheet.Cells[i + 34, state.PlotThreeSeries * 2 - 1].Value = xValues[i];
+                                    sheet.Cells[i + 34, state.PlotThreeSeries * 2].Value = yValues[i];
                                 }
                             }
-                            else { sheet.Cells[33, state.StartColumn * 2].Value = 0; }
+                            else { sheet.Cells[33, state.PlotThreeSeries * 2].Value = 0; }
 
-                            state.StartColumn += 1;
+                            state.PlotThreeSeries += 1;
                         }
                     }
                     else
                     {
-                        if (Array.IndexOf(Plot_cycle_N[holder.Depth], cursor.Limit) != -1)
+                        if (Array.IndexOf(Plot_cycle_N[holder.DataIndex], cursor.Index) != -1)
                         {
                             ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30185)];
-                            sheet.Cells[30, state.StartColumn * 2 - 1, 30, state.StartColumn * 2].Merge = true;
-                            sheet.Cells[30, state.StartColumn * 2 - 1].Value = Data_name[holder.Depth];
-                            sheet.Cells[30, state.StartColumn * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
-                            sheet.Cells[31, state.StartColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
-                            sheet.Cells[31, state.StartColumn * 2].Value = MainPlotXLabelTextBox.Text;
-                            sheet.Cells[32, state.StartColumn * 2 - 1].Value = StringTable.GetString(30205);
-                            sheet.Cells[32, state.StartColumn * 2].Value = cursor.Limit + 1;
-                            sheet.Cells[33, state.StartColumn * 2 - 1].Value = StringTable.GetString(30197);
-                            sheet.Cells[33, state.StartColumn * 2].Value = ValueData[holder.Depth][cursor.Limit].Length;
-                            double[] yValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                            sheet.Cells[30, state.PlotThreeSeries * 2 - 1, 30, state.PlotThreeSeries * 2].Merge = true;
+                            sheet.Cells[30, state.PlotThreeSeries * 2 - 1].Value = Data_name[holder.DataIndex];
+                            sheet.Cells[30, state.PlotThreeSeries * 2 - 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
+                            sheet.Cells[31, state.PlotThreeSeries * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                            sheet.Cells[31, state.PlotThreeSeries * 2].Value = MainPlotXLabelTextBox.Text;
+                            sheet.Cells[32, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30205);
+                            sheet.Cells[32, state.PlotThreeSeries * 2].Value = cursor.Index + 1;
+                            sheet.Cells[33, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30197);
+                            sheet.Cells[33, state.PlotThreeSeries * 2].Value = ValueData[holder.DataIndex][cursor.Index].Length;
+                            double[] yValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
                             double[] xValues;
-                            xValues = new double[ValueData[holder.Depth][cursor.Limit].Length];
+                            xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
 
                             int valid = 1;
 
@@ -373,15 +373,15 @@ namespace ChaDiPlo_Imp
 
                             if (valid == 1)
                             {
-                                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                                 {
-                                    sheet.Cells[i + 34, state.StartColumn * 2 - 1].Value = xValues[i];
-                                    sheet.Cells[i + 34, state.StartColumn * 2].Value = yValues[i];
+                                    sheet.Cells[i + 34, state.PlotThreeSeries * 2 - 1].Value = xValues[i];
+                                    sheet.Cells[i + 34, state.PlotThreeSeries * 2].Value = yValues[i];
                                 }
                             }
-                            else { sheet.Cells[33, state.StartColumn * 2].Value = 0; }
+                            else { sheet.Cells[33, state.PlotThreeSeries * 2].Value = 0; }
 
-                            state.StartColumn += 1;
+                            state.PlotThreeSeries += 1;
                         }
                     }
                 }
@@ -392,26 +392,26 @@ namespace ChaDiPlo_Imp
         {
             if (PlotThreeXDataComboBox.Text == StringTable.GetString(29711))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = ValueData[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = ValueData[holder.DataIndex][cursor.Index][i]; }
             }
             else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29697))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = MagnitudeData[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = MagnitudeData[holder.DataIndex][cursor.Index][i]; }
             }
             else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29725))
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = XData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = XData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (XData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = XData[holder.Depth][cursor.Limit][i]; }
+                        if (XData[holder.DataIndex][cursor.Index][i] > 0) { xValues[i] = XData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -421,16 +421,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = YData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = YData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (YData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = YData[holder.Depth][cursor.Limit][i]; }
+                        if (YData[holder.DataIndex][cursor.Index][i] > 0) { xValues[i] = YData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -440,16 +440,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = AngleData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (AngleData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
+                        if (AngleData[holder.DataIndex][cursor.Index][i] > 0) { xValues[i] = AngleData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -457,22 +457,22 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29728))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = SumData[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = SumData[holder.DataIndex][cursor.Index][i]; }
             }
             else if (PlotThreeXDataComboBox.Text == StringTable.GetString(29756))
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = RangeData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (RangeData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
+                        if (RangeData[holder.DataIndex][cursor.Index][i] > 0) { xValues[i] = RangeData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -482,16 +482,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = PeakData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (PeakData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                        if (PeakData[holder.DataIndex][cursor.Index][i] > 0) { xValues[i] = PeakData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -501,16 +501,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { xValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { xValues[i] = IntegralData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (IntegralData[holder.Depth][cursor.Limit][i] > 0) { xValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                        if (IntegralData[holder.DataIndex][cursor.Index][i] > 0) { xValues[i] = IntegralData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -520,26 +520,26 @@ namespace ChaDiPlo_Imp
 
             if (PlotThreeYDataComboBox.Text == StringTable.GetString(29711))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = ValueData[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = ValueData[holder.DataIndex][cursor.Index][i]; }
             }
             else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29697))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = MagnitudeData[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = MagnitudeData[holder.DataIndex][cursor.Index][i]; }
             }
             else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29725))
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = XData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = XData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (XData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = XData[holder.Depth][cursor.Limit][i]; }
+                        if (XData[holder.DataIndex][cursor.Index][i] > 0) { yValues[i] = XData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -549,16 +549,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = YData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = YData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (YData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = YData[holder.Depth][cursor.Limit][i]; }
+                        if (YData[holder.DataIndex][cursor.Index][i] > 0) { yValues[i] = YData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -568,16 +568,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = AngleData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (AngleData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = AngleData[holder.Depth][cursor.Limit][i]; }
+                        if (AngleData[holder.DataIndex][cursor.Index][i] > 0) { yValues[i] = AngleData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -585,22 +585,22 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29728))
             {
-                for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = SumData[holder.Depth][cursor.Limit][i]; }
+                for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = SumData[holder.DataIndex][cursor.Index][i]; }
             }
             else if (PlotThreeYDataComboBox.Text == StringTable.GetString(29756))
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = RangeData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (RangeData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = RangeData[holder.Depth][cursor.Limit][i]; }
+                        if (RangeData[holder.DataIndex][cursor.Index][i] > 0) { yValues[i] = RangeData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -610,16 +610,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = PeakData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (PeakData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = PeakData[holder.Depth][cursor.Limit][i]; }
+                        if (PeakData[holder.DataIndex][cursor.Index][i] > 0) { yValues[i] = PeakData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }
@@ -629,16 +629,16 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != StringTable.GetString(29720))
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++) { yValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++) { yValues[i] = IntegralData[holder.DataIndex][cursor.Index][i]; }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[holder.Depth][cursor.Limit].Length; i++)
+                    for (int i = 0; i < ValueData[holder.DataIndex][cursor.Index].Length; i++)
                     {
-                        if (IntegralData[holder.Depth][cursor.Limit][i] > 0) { yValues[i] = IntegralData[holder.Depth][cursor.Limit][i]; }
+                        if (IntegralData[holder.DataIndex][cursor.Index][i] > 0) { yValues[i] = IntegralData[holder.DataIndex][cursor.Index][i]; }
                         else
                         {
-                            i = ValueData[holder.Depth][cursor.Limit].Length;
+                            i = ValueData[holder.DataIndex][cursor.Index].Length;
                             valid = 0;
                         }
                     }

@@ -19,15 +19,15 @@ namespace ChaDiPlo_Imp
         {
             // 初始化SeriesSelector結構體
             SeriesSelector selector;
-            selector.Step = seriesIndex;
+            selector.DataIndex = seriesIndex;
 
             // 開啟Excel檔
             using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(state.File))
             {
                 // 循環用於控制將每個cycle的資料寫入Excel檔
                 PhaseHolder phase;
-                phase.Phase = 0;
-                while (phase.Phase < LineIndexes[selector.Step] + 1)
+                phase.Index = 0;
+                while (phase.Index < LineIndexes[selector.DataIndex] + 1)
                 {
 
                     OfficeOpenXml.ExcelWorksheet worksheet;
@@ -42,97 +42,97 @@ namespace ChaDiPlo_Imp
                     if (!string.IsNullOrEmpty(CycleNames[seriesIndex]))    // 若有檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
-                        if (Array.IndexOf(Plot_cycle_N[selector.Step], phase.Phase) != -1)
+                        if (Array.IndexOf(Plot_cycle_N[selector.DataIndex], phase.Index) != -1)
                         {
                             // 開啟Sheet1
                             worksheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
 
                             // 寫入Data_name
-                            worksheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
-                            worksheet.Cells[30, state.EndColumn * 2 - 1].Value = Data_name[selector.Step];
-                            worksheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                            worksheet.Cells[30, state.PlotTwoSeries * 2 - 1, 30, state.PlotTwoSeries * 2].Merge = true;
+                            worksheet.Cells[30, state.PlotTwoSeries * 2 - 1].Value = Data_name[selector.DataIndex];
+                            worksheet.Cells[30, state.PlotTwoSeries * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
 
                             // 寫入Y軸標題
-                            worksheet.Cells[31, state.EndColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                            worksheet.Cells[31, state.PlotTwoSeries * 2 - 1].Value = MainPlotYLabelTextBox.Text;
 
                             // 寫入X軸標題
-                            worksheet.Cells[31, state.EndColumn * 2].Value = MainPlotXLabelTextBox.Text;
+                            worksheet.Cells[31, state.PlotTwoSeries * 2].Value = MainPlotXLabelTextBox.Text;
 
                             // 寫入cycle
-                            worksheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
-                            worksheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
+                            worksheet.Cells[32, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29762);
+                            worksheet.Cells[32, state.PlotTwoSeries * 2].Value = phase.Index + 1;
 
                             // 寫入Y軸數據筆數
-                            worksheet.Cells[33, state.EndColumn * 2 - 1].Value = StringTable.GetString(29786);
-                            worksheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
+                            worksheet.Cells[33, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29786);
+                            worksheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][phase.Index].Length;
 
                             // 寫入x軸與y軸數據
-                            yValues = new double[ValueData[selector.Step][phase.Phase].Length];
-                            xValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                            yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
+                            xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
                             int valid = 1;
                             valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
                             if (valid == 1)
                             {
-                                for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
+                                for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
                                 {
-                                    worksheet.Cells[row + 34, state.EndColumn * 2 - 1].Value = xValues[row];
-                                    worksheet.Cells[row + 34, state.EndColumn * 2].Value = yValues[row];
+                                    worksheet.Cells[row + 34, state.PlotTwoSeries * 2 - 1].Value = xValues[row];
+                                    worksheet.Cells[row + 34, state.PlotTwoSeries * 2].Value = yValues[row];
                                 }
                             }
                             else
                             {
-                                worksheet.Cells[33, state.EndColumn * 2].Value = 0;
+                                worksheet.Cells[33, state.PlotTwoSeries * 2].Value = 0;
                             }
-                            next = state.EndColumn;
-                            state.EndColumn = next + 1;
+                            next = state.PlotTwoSeries;
+                            state.PlotTwoSeries = next + 1;
                         }
                     }
                     else if (!string.IsNullOrEmpty(CycleNames[20]))    // 若CV和Polar共用檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
-                        if (Array.IndexOf(Plot_cycle_N[20], phase.Phase) != -1)
+                        if (Array.IndexOf(Plot_cycle_N[20], phase.Index) != -1)
                         {
                             // 開啟Sheet1
                             OfficeOpenXml.ExcelWorksheet sharedSheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
 
                             // 寫入Data_name
-                            sharedSheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
-                            sharedSheet.Cells[30, state.EndColumn * 2 - 1].Value = Data_name[selector.Step];
-                            sharedSheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                            sharedSheet.Cells[30, state.PlotTwoSeries * 2 - 1, 30, state.PlotTwoSeries * 2].Merge = true;
+                            sharedSheet.Cells[30, state.PlotTwoSeries * 2 - 1].Value = Data_name[selector.DataIndex];
+                            sharedSheet.Cells[30, state.PlotTwoSeries * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
 
                             // 寫入Y軸標題
-                            sharedSheet.Cells[31, state.EndColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                            sharedSheet.Cells[31, state.PlotTwoSeries * 2 - 1].Value = MainPlotYLabelTextBox.Text;
 
                             // 寫入X軸標題
-                            sharedSheet.Cells[31, state.EndColumn * 2].Value = MainPlotXLabelTextBox.Text;
+                            sharedSheet.Cells[31, state.PlotTwoSeries * 2].Value = MainPlotXLabelTextBox.Text;
 
                             // 寫入cycle
-                            sharedSheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
-                            sharedSheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
+                            sharedSheet.Cells[32, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29762);
+                            sharedSheet.Cells[32, state.PlotTwoSeries * 2].Value = phase.Index + 1;
 
                             // 寫入x軸與y軸數據筆數
-                            sharedSheet.Cells[33, state.EndColumn * 2 - 1].Value = StringTable.GetString(29786);
-                            sharedSheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
+                            sharedSheet.Cells[33, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29786);
+                            sharedSheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][phase.Index].Length;
 
                             // 寫入x軸與y軸數據
-                            yValues = new double[ValueData[selector.Step][phase.Phase].Length];
-                            xValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                            yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
+                            xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
                             int valid = 1;
                             valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
                             if (valid == 1)
                             {
-                                for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
+                                for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
                                 {
-                                    sharedSheet.Cells[row + 34, state.EndColumn * 2 - 1].Value = xValues[row];
-                                    sharedSheet.Cells[row + 34, state.EndColumn * 2].Value = yValues[row];
+                                    sharedSheet.Cells[row + 34, state.PlotTwoSeries * 2 - 1].Value = xValues[row];
+                                    sharedSheet.Cells[row + 34, state.PlotTwoSeries * 2].Value = yValues[row];
                                 }
                             }
                             else
                             {
-                                sharedSheet.Cells[33, state.EndColumn * 2].Value = 0;
+                                sharedSheet.Cells[33, state.PlotTwoSeries * 2].Value = 0;
                             }
-                            next = state.EndColumn;
-                            state.EndColumn = next + 1;
+                            next = state.PlotTwoSeries;
+                            state.PlotTwoSeries = next + 1;
                         }
                     }
                     else
@@ -141,46 +141,46 @@ namespace ChaDiPlo_Imp
                         OfficeOpenXml.ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
 
                         // 寫入Data_name
-                        sheet.Cells[30, state.EndColumn * 2 - 1, 30, state.EndColumn * 2].Merge = true;
-                        sheet.Cells[30, state.EndColumn * 2 - 1].Value = Data_name[selector.Step];
-                        sheet.Cells[30, state.EndColumn * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
+                        sheet.Cells[30, state.PlotTwoSeries * 2 - 1, 30, state.PlotTwoSeries * 2].Merge = true;
+                        sheet.Cells[30, state.PlotTwoSeries * 2 - 1].Value = Data_name[selector.DataIndex];
+                        sheet.Cells[30, state.PlotTwoSeries * 2 - 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
 
                         // 寫入Y軸標題
-                        sheet.Cells[31, state.EndColumn * 2 - 1].Value = MainPlotYLabelTextBox.Text;
+                        sheet.Cells[31, state.PlotTwoSeries * 2 - 1].Value = MainPlotYLabelTextBox.Text;
 
                         // 寫入X軸標題
-                        sheet.Cells[31, state.EndColumn * 2].Value = MainPlotXLabelTextBox.Text;
+                        sheet.Cells[31, state.PlotTwoSeries * 2].Value = MainPlotXLabelTextBox.Text;
 
                         // 寫入cycle
-                        sheet.Cells[32, state.EndColumn * 2 - 1].Value = StringTable.GetString(29762);
-                        sheet.Cells[32, state.EndColumn * 2].Value = phase.Phase + 1;
+                        sheet.Cells[32, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29762);
+                        sheet.Cells[32, state.PlotTwoSeries * 2].Value = phase.Index + 1;
 
                         // 寫入x軸與y軸數據筆數
-                        sheet.Cells[33, state.EndColumn * 2 - 1].Value = StringTable.GetString(29786);
-                        sheet.Cells[33, state.EndColumn * 2].Value = ValueData[selector.Step][phase.Phase].Length;
+                        sheet.Cells[33, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29786);
+                        sheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][phase.Index].Length;
 
                         // 寫入x軸與y軸數據
-                        yValues = new double[ValueData[selector.Step][phase.Phase].Length];
-                        xValues = new double[ValueData[selector.Step][phase.Phase].Length];
+                        yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
+                        xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
                         int valid = 1;
                         valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
                         if (valid == 1)
                         {
-                            for (row = 0; row < ValueData[selector.Step][phase.Phase].Length; row++)
+                            for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
                             {
-                                sheet.Cells[row + 34, state.EndColumn * 2 - 1].Value = xValues[row];
-                                sheet.Cells[row + 34, state.EndColumn * 2].Value = yValues[row];
+                                sheet.Cells[row + 34, state.PlotTwoSeries * 2 - 1].Value = xValues[row];
+                                sheet.Cells[row + 34, state.PlotTwoSeries * 2].Value = yValues[row];
                             }
                         }
                         else
                         {
-                            sheet.Cells[33, state.EndColumn * 2].Value = 0;
+                            sheet.Cells[33, state.PlotTwoSeries * 2].Value = 0;
                         }
-                        next = state.EndColumn;
-                        state.EndColumn = next + 1;
+                        next = state.PlotTwoSeries;
+                        state.PlotTwoSeries = next + 1;
                     }
-                    next = phase.Phase;
-                    phase.Phase = next + 1;
+                    next = phase.Index;
+                    phase.Index = next + 1;
                 }
 
                 package.Save();
@@ -193,38 +193,38 @@ namespace ChaDiPlo_Imp
             // Plot_X_unit
             if (PlotTwoXDataComboBox.Text == StringTable.GetString(29804))
             {
-                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                 {
-                    xValues[idx] = ValueData[selector.Step][phase.Phase][idx];
+                    xValues[idx] = ValueData[selector.DataIndex][phase.Index][idx];
                 }
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29798))
             {
-                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                 {
-                    xValues[idx] = MagnitudeData[selector.Step][phase.Phase][idx];
+                    xValues[idx] = MagnitudeData[selector.DataIndex][phase.Index][idx];
                 }
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29794))
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        xValues[idx] = XData[selector.Step][phase.Phase][idx];
+                        xValues[idx] = XData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (XData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (XData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            xValues[idx] = XData[selector.Step][phase.Phase][idx];
+                            xValues[idx] = XData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -234,22 +234,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        xValues[idx] = YData[selector.Step][phase.Phase][idx];
+                        xValues[idx] = YData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (YData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (YData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            xValues[idx] = YData[selector.Step][phase.Phase][idx];
+                            xValues[idx] = YData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -259,22 +259,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        xValues[idx] = AngleData[selector.Step][phase.Phase][idx];
+                        xValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (AngleData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (AngleData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            xValues[idx] = AngleData[selector.Step][phase.Phase][idx];
+                            xValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -282,31 +282,31 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29825))
             {
-                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                 {
-                    xValues[idx] = SumData[selector.Step][phase.Phase][idx];
+                    xValues[idx] = SumData[selector.DataIndex][phase.Index][idx];
                 }
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29853))
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        xValues[idx] = RangeData[selector.Step][phase.Phase][idx];
+                        xValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (RangeData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (RangeData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            xValues[idx] = RangeData[selector.Step][phase.Phase][idx];
+                            xValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -316,22 +316,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        xValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                        xValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (PeakData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (PeakData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            xValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                            xValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -341,22 +341,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        xValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                        xValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (IntegralData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (IntegralData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            xValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                            xValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -365,38 +365,38 @@ namespace ChaDiPlo_Imp
             // Plot_Y_unit
             if (PlotTwoYDataComboBox.Text == StringTable.GetString(29804))
             {
-                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                 {
-                    yValues[idx] = ValueData[selector.Step][phase.Phase][idx];
+                    yValues[idx] = ValueData[selector.DataIndex][phase.Index][idx];
                 }
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29798))
             {
-                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                 {
-                    yValues[idx] = MagnitudeData[selector.Step][phase.Phase][idx];
+                    yValues[idx] = MagnitudeData[selector.DataIndex][phase.Index][idx];
                 }
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29794))
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        yValues[idx] = XData[selector.Step][phase.Phase][idx];
+                        yValues[idx] = XData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (XData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (XData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            yValues[idx] = XData[selector.Step][phase.Phase][idx];
+                            yValues[idx] = XData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -406,22 +406,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        yValues[idx] = YData[selector.Step][phase.Phase][idx];
+                        yValues[idx] = YData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (YData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (YData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            yValues[idx] = YData[selector.Step][phase.Phase][idx];
+                            yValues[idx] = YData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -431,22 +431,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        yValues[idx] = AngleData[selector.Step][phase.Phase][idx];
+                        yValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (AngleData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (AngleData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            yValues[idx] = AngleData[selector.Step][phase.Phase][idx];
+                            yValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -454,31 +454,31 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29825))
             {
-                for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                 {
-                    yValues[idx] = SumData[selector.Step][phase.Phase][idx];
+                    yValues[idx] = SumData[selector.DataIndex][phase.Index][idx];
                 }
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29853))
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        yValues[idx] = RangeData[selector.Step][phase.Phase][idx];
+                        yValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (RangeData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (RangeData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            yValues[idx] = RangeData[selector.Step][phase.Phase][idx];
+                            yValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -488,22 +488,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        yValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                        yValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (PeakData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (PeakData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            yValues[idx] = PeakData[selector.Step][phase.Phase][idx];
+                            yValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -513,22 +513,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        yValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                        yValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.Step][phase.Phase].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
                     {
-                        if (IntegralData[selector.Step][phase.Phase][idx] > 0.0)
+                        if (IntegralData[selector.DataIndex][phase.Index][idx] > 0.0)
                         {
-                            yValues[idx] = IntegralData[selector.Step][phase.Phase][idx];
+                            yValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.Step][phase.Phase].Length;
+                            idx = ValueData[selector.DataIndex][phase.Index].Length;
                             valid = 0;
                         }
                     }
@@ -551,7 +551,7 @@ namespace ChaDiPlo_Imp
 
                 // 寫入資料系列
                 int colorIndex = 1;
-                for (int column = 1; column < state.StartRow + 1; column++)
+                for (int column = 1; column < state.MainPlotSeries + 1; column++)
                 {
                     var series = chart.Series.Add(worksheet.Cells[34, column * 2, System.Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, System.Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
                     if (Plot_mode_S_rbt.Checked && column != 1)

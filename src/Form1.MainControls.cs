@@ -386,7 +386,7 @@ namespace ChaDiPlo_Imp
                 StoreAllCyclesText(); SaveCurrentEntry(); RefreshDataSlots();
 
                 ExportState state;
-                state.StartRow = 1; state.EndRow = 1; state.StartColumn = 1; state.EndColumn = 1;
+                state.MainPlotSeries = 1; state.PlotFourSeries = 1; state.PlotThreeSeries = 1; state.PlotTwoSeries = 1;
                 ExcelPackage.LicenseContext = LicenseContext.Commercial;
                 state.File = new System.IO.FileInfo(fw.FileName);
 
@@ -456,13 +456,13 @@ namespace ChaDiPlo_Imp
 
 
                 {
-                    state.StartRow--; state.EndRow--; state.StartColumn--; state.EndColumn--;
+                    state.MainPlotSeries--; state.PlotFourSeries--; state.PlotThreeSeries--; state.PlotTwoSeries--;
                     int zzv = 200;
-                    if (state.StartRow > zzv) { state.StartRow = zzv; }; if (state.EndRow > zzv) { state.EndRow = zzv; }; if (state.StartColumn > zzv) { state.StartColumn = zzv; }; if (state.EndColumn > zzv) { state.EndColumn = zzv; };
-                    if (state.StartRow > 0) { WriteMainPlotChart(ref state); }
-                    if (state.EndRow > 0) { WritePlotFourChart(ref state); }
-                    if (state.StartColumn > 0) { WritePlotThreeChart(ref state); }
-                    if (state.EndColumn > 0) { WritePlotTwoChart(ref state); }
+                    if (state.MainPlotSeries > zzv) { state.MainPlotSeries = zzv; }; if (state.PlotFourSeries > zzv) { state.PlotFourSeries = zzv; }; if (state.PlotThreeSeries > zzv) { state.PlotThreeSeries = zzv; }; if (state.PlotTwoSeries > zzv) { state.PlotTwoSeries = zzv; };
+                    if (state.MainPlotSeries > 0) { WriteMainPlotChart(ref state); }
+                    if (state.PlotFourSeries > 0) { WritePlotFourChart(ref state); }
+                    if (state.PlotThreeSeries > 0) { WritePlotThreeChart(ref state); }
+                    if (state.PlotTwoSeries > 0) { WritePlotTwoChart(ref state); }
                     PGBR.Dispose();
                 }
 

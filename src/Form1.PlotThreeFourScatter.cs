@@ -11,57 +11,57 @@ namespace ChaDiPlo_Imp
     public partial class Form1 : Form
     {
 
-        private void AddPlotFourScatter(int channel, int total, string label, System.Drawing.Color tint, ref int cursor)
+        private void AddPlotFourScatter(int dataIndex, int cycle, string label, System.Drawing.Color tint, ref int plotted)
         {
-            ChannelContext jre = new ChannelContext { Channel = channel, Cursor = cursor };
-            FirstIndex kre = new FirstIndex { Total = total };
-            FirstStyle lre = new FirstStyle { Tint = tint, Label = label };
-            AddPlotFourScatter(ref jre, ref kre, ref lre);
-            cursor = jre.Cursor;
+            ChannelContext series = new ChannelContext { DataIndex = dataIndex, Plotted = plotted };
+            FirstIndex index = new FirstIndex { Index = cycle };
+            FirstStyle style = new FirstStyle { Tint = tint, Label = label };
+            AddPlotFourScatter(ref series, ref index, ref style);
+            plotted = series.Plotted;
         }
 
-        private void AddPlotFourScatter(ref ChannelContext jre, ref FirstIndex kre, ref FirstStyle lre)
+        private void AddPlotFourScatter(ref ChannelContext series, ref FirstIndex cycle, ref FirstStyle style)
         {
-            jre.Values = new double[ValueData[jre.Channel][kre.Total].Length];
-            jre.Buffer = new double[ValueData[jre.Channel][kre.Total].Length];
+            series.YValues = new double[ValueData[series.DataIndex][cycle.Index].Length];
+            series.XValues = new double[ValueData[series.DataIndex][cycle.Index].Length];
             int success = 1;
 
             if (PlotFourXDataComboBox.Text == "|Z|")
             {
-                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    jre.Buffer[i] = ValueData[jre.Channel][kre.Total][i];
+                    series.XValues[i] = ValueData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotFourXDataComboBox.Text == "-Z''")
             {
-                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    jre.Buffer[i] = MagnitudeData[jre.Channel][kre.Total][i];
+                    series.XValues[i] = MagnitudeData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotFourXDataComboBox.Text == "Cp'")
             {
                 if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Buffer[i] = XData[jre.Channel][kre.Total][i];
+                        series.XValues[i] = XData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (XData[jre.Channel][kre.Total][i] > 0)
+                        if (XData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Buffer[i] = XData[jre.Channel][kre.Total][i];
+                            series.XValues[i] = XData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -71,24 +71,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Buffer[i] = YData[jre.Channel][kre.Total][i];
+                        series.XValues[i] = YData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (YData[jre.Channel][kre.Total][i] > 0)
+                        if (YData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Buffer[i] = YData[jre.Channel][kre.Total][i];
+                            series.XValues[i] = YData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -98,23 +98,23 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Buffer[i] = AngleData[jre.Channel][kre.Total][i];
+                        series.XValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (AngleData[jre.Channel][kre.Total][i] > 0)
+                        if (AngleData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Buffer[i] = AngleData[jre.Channel][kre.Total][i];
+                            series.XValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -122,32 +122,32 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotFourXDataComboBox.Text == "Φp'")
             {
-                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    jre.Buffer[i] = SumData[jre.Channel][kre.Total][i];
+                    series.XValues[i] = SumData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotFourXDataComboBox.Text == "p'")
             {
                 if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Buffer[i] = RangeData[jre.Channel][kre.Total][i];
+                        series.XValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (RangeData[jre.Channel][kre.Total][i] > 0)
+                        if (RangeData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Buffer[i] = RangeData[jre.Channel][kre.Total][i];
+                            series.XValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -157,22 +157,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Buffer[i] = PeakData[jre.Channel][kre.Total][i];
+                        series.XValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (PeakData[jre.Channel][kre.Total][i] > 0)
+                        if (PeakData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Buffer[i] = PeakData[jre.Channel][kre.Total][i];
+                            series.XValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                         }
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -182,22 +182,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Buffer[i] = IntegralData[jre.Channel][kre.Total][i];
+                        series.XValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (IntegralData[jre.Channel][kre.Total][i] > 0)
+                        if (IntegralData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Buffer[i] = IntegralData[jre.Channel][kre.Total][i];
+                            series.XValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                         }
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -206,39 +206,39 @@ namespace ChaDiPlo_Imp
 
             if (PlotFourYDataComboBox.Text == "|Z|")
             {
-                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    jre.Values[i] = ValueData[jre.Channel][kre.Total][i];
+                    series.YValues[i] = ValueData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotFourYDataComboBox.Text == "-Z''")
             {
-                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    jre.Values[i] = MagnitudeData[jre.Channel][kre.Total][i];
+                    series.YValues[i] = MagnitudeData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotFourYDataComboBox.Text == "Cp'")
             {
                 if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Values[i] = XData[jre.Channel][kre.Total][i];
+                        series.YValues[i] = XData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (XData[jre.Channel][kre.Total][i] > 0)
+                        if (XData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Values[i] = XData[jre.Channel][kre.Total][i];
+                            series.YValues[i] = XData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -248,23 +248,23 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Values[i] = YData[jre.Channel][kre.Total][i];
+                        series.YValues[i] = YData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (YData[jre.Channel][kre.Total][i] > 0)
+                        if (YData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Values[i] = YData[jre.Channel][kre.Total][i];
+                            series.YValues[i] = YData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -274,23 +274,23 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Values[i] = AngleData[jre.Channel][kre.Total][i];
+                        series.YValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (AngleData[jre.Channel][kre.Total][i] > 0)
+                        if (AngleData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Values[i] = AngleData[jre.Channel][kre.Total][i];
+                            series.YValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -298,32 +298,32 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotFourYDataComboBox.Text == "Φp'")
             {
-                for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    jre.Values[i] = SumData[jre.Channel][kre.Total][i];
+                    series.YValues[i] = SumData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotFourYDataComboBox.Text == "p'")
             {
                 if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Values[i] = RangeData[jre.Channel][kre.Total][i];
+                        series.YValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (RangeData[jre.Channel][kre.Total][i] > 0)
+                        if (RangeData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Values[i] = RangeData[jre.Channel][kre.Total][i];
+                            series.YValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -333,23 +333,23 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Values[i] = PeakData[jre.Channel][kre.Total][i];
+                        series.YValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (PeakData[jre.Channel][kre.Total][i] > 0)
+                        if (PeakData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Values[i] = PeakData[jre.Channel][kre.Total][i];
+                            series.YValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -359,23 +359,23 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotFourYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        jre.Values[i] = IntegralData[jre.Channel][kre.Total][i];
+                        series.YValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[jre.Channel][kre.Total].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (IntegralData[jre.Channel][kre.Total][i] > 0)
+                        if (IntegralData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            jre.Values[i] = IntegralData[jre.Channel][kre.Total][i];
+                            series.YValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[jre.Channel][kre.Total].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -383,28 +383,28 @@ namespace ChaDiPlo_Imp
             }
             if (PlotFourXScaleComboBox.Text=="logaritmic")
             {
-                if (jre.Buffer.Any(x => x <= 0)) { success = 0; }
-                jre.Buffer = jre.Buffer.Select(x => Math.Log10(x)).ToArray();
+                if (series.XValues.Any(x => x <= 0)) { success = 0; }
+                series.XValues = series.XValues.Select(x => Math.Log10(x)).ToArray();
             }
 
             if (PlotFourYScaleComboBox.Text == "logaritmic")
             {
-                if (jre.Values.Any(y => y <= 0)) { success = 0; }
-                jre.Values = jre.Values.Select(y => Math.Log10(y)).ToArray();
+                if (series.YValues.Any(y => y <= 0)) { success = 0; }
+                series.YValues = series.YValues.Select(y => Math.Log10(y)).ToArray();
             }
             if (PlotFourXScaleComboBox.Text == "Logaritmic -")
             {
-                for (int i = 0; i < jre.Buffer.Length; i++)
+                for (int i = 0; i < series.XValues.Length; i++)
                 {
-                    jre.Buffer[i]= jre.Buffer[i]* -1;
+                    series.XValues[i]= series.XValues[i]* -1;
                 }
 
             }
             if (PlotFourYScaleComboBox.Text == "Logaritmic -")
             {
-                for (int i = 0; i < jre.Values.Length; i++)
+                for (int i = 0; i < series.YValues.Length; i++)
                 {
-                    jre.Values[i] = jre.Values[i] * -1;
+                    series.YValues[i] = series.YValues[i] * -1;
                 }
             }
 
@@ -413,8 +413,8 @@ namespace ChaDiPlo_Imp
 
             if (success != 0)
             {
-                plotFour.Plot.AddScatter(jre.Buffer, jre.Values,color:lre.Tint,lineWidth:int.Parse(PlotFourLineWidthComboBox.Text),markerSize:int.Parse(PlotFourMarkerSizeComboBox.Text),markerShape:markerShape,lineStyle:lineStyle,label:lre.Label);
-                jre.Cursor += 1;
+                plotFour.Plot.AddScatter(series.XValues, series.YValues,color:style.Tint,lineWidth:int.Parse(PlotFourLineWidthComboBox.Text),markerSize:int.Parse(PlotFourMarkerSizeComboBox.Text),markerShape:markerShape,lineStyle:lineStyle,label:style.Label);
+                series.Plotted += 1;
             }
 
            
@@ -433,58 +433,58 @@ namespace ChaDiPlo_Imp
             return Math.Pow(10, n).ToString("0.###E+0");
         }
 
-        private void AddPlotThreeScatter(ref int index, ref int cursor, ref int rank, ref string caption, ref System.Drawing.Color shade)
+        private void AddPlotThreeScatter(ref int dataIndex, ref int plotted, ref int cycle, ref string caption, ref System.Drawing.Color shade)
         {
-            PlotContext mre = new PlotContext { Index = index, Cursor = cursor };
-            PointCursor nre = new PointCursor { Rank = rank };
-            LabeledColorCopy ore = new LabeledColorCopy { Shade = shade, Caption = caption };
-            AddPlotThreeScatter(ref mre, ref nre, ref ore);
-            cursor = mre.Cursor;
+            PlotContext series = new PlotContext { DataIndex = dataIndex, Plotted = plotted };
+            PointCursor index = new PointCursor { Index = cycle };
+            LabeledColorCopy style = new LabeledColorCopy { Shade = shade, Caption = caption };
+            AddPlotThreeScatter(ref series, ref index, ref style);
+            plotted = series.Plotted;
         }
 
-        private void AddPlotThreeScatter(ref PlotContext mre, ref PointCursor nre, ref LabeledColorCopy ore)
+        private void AddPlotThreeScatter(ref PlotContext series, ref PointCursor cycle, ref LabeledColorCopy style)
         {
-            mre.Values = new double[ValueData[mre.Index][nre.Rank].Length];
-            mre.Buffer = new double[ValueData[mre.Index][nre.Rank].Length];
+            series.YValues = new double[ValueData[series.DataIndex][cycle.Index].Length];
+            series.XValues = new double[ValueData[series.DataIndex][cycle.Index].Length];
 
             int success = 1;
 
             if (PlotThreeXDataComboBox.Text == "|Z|")
             {
-                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                 {
-                    mre.Buffer[i] = ValueData[mre.Index][nre.Rank][i];
+                    series.XValues[i] = ValueData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotThreeXDataComboBox.Text == "-Z''")
             {
-                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                 {
-                    mre.Buffer[i] = MagnitudeData[mre.Index][nre.Rank][i];
+                    series.XValues[i] = MagnitudeData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotThreeXDataComboBox.Text == "Cp'")
             {
                 if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        mre.Buffer[i] = XData[mre.Index][nre.Rank][i];
+                        series.XValues[i] = XData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (XData[mre.Index][nre.Rank][i] > 0)
+                        if (XData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Buffer[i] = XData[mre.Index][nre.Rank][i];
+                            series.XValues[i] = XData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -494,23 +494,23 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Buffer[i] = YData[mre.Index][nre.Rank][i];
+                        series.XValues[i] = YData[series.DataIndex][cycle.Index][i];
                     }
                 }
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (YData[mre.Index][nre.Rank][i] > 0)
+                        if (YData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Buffer[i] = YData[mre.Index][nre.Rank][i];
+                            series.XValues[i] = YData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -520,24 +520,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Buffer[i] = AngleData[mre.Index][nre.Rank][i];
+                        series.XValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (AngleData[mre.Index][nre.Rank][i] > 0)
+                        if (AngleData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Buffer[i] = AngleData[mre.Index][nre.Rank][i];
+                            series.XValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -545,33 +545,33 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotThreeXDataComboBox.Text == "Φp'")
             {
-                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                 {
-                    mre.Buffer[i] = SumData[mre.Index][nre.Rank][i];
+                    series.XValues[i] = SumData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotThreeXDataComboBox.Text == "p'")
             {
                 if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Buffer[i] = RangeData[mre.Index][nre.Rank][i];
+                        series.XValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (RangeData[mre.Index][nre.Rank][i] > 0)
+                        if (RangeData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Buffer[i] = RangeData[mre.Index][nre.Rank][i];
+                            series.XValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -581,24 +581,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Buffer[i] = PeakData[mre.Index][nre.Rank][i];
+                        series.XValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (PeakData[mre.Index][nre.Rank][i] > 0)
+                        if (PeakData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Buffer[i] = PeakData[mre.Index][nre.Rank][i];
+                            series.XValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -608,24 +608,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeXScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Buffer[i] = IntegralData[mre.Index][nre.Rank][i];
+                        series.XValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (IntegralData[mre.Index][nre.Rank][i] > 0)
+                        if (IntegralData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Buffer[i] = IntegralData[mre.Index][nre.Rank][i];
+                            series.XValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -634,40 +634,40 @@ namespace ChaDiPlo_Imp
 
             if (PlotThreeYDataComboBox.Text == "|Z|")
             {
-                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    mre.Values[i] = ValueData[mre.Index][nre.Rank][i];
+                    series.YValues[i] = ValueData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotThreeYDataComboBox.Text == "-Z''")
             {
-                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                 {
-                    mre.Values[i] = MagnitudeData[mre.Index][nre.Rank][i];
+                    series.YValues[i] = MagnitudeData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotThreeYDataComboBox.Text == "Cp'")
             {
                 if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        mre.Values[i] = XData[mre.Index][nre.Rank][i];
+                        series.YValues[i] = XData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (XData[mre.Index][nre.Rank][i] > 0)
+                        if (XData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Values[i] = XData[mre.Index][nre.Rank][i];
+                            series.YValues[i] = XData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -677,24 +677,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Values[i] = YData[mre.Index][nre.Rank][i];
+                        series.YValues[i] = YData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (YData[mre.Index][nre.Rank][i] > 0)
+                        if (YData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Values[i] = YData[mre.Index][nre.Rank][i];
+                            series.YValues[i] = YData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -704,24 +704,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Values[i] = AngleData[mre.Index][nre.Rank][i];
+                        series.YValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (AngleData[mre.Index][nre.Rank][i] > 0)
+                        if (AngleData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Values[i] = AngleData[mre.Index][nre.Rank][i];
+                            series.YValues[i] = AngleData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -729,33 +729,33 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotThreeYDataComboBox.Text == "Φp'")
             {
-                for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                 {
-                    mre.Values[i] = SumData[mre.Index][nre.Rank][i];
+                    series.YValues[i] = SumData[series.DataIndex][cycle.Index][i];
                 }
             }
             else if (PlotThreeYDataComboBox.Text == "p'")
             {
                 if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Values[i] = RangeData[mre.Index][nre.Rank][i];
+                        series.YValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (RangeData[mre.Index][nre.Rank][i] > 0)
+                        if (RangeData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Values[i] = RangeData[mre.Index][nre.Rank][i];
+                            series.YValues[i] = RangeData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -765,24 +765,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Values[i] = PeakData[mre.Index][nre.Rank][i];
+                        series.YValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (PeakData[mre.Index][nre.Rank][i] > 0)
+                        if (PeakData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Values[i] = PeakData[mre.Index][nre.Rank][i];
+                            series.YValues[i] = PeakData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -792,24 +792,24 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotThreeYScaleComboBox.Text != "logaritmic")
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length ; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length ; i++)
                     {
-                        mre.Values[i] = IntegralData[mre.Index][nre.Rank][i];
+                        series.YValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                     }
                 }
 
                 else
                 {
-                    for (int i = 0; i < ValueData[mre.Index][nre.Rank].Length; i++)
+                    for (int i = 0; i < ValueData[series.DataIndex][cycle.Index].Length; i++)
                     {
-                        if (IntegralData[mre.Index][nre.Rank][i] > 0)
+                        if (IntegralData[series.DataIndex][cycle.Index][i] > 0)
                         {
-                            mre.Values[i] = IntegralData[mre.Index][nre.Rank][i];
+                            series.YValues[i] = IntegralData[series.DataIndex][cycle.Index][i];
                         }
 
                         else
                         {
-                            i = ValueData[mre.Index][nre.Rank].Length;
+                            i = ValueData[series.DataIndex][cycle.Index].Length;
                             success = 0;
                         }
                     }
@@ -818,35 +818,35 @@ namespace ChaDiPlo_Imp
 
             if (PlotThreeXScaleComboBox.Text == "logaritmic")
             {
-                if (mre.Buffer.Any(x => x <= 0)) { success = 0; }
-                mre.Buffer = mre.Buffer.Select(x => Math.Log10(x)).ToArray();
+                if (series.XValues.Any(x => x <= 0)) { success = 0; }
+                series.XValues = series.XValues.Select(x => Math.Log10(x)).ToArray();
             }
 
             if (PlotThreeYScaleComboBox.Text == "logaritmic")
             {
-                if (mre.Values.Any(y => y <= 0)) { success = 0; }
-                mre.Values = mre.Values.Select(y => Math.Log10(y)).ToArray();
+                if (series.YValues.Any(y => y <= 0)) { success = 0; }
+                series.YValues = series.YValues.Select(y => Math.Log10(y)).ToArray();
             }
             if (PlotThreeXScaleComboBox.Text == "Logaritmic -")
             {
-                for (int i = 0; i < mre.Buffer.Length; i++)
+                for (int i = 0; i < series.XValues.Length; i++)
                 {
-                    mre.Buffer[i] = mre.Buffer[i] * -1;
+                    series.XValues[i] = series.XValues[i] * -1;
                 }
 
             }
             if (PlotThreeYScaleComboBox.Text == "Logaritmic -")
             {
-                for (int i = 0; i < mre.Values.Length; i++)
+                for (int i = 0; i < series.YValues.Length; i++)
                 {
-                    mre.Values[i] = mre.Values[i] * -1;
+                    series.YValues[i] = series.YValues[i] * -1;
                 }
             }
 
             if (success != 0)
             {
-                plotThree.Plot.AddScatter(mre.Buffer, mre.Values, color:ore.Shade, lineWidth: int.Parse(PlotThreeLineWidthComboBox.Text), markerSize: int.Parse(PlotThreeMarkerSizeComboBox.Text), markerShape: markerShape, lineStyle: lineStyle, label: ore.Caption);
-                mre.Cursor += 1;
+                plotThree.Plot.AddScatter(series.XValues, series.YValues, color:style.Shade, lineWidth: int.Parse(PlotThreeLineWidthComboBox.Text), markerSize: int.Parse(PlotThreeMarkerSizeComboBox.Text), markerShape: markerShape, lineStyle: lineStyle, label: style.Caption);
+                series.Plotted += 1;
             }
                
         }

@@ -17,22 +17,22 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void AddPlotTwoScatter(int index, ref int plotted, int count, string caption, System.Drawing.Color shade)
+        private void AddPlotTwoScatter(int dataIndex, ref int plotted, int cycle, string caption, System.Drawing.Color shade)
         {
-            PlotState state = new PlotState { Index = index, Cursor = plotted };
-            PointCursor2 cursor = new PointCursor2 { Count = count };
+            PlotState state = new PlotState { DataIndex = dataIndex, Plotted = plotted };
+            PointCursor2 cursor = new PointCursor2 { Index = cycle };
             SeriesStyle style = new SeriesStyle { Shade = shade, Caption = caption };
             AddPlotTwoScatter(ref state, ref cursor, ref style);
-            plotted = state.Cursor;
+            plotted = state.Plotted;
         }
 
         private void AddPlotTwoScatter(ref PlotState state, ref PointCursor2 cursor, ref SeriesStyle style)
         {
-            int set = state.Index;
-            int cycle = cursor.Count;
+            int set = state.DataIndex;
+            int cycle = cursor.Index;
             int length = ValueData[set][cycle].Length;
-            state.Values = new double[length];
-            state.Buffer = new double[length];
+            state.YValues = new double[length];
+            state.XValues = new double[length];
             int valid = 1;
 
             bool CopySelected(string item, string scale, double[] target)
@@ -63,35 +63,35 @@ namespace ChaDiPlo_Imp
                 return true;
             }
 
-            if (!CopySelected(PlotTwoXDataComboBox.Text, PlotTwoXScaleComboBox.Text, state.Buffer))
+            if (!CopySelected(PlotTwoXDataComboBox.Text, PlotTwoXScaleComboBox.Text, state.XValues))
             {
                 valid = 0;
             }
-            if (!CopySelected(PlotTwoYDataComboBox.Text, PlotTwoYScaleComboBox.Text, state.Values))
+            if (!CopySelected(PlotTwoYDataComboBox.Text, PlotTwoYScaleComboBox.Text, state.YValues))
             {
                 valid = 0;
             }
 
             if (PlotTwoXScaleComboBox.Text == StringTable.GetString(29999))
             {
-                state.Buffer = state.Buffer.Select(value => Math.Log10(value)).ToArray();
+                state.XValues = state.XValues.Select(value => Math.Log10(value)).ToArray();
             }
             if (PlotTwoYScaleComboBox.Text == StringTable.GetString(29999))
             {
-                state.Values = state.Values.Select(value => Math.Log10(value)).ToArray();
+                state.YValues = state.YValues.Select(value => Math.Log10(value)).ToArray();
             }
             if (PlotTwoXScaleComboBox.Text == StringTable.GetString(30045))
             {
-                for (int i = 0; i < state.Buffer.Length; i++)
+                for (int i = 0; i < state.XValues.Length; i++)
                 {
-                    state.Buffer[i] = state.Buffer[i] * -1d;
+                    state.XValues[i] = state.XValues[i] * -1d;
                 }
             }
             if (PlotTwoYScaleComboBox.Text == StringTable.GetString(30045))
             {
-                for (int i = 0; i < state.Values.Length; i++)
+                for (int i = 0; i < state.YValues.Length; i++)
                 {
-                    state.Values[i] = state.Values[i] * -1d;
+                    state.YValues[i] = state.YValues[i] * -1d;
                 }
             }
 
@@ -99,8 +99,8 @@ namespace ChaDiPlo_Imp
             {
                 float lineWidth = int.Parse(PlotTwoLineWidthComboBox.Text);
                 float markerSize = int.Parse(PlotTwoMarkerSizeComboBox.Text);
-                plotTwo.Plot.AddScatter(state.Buffer, state.Values, style.Shade, lineWidth, markerSize, markerShape, lineStyle, style.Caption);
-                state.Cursor++;
+                plotTwo.Plot.AddScatter(state.XValues, state.YValues, style.Shade, lineWidth, markerSize, markerShape, lineStyle, style.Caption);
+                state.Plotted++;
             }
         }
 
@@ -139,7 +139,7 @@ namespace ChaDiPlo_Imp
                     }
 
                     ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30057)];
-                    int column = export.StartRow * 2 - 1;
+                    int column = export.MainPlotSeries * 2 - 1;
                     sheet.Cells[30, column, 30, column + 1].Merge = true;
                     sheet.Cells[30, column].Value = Data_name[set];
                     sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
@@ -154,7 +154,7 @@ namespace ChaDiPlo_Imp
                         sheet.Cells[i + 34, column].Value = XData[set][cycle][i];
                         sheet.Cells[i + 34, column + 1].Value = YData[set][cycle][i];
                     }
-                    export.StartRow++;
+                    export.MainPlotSeries++;
                 }
                 package.Save();
             }
@@ -163,20 +163,20 @@ namespace ChaDiPlo_Imp
         private void WritePlotFourSheet(int set, ref ExportState export)
         {
             CycleRecord record = default;
-            record.Index = set;
+            record.DataIndex = set;
             using (ExcelPackage package = new ExcelPackage(export.File))
             {
                 CycleRef cycle = default;
-                for (cycle.Offset = 0; cycle.Offset < LineIndexes[record.Index] + 1; cycle.Offset++)
+                for (cycle.Index = 0; cycle.Index < LineIndexes[record.DataIndex] + 1; cycle.Index++)
                 {
                     bool selected;
-                    if (!string.IsNullOrEmpty(CycleNames[record.Index]))
+                    if (!string.IsNullOrEmpty(CycleNames[record.DataIndex]))
                     {
-                        selected = Array.IndexOf(Plot_cycle_N[record.Index], cycle.Offset) != -1;
+                        selected = Array.IndexOf(Plot_cycle_N[record.DataIndex], cycle.Index) != -1;
                     }
                     else if (!string.IsNullOrEmpty(CycleNames[20]))
                     {
-                        selected = Array.IndexOf(Plot_cycle_N[20], cycle.Offset) != -1;
+                        selected = Array.IndexOf(Plot_cycle_N[20], cycle.Index) != -1;
                     }
                     else
                     {
@@ -188,15 +188,15 @@ namespace ChaDiPlo_Imp
                     }
 
                     ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30088)];
-                    int column = export.EndRow * 2 - 1;
-                    int length = ValueData[record.Index][cycle.Offset].Length;
+                    int column = export.PlotFourSeries * 2 - 1;
+                    int length = ValueData[record.DataIndex][cycle.Index].Length;
                     sheet.Cells[30, column, 30, column + 1].Merge = true;
-                    sheet.Cells[30, column].Value = Data_name[record.Index];
+                    sheet.Cells[30, column].Value = Data_name[record.DataIndex];
                     sheet.Cells[30, column].Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
                     sheet.Cells[31, column].Value = MainPlotYLabelTextBox.Text;
                     sheet.Cells[31, column + 1].Value = MainPlotXLabelTextBox.Text;
                     sheet.Cells[32, column].Value = StringTable.GetString(30108);
-                    sheet.Cells[32, column + 1].Value = cycle.Offset + 1;
+                    sheet.Cells[32, column + 1].Value = cycle.Index + 1;
                     sheet.Cells[33, column].Value = StringTable.GetString(30100);
                     sheet.Cells[33, column + 1].Value = length;
 
@@ -215,7 +215,7 @@ namespace ChaDiPlo_Imp
                     {
                         sheet.Cells[33, column + 1].Value = 0;
                     }
-                    export.EndRow++;
+                    export.PlotFourSeries++;
                 }
                 package.Save();
             }

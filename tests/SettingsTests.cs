@@ -4,7 +4,7 @@ using static ChaDiPlo_Imp.Tests.FormDriver;
 
 namespace ChaDiPlo_Imp.Tests
 {
-    // Issue 13: SaveSettings writes the settings, LoadSettings reads them back, each through its file dialog.
+    // SaveSettings writes the settings, LoadSettings reads them back, each through its file dialog.
     public class SettingsTests : IDisposable
     {
         // Control, the value saved, the value it is changed to before the file is loaded again.

@@ -5,7 +5,7 @@ using static ChaDiPlo_Imp.Tests.FormDriver;
 
 namespace ChaDiPlo_Imp.Tests
 {
-    // Issue 14: data sets, colours, layouts, reset, clear buttons and About, each through its wired handler.
+    // Data sets, colours, layouts, reset, clear buttons and About, each through its wired handler.
     public class WindowTests
     {
         static readonly string[] Plots = { "mainPlot", "plotFour", "plotThree", "plotTwo" };
