@@ -84,12 +84,12 @@ namespace ChaDiPlo_Imp
 
         void RefreshDataSlots()      //テキストボックスからデータをPlot_cycle_Nへ格納
         {
-            for (int i = 0; i < 21; i++)
+            for (int i = 0; i < DataCapacity + 1; i++)
             {
                 if (!string.IsNullOrWhiteSpace(CycleNames[i]) && ParseSelection(CycleNames[i], i) > 0)
                 {
                     CycleNames[i] = StringTable.GetString(8459);
-                    if (i == 20)
+                    if (i == DataCapacity)
                     {
                         AllCyclesTextBox.Text = StringTable.GetString(8459);
                     }
@@ -187,11 +187,11 @@ namespace ChaDiPlo_Imp
         {
             if (!string.IsNullOrEmpty(AllCyclesTextBox.Text))
             {
-                CycleNames[20] = AllCyclesTextBox.Text;
+                CycleNames[DataCapacity] = AllCyclesTextBox.Text;
             }
             else
             {
-                CycleNames[20] = null;
+                CycleNames[DataCapacity] = null;
             }
         }
 

@@ -278,10 +278,10 @@ namespace ChaDiPlo_Imp
                 {
                     if (string.IsNullOrEmpty(CycleNames[holder.DataIndex]))
                     {
-                        if (!string.IsNullOrEmpty(CycleNames[20]))
+                        if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                         {
                             double[] xValues;
-                            if (Array.IndexOf(Plot_cycle_N[20], cursor.Index) != -1)
+                            if (Array.IndexOf(Plot_cycle_N[DataCapacity], cursor.Index) != -1)
                             {
                                 ExcelWorksheet sheet = package.Workbook.Worksheets[StringTable.GetString(30185)];
                                 sheet.Cells[30, state.PlotThreeSeries * 2 - 1, 30, state.PlotThreeSeries * 2].Merge = true;

@@ -87,10 +87,10 @@ namespace ChaDiPlo_Imp
                             state.PlotTwoSeries = next + 1;
                         }
                     }
-                    else if (!string.IsNullOrEmpty(CycleNames[20]))    // 若CV和Polar共用檔名
+                    else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))    // 若CV和Polar共用檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
-                        if (Array.IndexOf(Plot_cycle_N[20], phase.Index) != -1)
+                        if (Array.IndexOf(Plot_cycle_N[DataCapacity], phase.Index) != -1)
                         {
                             // 開啟Sheet1
                             OfficeOpenXml.ExcelWorksheet sharedSheet = package.Workbook.Worksheets[StringTable.GetString(29774)];

@@ -44,7 +44,7 @@ namespace ChaDiPlo_Imp
                 int integralColumn = -1;
                 int groupColumn = -1;
 
-                if (Loaded_FN == 19)
+                if (Loaded_FN == DataCapacity - 1)
                 {
                     MessageBox.Show(StringTable.GetString(15729));
                     return;

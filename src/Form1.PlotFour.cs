@@ -91,9 +91,9 @@ namespace ChaDiPlo_Imp
                 {
                     if (Array.IndexOf(Plot_cycle_N[cn], args_n) != -1) { AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); } 
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[20]))
+                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[20], args_n) != -1) { AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); }
+                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], args_n) != -1) { AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); }
                 }
                 else
                 {

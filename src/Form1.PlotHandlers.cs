@@ -148,7 +148,7 @@ namespace ChaDiPlo_Imp
             {
                 int flag = 0;
                 int i = 0;
-                for (; flag != 1 && i < 20; i++)
+                for (; flag != 1 && i < DataCapacity; i++)
                 {
                     flag = Plot_this_data[i];
                 }
@@ -271,7 +271,7 @@ namespace ChaDiPlo_Imp
             {
                 int flag = 0;
                 int i = 0;
-                for (; flag != 1 && i < 20; i++)
+                for (; flag != 1 && i < DataCapacity; i++)
                 {
                     flag = Plot_this_data[i];
                 }
@@ -441,7 +441,7 @@ namespace ChaDiPlo_Imp
             {
                 int flag = 0;
                 int i = 0;
-                for (; flag != 1 && i < 20; i++)
+                for (; flag != 1 && i < DataCapacity; i++)
                 {
                     flag = Plot_this_data[i];
                 }
@@ -492,7 +492,7 @@ namespace ChaDiPlo_Imp
             {
                 int flag = 0;
                 int i = 0;
-                for (; flag != 1 && i < 20; i++)
+                for (; flag != 1 && i < DataCapacity; i++)
                 {
                     flag = Plot_this_data[i];
                 }

@@ -45,9 +45,9 @@ namespace ChaDiPlo_Imp
                     if (Array.IndexOf(Plot_cycle_N[Data_index_], i) != -1)
                         AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[20]))
+                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[20], i) != -1)
+                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], i) != -1)
                         AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
                 }
                 else                

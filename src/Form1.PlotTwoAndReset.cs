@@ -43,9 +43,9 @@ namespace ChaDiPlo_Imp
                 {
                     if (Array.IndexOf(Plot_cycle_N[index], count) != -1) { AddPlotTwoScatter(index, ref cursor, count, caption, shade); }
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[20])) // CycleNames가 존재하지 않는데, 맨 끝번호를 가진 CycleNames가 존재한다면, 
+                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity])) // CycleNames가 존재하지 않는데, 맨 끝번호를 가진 CycleNames가 존재한다면, 
                 {
-                    if (Array.IndexOf(Plot_cycle_N[20], count) != -1) { AddPlotTwoScatter(index, ref cursor, count, caption, shade); }
+                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], count) != -1) { AddPlotTwoScatter(index, ref cursor, count, caption, shade); }
                 }
                 else { AddPlotTwoScatter(index, ref cursor, count, caption, shade); } // 없다면 그냥 다.
             }

@@ -125,9 +125,9 @@ namespace ChaDiPlo_Imp
                     {
                         selected = Array.IndexOf(Plot_cycle_N[set], cycle) != -1;
                     }
-                    else if (!string.IsNullOrEmpty(CycleNames[20]))
+                    else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                     {
-                        selected = Array.IndexOf(Plot_cycle_N[20], cycle) != -1;
+                        selected = Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1;
                     }
                     else
                     {
@@ -174,9 +174,9 @@ namespace ChaDiPlo_Imp
                     {
                         selected = Array.IndexOf(Plot_cycle_N[record.DataIndex], cycle.Index) != -1;
                     }
-                    else if (!string.IsNullOrEmpty(CycleNames[20]))
+                    else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                     {
-                        selected = Array.IndexOf(Plot_cycle_N[20], cycle.Index) != -1;
+                        selected = Array.IndexOf(Plot_cycle_N[DataCapacity], cycle.Index) != -1;
                     }
                     else
                     {

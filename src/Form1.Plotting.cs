@@ -342,9 +342,9 @@ namespace ChaDiPlo_Imp
 
                     }
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[20]))
+                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[20], cycle) != -1)
+                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1)
                     {
                         double[] plot_y = new double[YData[FN_temp][cycle].Length];
                         double[] plot_x = new double[XData[FN_temp][cycle].Length];

@@ -11,20 +11,20 @@ namespace ChaDiPlo_Imp {
         string[]? selectedFiles;
         int selectedFileCount;
         const int DataCapacity = 20;
-        double[][][] ValueData = new double[20][][];
-        double[][][] MagnitudeData = new double[20][][];
-        double[][][] XData = new double[20][][];
-        double[][][] YData = new double[20][][];
-        double[][][] AngleData = new double[20][][];
-        double[][][] PeakData = new double[20][][];
-        double[][][] SumData = new double[20][][];
-        double[][][] RangeData = new double[20][][];
-        double[][][] IntegralData = new double[20][][];
-        int[] LineIndexes = new int[20];
-        public string[] Data_name = new string[20];
-        public int[] Plot_this_data = new int[20];
-        string[] CycleNames = new string[20 + 1];
-        int[][] Plot_cycle_N = new int[20 + 1][];
+        double[][][] ValueData = new double[DataCapacity][][];
+        double[][][] MagnitudeData = new double[DataCapacity][][];
+        double[][][] XData = new double[DataCapacity][][];
+        double[][][] YData = new double[DataCapacity][][];
+        double[][][] AngleData = new double[DataCapacity][][];
+        double[][][] PeakData = new double[DataCapacity][][];
+        double[][][] SumData = new double[DataCapacity][][];
+        double[][][] RangeData = new double[DataCapacity][][];
+        double[][][] IntegralData = new double[DataCapacity][][];
+        int[] LineIndexes = new int[DataCapacity];
+        public string[] Data_name = new string[DataCapacity];
+        public int[] Plot_this_data = new int[DataCapacity];
+        string[] CycleNames = new string[DataCapacity + 1];
+        int[][] Plot_cycle_N = new int[DataCapacity + 1][];
 
         public string[] Assigned_Color_string = {
             "Red", "Orange", "Yellow", "OliveDrab", "Blue", "DodgerBlue", "Indigo", "BlueViolet", "Crimson", "Fuchsia",
