@@ -27,7 +27,7 @@ namespace ChaDiPlo_Imp
                 {
                     if (string_List[i].IndexOf(StringTable.GetString(9148)) != -1)
                     {
-                        string[] a = string_List[i].ToString().Split('-');
+                        string[] a = string_List[i].Split('-');
                         if (a.Length != 2)      //正しくダッシュ一個の型式(サイクル数1からサイクル数2と読んだ方がラク)かどうか
                         {
                             MessageBox.Show(StringTable.GetString(9150));

@@ -17,25 +17,25 @@ namespace ChaDiPlo_Imp
             using (ExcelPackage excelPackage = new ExcelPackage(state.File))
             {
 
-                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Data_summary"];
+                ExcelWorksheet worksheet = excelPackage.Workbook.Worksheets["Data_summary"];
 
 
-                var chart = worksheet2.Drawings.AddScatterChart("Scatter_ChaNaP1", eScatterChartType.XYScatterLines);
+                var chart = worksheet.Drawings.AddScatterChart("Scatter_ChaNaP1", eScatterChartType.XYScatterLines);
 
-                int P = 1;
-                for (int o = 1; o < state.PlotFourSeries + 1; o++)
+                int colorIndex = 1;
+                for (int column = 1; column < state.PlotFourSeries + 1; column++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
 
 
-                    if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
+                    if (Plot_mode_S_rbt.Checked == true && column > 1) { colorIndex = colorIndex + 1; };
 
                     if (Plot_mode_M_rbt.Checked == true)
                     {
-                        if (o > 1) { chart.Legend.Entries[o - 1].Deleted = true; }
-                        if (o > 1 && (worksheet2.Cells[30, o * 2 - 1].Value).ToString() != worksheet2.Cells[30, o * 2 - 3].Value.ToString()) { P = P + 1; chart.Legend.Entries[o - 1].Deleted = false; }
+                        if (column > 1) { chart.Legend.Entries[column - 1].Deleted = true; }
+                        if (column > 1 && (worksheet.Cells[30, column * 2 - 1].Value).ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[column - 1].Deleted = false; }
 
                     }
 
@@ -44,20 +44,20 @@ namespace ChaDiPlo_Imp
 
 
 
-                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet2.Cells[32, o * 2].Value.ToString() + " 섭씨온도"; }
-                    else { series.HeaderAddress = worksheet2.Cells[30, o * 2 - 1]; }
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, column * 2].Value.ToString() + " 섭씨온도"; }
+                    else { series.HeaderAddress = worksheet.Cells[30, column * 2 - 1]; }
 
 
 
                     if (Plot_mode_S_rbt.Checked == true)
                     {
-                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
-                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
                     }
                     else
                     {
-                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
-                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
                     }
 
 
@@ -145,25 +145,25 @@ namespace ChaDiPlo_Imp
             {
 
 
-                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Summary_data"];
+                ExcelWorksheet worksheet = excelPackage.Workbook.Worksheets["Summary_data"];
 
 
-                var chart = worksheet2.Drawings.AddScatterChart("Scatter_PA_Cq", eScatterChartType.XYScatterLines);
+                var chart = worksheet.Drawings.AddScatterChart("Scatter_PA_Cq", eScatterChartType.XYScatterLines);
 
-                int P = 1;
-                for (int o = 1; o < state.PlotThreeSeries + 1; o++)
+                int colorIndex = 1;
+                for (int column = 1; column < state.PlotThreeSeries + 1; column++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
 
 
-                    if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
+                    if (Plot_mode_S_rbt.Checked == true && column > 1) { colorIndex = colorIndex + 1; };
 
                     if (Plot_mode_M_rbt.Checked == true)
                     {
-                        if (o > 1) { chart.Legend.Entries[o - 1].Deleted = true; }
-                        if (o > 1 && (worksheet2.Cells[30, o * 2 - 1].Value).ToString() != worksheet2.Cells[30, o * 2 - 3].Value.ToString()) { P = P + 1; chart.Legend.Entries[o - 1].Deleted = false; }
+                        if (column > 1) { chart.Legend.Entries[column - 1].Deleted = true; }
+                        if (column > 1 && (worksheet.Cells[30, column * 2 - 1].Value).ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[column - 1].Deleted = false; }
 
                     }
 
@@ -172,20 +172,20 @@ namespace ChaDiPlo_Imp
 
 
 
-                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet2.Cells[32, o * 2].Value.ToString() + " Cq value"; }
-                    else { series.HeaderAddress = worksheet2.Cells[30, o * 2 - 1]; }
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, column * 2].Value.ToString() + " Cq value"; }
+                    else { series.HeaderAddress = worksheet.Cells[30, column * 2 - 1]; }
 
 
 
                     if (Plot_mode_S_rbt.Checked == true)
                     {
-                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
-                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
                     }
                     else
                     {
-                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
-                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
                     }
 
 
@@ -277,27 +277,27 @@ namespace ChaDiPlo_Imp
             using (ExcelPackage excelPackage = new ExcelPackage(state.File))
             {
 
-                ExcelWorksheet worksheet2 = excelPackage.Workbook.Worksheets["Log_file"];
+                ExcelWorksheet worksheet = excelPackage.Workbook.Worksheets["Log_file"];
 
 
 
-                var chart = worksheet2.Drawings.AddScatterChart("DeltaQ_Tm_Chart", eScatterChartType.XYScatterLines);
+                var chart = worksheet.Drawings.AddScatterChart("DeltaQ_Tm_Chart", eScatterChartType.XYScatterLines);
 
-                int P = 1;
-                for (int o = 1; o < state.PlotTwoSeries + 1; o++)
+                int colorIndex = 1;
+                for (int column = 1; column < state.PlotTwoSeries + 1; column++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet2.Cells[34, o * 2, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2], worksheet2.Cells[34, o * 2 - 1, Convert.ToInt32(worksheet2.Cells[33, o * 2].Value) + 33, o * 2 - 1]);
+                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
 
 
 
-                    if (Plot_mode_S_rbt.Checked == true && o > 1) { P = P + 1; };
+                    if (Plot_mode_S_rbt.Checked == true && column > 1) { colorIndex = colorIndex + 1; };
 
                     if (Plot_mode_M_rbt.Checked == true)
                     {
-                        if (o > 1) { chart.Legend.Entries[o - 1].Deleted = true; }
-                        if (o > 1 && (worksheet2.Cells[30, o * 2 - 1].Value).ToString() != worksheet2.Cells[30, o * 2 - 3].Value.ToString()) { P = P + 1; chart.Legend.Entries[o - 1].Deleted = false; }
+                        if (column > 1) { chart.Legend.Entries[column - 1].Deleted = true; }
+                        if (column > 1 && (worksheet.Cells[30, column * 2 - 1].Value).ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[column - 1].Deleted = false; }
 
                     }
 
@@ -305,19 +305,19 @@ namespace ChaDiPlo_Imp
                     // Find line Color
 
 
-                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet2.Cells[32, o * 2].Value.ToString() + " 섭씨온도"; }
-                    else { series.HeaderAddress = worksheet2.Cells[30, o * 2 - 1]; }
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, column * 2].Value.ToString() + " 섭씨온도"; }
+                    else { series.HeaderAddress = worksheet.Cells[30, column * 2 - 1]; }
 
 
                     if (Plot_mode_S_rbt.Checked == true)
                     {
-                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
-                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(P - 1) % 20]);
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_Single_string[(colorIndex - 1) % 20]);
                     }
                     else
                     {
-                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
-                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(P - 1) % 20]);
+                        series.Border.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
+                        series.Marker.Fill.Color = ColorTranslator.FromHtml(Assigned_Color_string[(colorIndex - 1) % 20]);
                     }
 
 

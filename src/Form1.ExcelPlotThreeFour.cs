@@ -267,10 +267,10 @@ namespace ChaDiPlo_Imp
 
             return valid;
         }
-        private void WritePlotThreeSheet(int depth, ref ExportState state)
+        private void WritePlotThreeSheet(int dataIndex, ref ExportState state)
         {
             DepthHolder holder;
-            holder.DataIndex = depth;
+            holder.DataIndex = dataIndex;
             using (ExcelPackage package = new ExcelPackage(state.File))
             {
                 CycleCursor cursor;
@@ -296,9 +296,7 @@ namespace ChaDiPlo_Imp
                                 double[] yValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
                                 xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
 
-                                int valid = 1;
-
-                                valid = FillPlotThreeSeries(xValues, yValues, valid, ref holder, ref cursor);
+                                int valid = FillPlotThreeSeries(xValues, yValues, 1, ref holder, ref cursor);
 
 
                                 if (valid == 1)
@@ -327,12 +325,9 @@ namespace ChaDiPlo_Imp
                             sheet.Cells[33, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30197);
                             sheet.Cells[33, state.PlotThreeSeries * 2].Value = ValueData[holder.DataIndex][cursor.Index].Length;
                             double[] yValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
-                            double[] xValues;
-                            xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
+                            double[] xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
 
-                            int valid = 1;
-
-                            valid = FillPlotThreeSeries(xValues, yValues, valid, ref holder, ref cursor);
+                            int valid = FillPlotThreeSeries(xValues, yValues, 1, ref holder, ref cursor);
 
 
                             if (valid == 1)
@@ -363,12 +358,9 @@ namespace ChaDiPlo_Imp
                             sheet.Cells[33, state.PlotThreeSeries * 2 - 1].Value = StringTable.GetString(30197);
                             sheet.Cells[33, state.PlotThreeSeries * 2].Value = ValueData[holder.DataIndex][cursor.Index].Length;
                             double[] yValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
-                            double[] xValues;
-                            xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
+                            double[] xValues = new double[ValueData[holder.DataIndex][cursor.Index].Length];
 
-                            int valid = 1;
-
-                            valid = FillPlotThreeSeries(xValues, yValues, valid, ref holder, ref cursor);
+                            int valid = FillPlotThreeSeries(xValues, yValues, 1, ref holder, ref cursor);
 
 
                             if (valid == 1)

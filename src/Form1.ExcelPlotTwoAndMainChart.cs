@@ -15,11 +15,11 @@ namespace ChaDiPlo_Imp
     public partial class Form1 : Form
     {
         // 方法：將各圈數據寫入Excel
-        private void WritePlotTwoSheet(int seriesIndex, ref ExportState state)
+        private void WritePlotTwoSheet(int dataIndex, ref ExportState state)
         {
             // 初始化SeriesSelector結構體
             SeriesSelector selector;
-            selector.DataIndex = seriesIndex;
+            selector.DataIndex = dataIndex;
 
             // 開啟Excel檔
             using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(state.File))
@@ -39,7 +39,7 @@ namespace ChaDiPlo_Imp
                     int next;
 
                     // 寫入Data_name
-                    if (!string.IsNullOrEmpty(CycleNames[seriesIndex]))    // 若有檔名
+                    if (!string.IsNullOrEmpty(CycleNames[dataIndex]))    // 若有檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
                         if (Array.IndexOf(Plot_cycle_N[selector.DataIndex], phase.Index) != -1)
@@ -69,8 +69,7 @@ namespace ChaDiPlo_Imp
                             // 寫入x軸與y軸數據
                             yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
                             xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                            int valid = 1;
-                            valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
+                            int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref phase);
                             if (valid == 1)
                             {
                                 for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
@@ -117,8 +116,7 @@ namespace ChaDiPlo_Imp
                             // 寫入x軸與y軸數據
                             yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
                             xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                            int valid = 1;
-                            valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
+                            int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref phase);
                             if (valid == 1)
                             {
                                 for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
@@ -162,8 +160,7 @@ namespace ChaDiPlo_Imp
                         // 寫入x軸與y軸數據
                         yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
                         xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                        int valid = 1;
-                        valid = FillPlotTwoSeries(xValues, yValues, valid, ref selector, ref phase);
+                        int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref phase);
                         if (valid == 1)
                         {
                             for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)

@@ -2,8 +2,7 @@
 namespace ChaDiPlo_Imp;
 public partial class Form1: Form {
     private void ApplyRightColumnLayout(object sender, EventArgs e) {
-        var isChecked = RightColumnRadioButton.Checked;
-        if (!isChecked) { return; }
+        if (!RightColumnRadioButton.Checked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
         layoutPanel.RowStyles[1].Height = 50;
         layoutPanel.RowStyles[2].Height = 113;
@@ -12,8 +11,7 @@ public partial class Form1: Form {
         layoutPanel.ColumnStyles[1].Width = 100;
     }
     private void ApplyTopLeftLayout(object sender, EventArgs e) {
-        var isChecked = TopLeftRadioButton.Checked;
-        if (!isChecked) { return; }
+        if (!TopLeftRadioButton.Checked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
         layoutPanel.RowStyles[1].Height = 100;
         layoutPanel.RowStyles[2].Height = 0;
@@ -24,8 +22,7 @@ public partial class Form1: Form {
         if (!MainPlotAutoRangeCheckBox.Checked && Loaded_FN > -1 && MainPlotRatioBaseComboBox.Text != "No file loaded") { MainPlotAutoRangeCheckBox.Checked = true; ComputeAxisFromScale(); MainPlotAutoRangeCheckBox.Checked = false; }
     }
     private void ApplyTopRightLayout(object sender, EventArgs e) {
-        var isChecked = TopRightRadioButton.Checked;
-        if (!isChecked) { return; }
+        if (!TopRightRadioButton.Checked) { return; }
         layoutPanel.RowStyles[0].Height = 113;
         layoutPanel.RowStyles[1].Height = 100;
         layoutPanel.RowStyles[2].Height = 0;

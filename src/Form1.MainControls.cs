@@ -10,8 +10,7 @@ namespace ChaDiPlo_Imp
     {
         private void ShowAboutDialog(object sender, EventArgs e)
         {
-            About_this_soft SH = new About_this_soft();
-            SH.ShowDialog(this);
+            new About_this_soft().ShowDialog(this);
         }
 
         private void ClearAllCycles(object sender, EventArgs e)
@@ -34,14 +33,12 @@ namespace ChaDiPlo_Imp
         private void OpenColorPadFromCombo(object sender, EventArgs e)
         {
             Indicated_Cl_N = int.Parse(Data_N_cmbx.Text);
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void ShowSingleColorAssignment(object sender, EventArgs e)
         {
-            Color_Assignment_for_single CP = new Color_Assignment_for_single();
-            CP.ShowDialog(this);
+            new Color_Assignment_for_single().ShowDialog(this);
         }
 
         private void ToggleInputEnabled(object sender, EventArgs e)
@@ -220,142 +217,122 @@ namespace ChaDiPlo_Imp
         private void SelectColorPad1(object sender, EventArgs e)
         {
             Indicated_Cl_N = 1;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad2(object sender, EventArgs e)
         {
             Indicated_Cl_N = 2;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad3(object sender, EventArgs e)
         {
             Indicated_Cl_N = 3;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad4(object sender, EventArgs e)
         {
             Indicated_Cl_N = 4;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad5(object sender, EventArgs e)
         {
             Indicated_Cl_N = 5;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
 
         }
 
         private void SelectColorPad6(object sender, EventArgs e)
         {
             Indicated_Cl_N = 6;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad7(object sender, EventArgs e)
         {
             Indicated_Cl_N = 7;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad8(object sender, EventArgs e)
         {
             Indicated_Cl_N = 8;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad9(object sender, EventArgs e)
         {
             Indicated_Cl_N = 9;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad10(object sender, EventArgs e)
         {
             Indicated_Cl_N = 10;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad11(object sender, EventArgs e)
         {
             Indicated_Cl_N = 11;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad12(object sender, EventArgs e)
         {
             Indicated_Cl_N = 12;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad13(object sender, EventArgs e)
         {
             Indicated_Cl_N = 13;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad14(object sender, EventArgs e)
         {
             Indicated_Cl_N = 14;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad15(object sender, EventArgs e)
         {
             Indicated_Cl_N = 15;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad16(object sender, EventArgs e)
         {
             Indicated_Cl_N = 16;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad17(object sender, EventArgs e)
         {
             Indicated_Cl_N = 17;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad18(object sender, EventArgs e)
         {
             Indicated_Cl_N = 18;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad19(object sender, EventArgs e)
         {
             Indicated_Cl_N = 19;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
         private void SelectColorPad20(object sender, EventArgs e)
         {
             Indicated_Cl_N = 20;
-            Color_Pad CP = new Color_Pad();
-            CP.ShowDialog(this);
+            new Color_Pad().ShowDialog(this);
         }
 
 
@@ -413,19 +390,19 @@ namespace ChaDiPlo_Imp
                 PGBR.progressBar1.Value = 5;
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    int a = (int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1;
-                    if (a < Loaded_FN + 1)
+                    int dataIndex = (int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1;
+                    if (dataIndex < Loaded_FN + 1)
                     {
-                        if (CountSeriesOfKind(a, "Cp'") > 0 & CountSeriesOfKind(a, "-Cp''") > 0)
+                        if (CountSeriesOfKind(dataIndex, "Cp'") > 0 & CountSeriesOfKind(dataIndex, "-Cp''") > 0)
                         {
-                            WriteMainPlotSheet(a, ref state);
+                            WriteMainPlotSheet(dataIndex, ref state);
                         }
                         PGBR.progressBar1.Value = 5 + 8;
-                        if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotFourYDataComboBox.Text) > 0) { WritePlotFourSheet(a, ref state); }
+                        if ((PlotFourXDataComboBox.Text != "*" | PlotFourYDataComboBox.Text != "*") && CountSeriesOfKind(dataIndex, PlotFourXDataComboBox.Text) > 0 && CountSeriesOfKind(dataIndex, PlotFourYDataComboBox.Text) > 0) { WritePlotFourSheet(dataIndex, ref state); }
                         PGBR.progressBar1.Value = 26;
-                        if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotThreeYDataComboBox.Text) > 0) { WritePlotThreeSheet(a, ref state); }
+                        if ((PlotThreeXDataComboBox.Text != "*" | PlotThreeYDataComboBox.Text != "*") && CountSeriesOfKind(dataIndex, PlotThreeXDataComboBox.Text) > 0 && CountSeriesOfKind(dataIndex, PlotThreeYDataComboBox.Text) > 0) { WritePlotThreeSheet(dataIndex, ref state); }
                         PGBR.progressBar1.Value = 39;
-                        if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(a, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(a, PlotTwoYDataComboBox.Text) > 0) { WritePlotTwoSheet(a, ref state); }
+                        if ((PlotTwoXDataComboBox.Text != "*" | PlotTwoYDataComboBox.Text != "*") && CountSeriesOfKind(dataIndex, PlotTwoXDataComboBox.Text) > 0 && CountSeriesOfKind(dataIndex, PlotTwoYDataComboBox.Text) > 0) { WritePlotTwoSheet(dataIndex, ref state); }
                         PGBR.progressBar1.Value = 50;
                     }
                 }
@@ -457,8 +434,8 @@ namespace ChaDiPlo_Imp
 
                 {
                     state.MainPlotSeries--; state.PlotFourSeries--; state.PlotThreeSeries--; state.PlotTwoSeries--;
-                    int zzv = 200;
-                    if (state.MainPlotSeries > zzv) { state.MainPlotSeries = zzv; }; if (state.PlotFourSeries > zzv) { state.PlotFourSeries = zzv; }; if (state.PlotThreeSeries > zzv) { state.PlotThreeSeries = zzv; }; if (state.PlotTwoSeries > zzv) { state.PlotTwoSeries = zzv; };
+                    int seriesLimit = 200;
+                    if (state.MainPlotSeries > seriesLimit) { state.MainPlotSeries = seriesLimit; }; if (state.PlotFourSeries > seriesLimit) { state.PlotFourSeries = seriesLimit; }; if (state.PlotThreeSeries > seriesLimit) { state.PlotThreeSeries = seriesLimit; }; if (state.PlotTwoSeries > seriesLimit) { state.PlotTwoSeries = seriesLimit; };
                     if (state.MainPlotSeries > 0) { WriteMainPlotChart(ref state); }
                     if (state.PlotFourSeries > 0) { WritePlotFourChart(ref state); }
                     if (state.PlotThreeSeries > 0) { WritePlotThreeChart(ref state); }

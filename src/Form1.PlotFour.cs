@@ -9,7 +9,7 @@ namespace ChaDiPlo_Imp
     {
         private void DrawPlotFour(int cn )
         {
-            #region #0 prepare
+            #region prepare
             if (LineIndexes[cn] < 0)
             {
                 return;
@@ -39,16 +39,16 @@ namespace ChaDiPlo_Imp
             #endregion
 
 
-            #region #1 scatter plot
+            #region scatter plot
 
-            for (int args_n = 0; args_n < ValueData[cn].Length; args_n++)
+            for (int cycle = 0; cycle < ValueData[cn].Length; cycle++)
             {
                 #region set color/string
 
                 string this_cycle_name = "";
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    this_cycle_name = (args_n+1).ToString() + Single_cycle_text;
+                    this_cycle_name = (cycle+1).ToString() + Single_cycle_text;
                 }
                 else
                 {
@@ -89,15 +89,15 @@ namespace ChaDiPlo_Imp
 
                 if (!string.IsNullOrEmpty(CycleNames[cn]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[cn], args_n) != -1) { AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); } 
+                    if (Array.IndexOf(Plot_cycle_N[cn], cycle) != -1) { AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N); } 
                 }
                 else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], args_n) != -1) { AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N); }
+                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1) { AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N); }
                 }
                 else
                 {
-                    AddPlotFourScatter(cn, args_n, this_cycle_name, thiscolor, ref Plotted_N);
+                    AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N);
                 }
 
               
@@ -105,7 +105,7 @@ namespace ChaDiPlo_Imp
             }
             #endregion
 
-            #region #2 range and axis label
+            #region range and axis label
 
             //range
             double? newMinX = null, newMaxX = null, newMinY = null, newMaxY = null;
@@ -212,7 +212,7 @@ namespace ChaDiPlo_Imp
             //legend
             if (PlotFourLegendComboBox.Text != MultiLanguageResourceManager.GetString("Str_None"))
             {
-                plotFour.Plot.Legend(true, Alignment.LowerRight).FontSize = (float)int.Parse(PlotFourLegendFontSizeComboBox.Text);
+                plotFour.Plot.Legend(true, Alignment.LowerRight).FontSize = int.Parse(PlotFourLegendFontSizeComboBox.Text);
                 SetAlignmentFromText(PlotFourLegendComboBox.Text);
                 plotFour.Plot.Legend(true, legendAlignment);
             }
@@ -314,7 +314,7 @@ namespace ChaDiPlo_Imp
 
             #endregion
 
-            #region #3 : log scale
+            #region log scale
             if (PlotFourXScaleComboBox.Text == MultiLanguageResourceManager.GetString("Str_Normal"))
             {
                 plotFour.Plot.XAxis.TickLabelFormat(FormatPlotFourPowerTick);

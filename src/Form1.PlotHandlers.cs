@@ -312,41 +312,41 @@ namespace ChaDiPlo_Imp
             RedrawPlotFour();
         }
 
-        private string TranslateValue(string _s)
+        private string TranslateValue(string item)
         {
-            if (_s == "LOAD")
+            if (item == "LOAD")
             {
                 return "Load(g)";
             }
-            else if (_s == "DISP")
+            else if (item == "DISP")
             {
                 return "Displacement(mm)";
             }
-            else if (_s == "TIME")
+            else if (item == "TIME")
             {
                 return "Time(second)";
             }
-            else if (_s == "STRESS")
+            else if (item == "STRESS")
             {
                 return "Stress(N/mm^2)";
             }
-            else if (_s == "STRAIN")
+            else if (item == "STRAIN")
             {
                 return "Strain";
             }
-            else if (_s == "ACC")
+            else if (item == "ACC")
             {
                 return "Acceleration";
             }
-            else if (_s == "G-Load")
+            else if (item == "G-Load")
             {
                 return "G-gas model load(g)";
             }
-            else if (_s == "Strain energy fraction")
+            else if (item == "Strain energy fraction")
             {
                 return "Strain energy fraction(-)";
             }
-            return _s;
+            return item;
         }
 
 

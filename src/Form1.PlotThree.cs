@@ -8,50 +8,50 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void DrawPlotThree(int Data_index_)
+        private void DrawPlotThree(int dataIndex)
         {
-            if (LineIndexes[Data_index_] < 0)
+            if (LineIndexes[dataIndex] < 0)
                 return;
             if (PlotThreeXDataComboBox.Text == NoSel)
                 return;
             if (PlotThreeYDataComboBox.Text == NoSel)
                 return;
-            if (CountSeriesOfKind(Data_index_, PlotThreeXDataComboBox.Text) < 1)
+            if (CountSeriesOfKind(dataIndex, PlotThreeXDataComboBox.Text) < 1)
                 return;
-            if (CountSeriesOfKind(Data_index_, PlotThreeYDataComboBox.Text) < 1)
+            if (CountSeriesOfKind(dataIndex, PlotThreeYDataComboBox.Text) < 1)
                 return;
             SetLineStyleFromText(PlotThreeLineStyleComboBox.Text);//統一 X軸轉換
             SetMarkerShapeFromText(PlotThreeMarkerComboBox.Text);//統一 Y軸轉換
             int colorindex = 0;
-            for (int i = 0; i < ValueData[Data_index_].Length; i++)
+            for (int i = 0; i < ValueData[dataIndex].Length; i++)
             {
-                string legend_;
+                string legend;
                 if (Plot_mode_S_rbt.Checked)
-                    legend_ = (i + 1).ToString() + " cycle";
+                    legend = (i + 1).ToString() + " cycle";
                 else
-                    legend_ = (colorindex == 0) ? Data_name[Data_index_] : null;
+                    legend = (colorindex == 0) ? Data_name[dataIndex] : null;
                 int color_index;
                 if (Plot_mode_S_rbt.Checked)
                     color_index = colorindex % 20;
                 else
-                    color_index = Data_index_;
+                    color_index = dataIndex;
                 Color plotcolor;
                 if (Plot_mode_S_rbt.Checked)
                     plotcolor = ColorTranslator.FromHtml(Assigned_Color_Single_string[color_index]);
                 else
                     plotcolor = ColorTranslator.FromHtml(Assigned_Color_string[color_index]);                
-                if (!string.IsNullOrEmpty(CycleNames[Data_index_]))
+                if (!string.IsNullOrEmpty(CycleNames[dataIndex]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[Data_index_], i) != -1)
-                        AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
+                    if (Array.IndexOf(Plot_cycle_N[dataIndex], i) != -1)
+                        AddPlotThreeScatter(ref dataIndex, ref colorindex, ref i, ref legend, ref plotcolor);
                 }
                 else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[DataCapacity], i) != -1)
-                        AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);
+                        AddPlotThreeScatter(ref dataIndex, ref colorindex, ref i, ref legend, ref plotcolor);
                 }
                 else                
-                    AddPlotThreeScatter(ref Data_index_, ref colorindex, ref i, ref legend_, ref plotcolor);                
+                    AddPlotThreeScatter(ref dataIndex, ref colorindex, ref i, ref legend, ref plotcolor);                
             }
             double? xMax= null, xMin = null, yMax = null, yMin = null;
             try
@@ -121,7 +121,7 @@ namespace ChaDiPlo_Imp
             plotThree.Plot.SetAxisLimits(xMin, xMax, yMin, yMax);//xmin,xmax,ymin,ymax
             if (PlotThreeLegendComboBox.Text != NoSel)
             {
-                plotThree.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = (float)int.Parse(PlotThreeLegendFontSizeComboBox.Text);
+                plotThree.Plot.Legend(true, ScottPlot.Alignment.LowerRight).FontSize = int.Parse(PlotThreeLegendFontSizeComboBox.Text);
                 SetAlignmentFromText(PlotThreeLegendComboBox.Text);
                 plotThree.Plot.Legend(true, legendAlignment);
             }
@@ -130,15 +130,15 @@ namespace ChaDiPlo_Imp
                 plotThree.Plot.Legend(false, ScottPlot.Alignment.LowerRight);
             }
             if (!string.IsNullOrEmpty(PlotThreeXLabelTextBox.Text))
-                plotThree.Plot.XAxis.Label(PlotThreeXLabelTextBox.Text, null, (float)int.Parse(PlotThreeXLabelSizeComboBox.Text));
+                plotThree.Plot.XAxis.Label(PlotThreeXLabelTextBox.Text, null, int.Parse(PlotThreeXLabelSizeComboBox.Text));
             else
                 plotThree.Plot.XAxis.Label("", null, null);
             if (!string.IsNullOrEmpty(PlotThreeYLabelTextBox.Text))
-                plotThree.Plot.YAxis.Label(PlotThreeYLabelTextBox.Text, null, (float)int.Parse(PlotThreeYLabelSizeComboBox.Text));
+                plotThree.Plot.YAxis.Label(PlotThreeYLabelTextBox.Text, null, int.Parse(PlotThreeYLabelSizeComboBox.Text));
             else
                 plotThree.Plot.YAxis.Label("", null, null);
-            plotThree.Plot.XAxis.TickLabelStyle(null, null, (float)int.Parse(PlotThreeXTickFontComboBox.Text));
-            plotThree.Plot.YAxis.TickLabelStyle(null, null, (float)int.Parse(PlotThreeYTickFontComboBox.Text));
+            plotThree.Plot.XAxis.TickLabelStyle(null, null, int.Parse(PlotThreeXTickFontComboBox.Text));
+            plotThree.Plot.YAxis.TickLabelStyle(null, null, int.Parse(PlotThreeYTickFontComboBox.Text));
             if (PlotThreeXGridCheckBox.Checked)
             {
                 plotThree.Plot.XAxis.MinorGrid(Enabled, null, null, null);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ChaDiPlo_Imp;
 using System.Drawing;
 using System.Linq;
 using OfficeOpenXml;
@@ -171,10 +170,7 @@ namespace ChaDiPlo_Imp
             switch (if_update)
             {
                 case DialogResult.Yes:
-                    do
-                    {
-                        ResetAll();
-                    } while (false);
+                    ResetAll();
                     break;
                 case DialogResult.No:
                     break;
@@ -323,7 +319,7 @@ namespace ChaDiPlo_Imp
                 {
                     if (part.IndexOf(StringTable.GetString(11345)) != -1)
                     {
-                        string[] bounds = part.ToString().Split('-');
+                        string[] bounds = part.Split('-');
                         if (bounds.Length != 2) { errorCount++; }
                         if (int.Parse(bounds[0]) > int.Parse(bounds[1])) { string swap = bounds[1]; bounds[1] = bounds[0]; bounds[0] = swap; }
                         for (int value = int.Parse(bounds[0]); value < int.Parse(bounds[1]) + 1; value++)

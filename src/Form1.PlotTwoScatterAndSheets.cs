@@ -1,15 +1,8 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ScottPlot;
-using System.Security.Cryptography.X509Certificates;
-using Microsoft.VisualBasic.Devices;
-using System.Data.Common;
-using System.Drawing.Drawing2D;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using System.Diagnostics.Eventing.Reader;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
 
@@ -97,9 +90,7 @@ namespace ChaDiPlo_Imp
 
             if (valid != 0)
             {
-                float lineWidth = int.Parse(PlotTwoLineWidthComboBox.Text);
-                float markerSize = int.Parse(PlotTwoMarkerSizeComboBox.Text);
-                plotTwo.Plot.AddScatter(state.XValues, state.YValues, style.Shade, lineWidth, markerSize, markerShape, lineStyle, style.Caption);
+                plotTwo.Plot.AddScatter(state.XValues, state.YValues, style.Shade, int.Parse(PlotTwoLineWidthComboBox.Text), int.Parse(PlotTwoMarkerSizeComboBox.Text), markerShape, lineStyle, style.Caption);
                 state.Plotted++;
             }
         }

@@ -56,13 +56,8 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            Plot plot_area = mainPlot.Plot;
-            plot_area.Clear();
-
-            FormsPlot plot_area_1 = mainPlot;
-            Boolean use_render_queue = false;
-            Boolean skipIfRenderingNow = false;
-            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+            mainPlot.Plot.Clear();
+            mainPlot.Render(false, false);
 
             StoreAllCyclesText();
             SaveCurrentEntry();
@@ -96,13 +91,8 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            Plot plot_area = plotFour.Plot;
-            plot_area.Clear();
-
-            FormsPlot plot_area_1 = plotFour;
-            Boolean use_render_queue = false;
-            Boolean skipIfRenderingNow = false;
-            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+            plotFour.Plot.Clear();
+            plotFour.Render(false, false);
 
             StoreAllCyclesText();
             SaveCurrentEntry();
@@ -135,13 +125,8 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            Plot plot_area = plotThree.Plot;
-            plot_area.Clear();
-
-            FormsPlot plot_area_1 = plotThree;
-            Boolean use_render_queue = false;
-            Boolean skipIfRenderingNow = false;
-            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+            plotThree.Plot.Clear();
+            plotThree.Render(false, false);
 
             StoreAllCyclesText();
             SaveCurrentEntry();
@@ -175,13 +160,8 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            Plot plot_area = plotTwo.Plot;
-            plot_area.Clear();
-
-            FormsPlot plot_area_1 = plotTwo;
-            Boolean use_render_queue = false;
-            Boolean skipIfRenderingNow = false;
-            plot_area_1.Render(use_render_queue, skipIfRenderingNow);
+            plotTwo.Plot.Clear();
+            plotTwo.Render(false, false);
 
             StoreAllCyclesText();
             SaveCurrentEntry();
@@ -223,59 +203,57 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            int color_N = CountSeriesOfKind(FN_temp, "Cp'");
-            if (color_N < 1)
+            if (CountSeriesOfKind(FN_temp, "Cp'") < 1)
             {
                 return;
             }
-            int color_N_Single = CountSeriesOfKind(FN_temp, "-Cp''");
-            if (color_N_Single < 1)
+            if (CountSeriesOfKind(FN_temp, "-Cp''") < 1)
             {
                 return;
             }
 
-            double plot_gap_x, plot_gap_y;
-            int equalization_pass = -1;
+            double cycle_gap, data_gap;
+            int plotted_set_index = -1;
             if (!string.IsNullOrEmpty(CycleOffsetTextBox.Text))
             {
                 try
                 {
-                    plot_gap_x = Double.Parse(CycleOffsetTextBox.Text);
+                    cycle_gap = Double.Parse(CycleOffsetTextBox.Text);
                 }
                 catch (FormatException)
                 {
                     CycleOffsetTextBox.Clear();
-                    plot_gap_x = 0;
+                    cycle_gap = 0;
                 }
             }
             else
             {
-                plot_gap_x = 0;
+                cycle_gap = 0;
             }
             if (!string.IsNullOrEmpty(DataSetOffsetTextBox.Text))
             {
                 try
                 {
-                    plot_gap_y = Double.Parse(DataSetOffsetTextBox.Text);
+                    data_gap = Double.Parse(DataSetOffsetTextBox.Text);
                 }
                 catch (FormatException)
                 {
                     DataSetOffsetTextBox.Clear();
-                    plot_gap_y = 0;
+                    data_gap = 0;
                 }
             }
             else
             {
-                plot_gap_y = 0;
+                data_gap = 0;
             }
             for (int n = 0; n < FN_temp + 1; n++)
             {
                 if (Plot_this_data[n] > 0)
                 {
-                    equalization_pass++;
+                    plotted_set_index++;
                 }
             }
-            plot_gap_y *= equalization_pass;
+            data_gap *= plotted_set_index;
             SetLineStyleFromText(MainPlotLineStyleComboBox.Text);
             SetMarkerShapeFromText(MainPlotMarkerComboBox.Text);
             int plot_count = 0;
@@ -299,25 +277,25 @@ namespace ChaDiPlo_Imp
                     }
                 }
 
-                int plot_temp_mode;
+                int color_index;
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    plot_temp_mode = plot_count % 20;
+                    color_index = plot_count % 20;
                 }
                 else
                 {
-                    plot_temp_mode = FN_temp;
+                    color_index = FN_temp;
                 }
 
                 System.Drawing.Color plot_color;
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    plot_color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[plot_temp_mode]);
+                    plot_color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[color_index]);
 
                 }
                 else
                 {
-                    plot_color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[plot_temp_mode]);
+                    plot_color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[color_index]);
 
                 }
                 if (!string.IsNullOrEmpty(CycleNames[FN_temp]))
@@ -328,7 +306,7 @@ namespace ChaDiPlo_Imp
                         double[] plot_x = new double[XData[FN_temp][cycle].Length];
                         for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
                         {
-                            plot_y[pn] = YData[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                            plot_y[pn] = YData[FN_temp][cycle][pn] + cycle_gap * plot_count + data_gap;
                             plot_x[pn] = XData[FN_temp][cycle][pn];
                         }
 
@@ -350,7 +328,7 @@ namespace ChaDiPlo_Imp
                         double[] plot_x = new double[XData[FN_temp][cycle].Length];
                         for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
                         {
-                            plot_y[pn] = YData[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                            plot_y[pn] = YData[FN_temp][cycle][pn] + cycle_gap * plot_count + data_gap;
                             plot_x[pn] = XData[FN_temp][cycle][pn];
                         }
 
@@ -370,7 +348,7 @@ namespace ChaDiPlo_Imp
                     double[] plot_x = new double[XData[FN_temp][cycle].Length];
                     for (int pn = 0; pn < ValueData[FN_temp][cycle].Length; pn++)
                     {
-                        plot_y[pn] = YData[FN_temp][cycle][pn] + plot_gap_x * plot_count + plot_gap_y;
+                        plot_y[pn] = YData[FN_temp][cycle][pn] + cycle_gap * plot_count + data_gap;
                         plot_x[pn] = XData[FN_temp][cycle][pn];
                     }
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace ChaDiPlo_Imp {
     public partial class Form1 : Form {
-        #region Lab
+        #region Data
         string? dataFolderPath;
         string[]? selectedFiles;
         int selectedFileCount;
@@ -42,7 +42,7 @@ namespace ChaDiPlo_Imp {
         public int Indicated_Cl_N;
         public int Loaded_FN = -1;
 
-        #endregion Lab
+        #endregion Data
 
         #region Controls
         private IContainer components;
@@ -385,7 +385,7 @@ namespace ChaDiPlo_Imp {
             InitializeComponent();
         }
 
-        #region Declaration
+        #region Open files
 
         private void OpenDataFiles(object sender, EventArgs e) {
             openFileDialog.Multiselect = true;
@@ -405,6 +405,6 @@ namespace ChaDiPlo_Imp {
             }
             LoadDataFiles();
         }
-        #endregion Declaration
+        #endregion Open files
     }
 }
