@@ -86,9 +86,9 @@ namespace ChaDiPlo_Imp
         {
             for (int i = 0; i < DataCapacity + 1; i++)
             {
-                if (!string.IsNullOrWhiteSpace(CycleNames[i]) && ParseSelection(CycleNames[i], i) > 0)
+                if (!string.IsNullOrWhiteSpace(CycleLists[i]) && ParseSelection(CycleLists[i], i) > 0)
                 {
-                    CycleNames[i] = StringTable.GetString(8459);
+                    CycleLists[i] = StringTable.GetString(8459);
                     if (i == DataCapacity)
                     {
                         AllCyclesTextBox.Text = StringTable.GetString(8459);
@@ -98,9 +98,9 @@ namespace ChaDiPlo_Imp
                         text_cycle.Text = StringTable.GetString(8459);
                     }
                 }
-                if (!string.IsNullOrWhiteSpace(CycleNames[i]))
+                if (!string.IsNullOrWhiteSpace(CycleLists[i]))
                 {
-                    ParseCycleRanges(CycleNames[i], i);       //テキストボックスからデータをPlot_cycle_Nに格納
+                    ParseCycleRanges(CycleLists[i], i);       //テキストボックスからデータをPlot_cycle_Nに格納
                 }
             }
         }
@@ -187,11 +187,11 @@ namespace ChaDiPlo_Imp
         {
             if (!string.IsNullOrEmpty(AllCyclesTextBox.Text))
             {
-                CycleNames[DataCapacity] = AllCyclesTextBox.Text;
+                CycleLists[DataCapacity] = AllCyclesTextBox.Text;
             }
             else
             {
-                CycleNames[DataCapacity] = null;
+                CycleLists[DataCapacity] = null;
             }
         }
 
@@ -213,11 +213,11 @@ namespace ChaDiPlo_Imp
 
             if (!string.IsNullOrEmpty(text_cycle.Text))
             {
-                CycleNames[int.Parse(Data_N_cmbx.Text) - 1] = text_cycle.Text;
+                CycleLists[int.Parse(Data_N_cmbx.Text) - 1] = text_cycle.Text;
             }
             else
             {
-                CycleNames[int.Parse(Data_N_cmbx.Text) - 1] = null;
+                CycleLists[int.Parse(Data_N_cmbx.Text) - 1] = null;
             }
         }
 
@@ -234,13 +234,13 @@ namespace ChaDiPlo_Imp
                     SelectedDataNameTextBox.Text = Data_name[int.Parse(Data_N_cmbx.Text) - 1];
                 }
 
-                if (string.IsNullOrEmpty(CycleNames[int.Parse(Data_N_cmbx.Text) - 1]))
+                if (string.IsNullOrEmpty(CycleLists[int.Parse(Data_N_cmbx.Text) - 1]))
                 {
                     text_cycle.Clear();
                 }
                 else
                 {
-                    text_cycle.Text = CycleNames[int.Parse(Data_N_cmbx.Text) - 1];
+                    text_cycle.Text = CycleLists[int.Parse(Data_N_cmbx.Text) - 1];
                 }
                 Assigned_cl_btn.BackColor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[int.Parse(Data_N_cmbx.Text) - 1]);
             }

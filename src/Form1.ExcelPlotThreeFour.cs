@@ -276,9 +276,9 @@ namespace ChaDiPlo_Imp
                 CycleCursor cursor;
                 for (cursor.Index = 0; cursor.Index < LineIndexes[holder.DataIndex] + 1; cursor.Index++)
                 {
-                    if (string.IsNullOrEmpty(CycleNames[holder.DataIndex]))
+                    if (string.IsNullOrEmpty(CycleLists[holder.DataIndex]))
                     {
-                        if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
+                        if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))
                         {
                             double[] xValues;
                             if (Array.IndexOf(Plot_cycle_N[DataCapacity], cursor.Index) != -1)

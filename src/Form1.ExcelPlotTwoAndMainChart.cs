@@ -36,10 +36,9 @@ namespace ChaDiPlo_Imp
                     double[] yValues;
 
                     int row;
-                    int next;
 
                     // 寫入Data_name
-                    if (!string.IsNullOrEmpty(CycleNames[dataIndex]))    // 若有檔名
+                    if (!string.IsNullOrEmpty(CycleLists[dataIndex]))    // 若有檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
                         if (Array.IndexOf(Plot_cycle_N[selector.DataIndex], phase.Index) != -1)
@@ -82,11 +81,10 @@ namespace ChaDiPlo_Imp
                             {
                                 worksheet.Cells[33, state.PlotTwoSeries * 2].Value = 0;
                             }
-                            next = state.PlotTwoSeries;
-                            state.PlotTwoSeries = next + 1;
+                            state.PlotTwoSeries++;
                         }
                     }
-                    else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))    // 若CV和Polar共用檔名
+                    else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))    // 若CV和Polar共用檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
                         if (Array.IndexOf(Plot_cycle_N[DataCapacity], phase.Index) != -1)
@@ -129,8 +127,7 @@ namespace ChaDiPlo_Imp
                             {
                                 sharedSheet.Cells[33, state.PlotTwoSeries * 2].Value = 0;
                             }
-                            next = state.PlotTwoSeries;
-                            state.PlotTwoSeries = next + 1;
+                            state.PlotTwoSeries++;
                         }
                     }
                     else
@@ -173,11 +170,9 @@ namespace ChaDiPlo_Imp
                         {
                             sheet.Cells[33, state.PlotTwoSeries * 2].Value = 0;
                         }
-                        next = state.PlotTwoSeries;
-                        state.PlotTwoSeries = next + 1;
+                        state.PlotTwoSeries++;
                     }
-                    next = phase.Index;
-                    phase.Index = next + 1;
+                    phase.Index++;
                 }
 
                 package.Save();

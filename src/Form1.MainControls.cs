@@ -23,7 +23,7 @@ namespace ChaDiPlo_Imp
         private void ClearCycles(object sender, EventArgs e)
         {
             text_cycle.Clear();
-            Array.Clear(CycleNames, 0, CycleNames.Length);
+            Array.Clear(CycleLists, 0, CycleLists.Length);
         }
 
         private void PlotAllGraphs(object sender, EventArgs e)

@@ -32,7 +32,7 @@ namespace ChaDiPlo_Imp
             }
             SetLineStyleFromText(PlotFourLineStyleComboBox.Text);
             SetMarkerShapeFromText(PlotFourMarkerComboBox.Text);
-            int Plot_color;
+            int color_index;
 
             int Plotted_N = 0;
 
@@ -66,32 +66,32 @@ namespace ChaDiPlo_Imp
 
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    Plot_color = Plotted_N % 20;
+                    color_index = Plotted_N % 20;
                 }
                 else
                 {
-                    Plot_color = cn;
+                    color_index = cn;
                 }
 
                 System.Drawing.Color thiscolor;
 
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    thiscolor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[Plot_color]);
+                    thiscolor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[color_index]);
                 }
                 else
                 {
-                    thiscolor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[Plot_color]);
+                    thiscolor = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[color_index]);
                 }
 
                 #endregion
 
 
-                if (!string.IsNullOrEmpty(CycleNames[cn]))
+                if (!string.IsNullOrEmpty(CycleLists[cn]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[cn], cycle) != -1) { AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N); } 
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
+                else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1) { AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N); }
                 }

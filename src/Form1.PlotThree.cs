@@ -22,17 +22,17 @@ namespace ChaDiPlo_Imp
                 return;
             SetLineStyleFromText(PlotThreeLineStyleComboBox.Text);//統一 X軸轉換
             SetMarkerShapeFromText(PlotThreeMarkerComboBox.Text);//統一 Y軸轉換
-            int colorindex = 0;
+            int plotted = 0;
             for (int i = 0; i < ValueData[dataIndex].Length; i++)
             {
                 string legend;
                 if (Plot_mode_S_rbt.Checked)
                     legend = (i + 1).ToString() + " cycle";
                 else
-                    legend = (colorindex == 0) ? Data_name[dataIndex] : null;
+                    legend = (plotted == 0) ? Data_name[dataIndex] : null;
                 int color_index;
                 if (Plot_mode_S_rbt.Checked)
-                    color_index = colorindex % 20;
+                    color_index = plotted % 20;
                 else
                     color_index = dataIndex;
                 Color plotcolor;
@@ -40,18 +40,18 @@ namespace ChaDiPlo_Imp
                     plotcolor = ColorTranslator.FromHtml(Assigned_Color_Single_string[color_index]);
                 else
                     plotcolor = ColorTranslator.FromHtml(Assigned_Color_string[color_index]);                
-                if (!string.IsNullOrEmpty(CycleNames[dataIndex]))
+                if (!string.IsNullOrEmpty(CycleLists[dataIndex]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[dataIndex], i) != -1)
-                        AddPlotThreeScatter(ref dataIndex, ref colorindex, ref i, ref legend, ref plotcolor);
+                        AddPlotThreeScatter(ref dataIndex, ref plotted, ref i, ref legend, ref plotcolor);
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
+                else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[DataCapacity], i) != -1)
-                        AddPlotThreeScatter(ref dataIndex, ref colorindex, ref i, ref legend, ref plotcolor);
+                        AddPlotThreeScatter(ref dataIndex, ref plotted, ref i, ref legend, ref plotcolor);
                 }
                 else                
-                    AddPlotThreeScatter(ref dataIndex, ref colorindex, ref i, ref legend, ref plotcolor);                
+                    AddPlotThreeScatter(ref dataIndex, ref plotted, ref i, ref legend, ref plotcolor);                
             }
             double? xMax= null, xMin = null, yMax = null, yMin = null;
             try

@@ -23,30 +23,30 @@ namespace ChaDiPlo_Imp
             SetLineStyleFromText(PlotTwoLineStyleComboBox.Text);
             SetMarkerShapeFromText(PlotTwoMarkerComboBox.Text);
 
-            int cursor = 0;
+            int plotted = 0;
 
-            for (int count = 0; count < ValueData[index].Length; count++)
+            for (int cycle = 0; cycle < ValueData[index].Length; cycle++)
             {
-                string caption; if (Plot_mode_S_rbt.Checked == true) { caption = (count + 1).ToString() + StringTable.GetString(11606); }
-                else if (cursor == 0) { caption = Data_name[index]; }
+                string caption; if (Plot_mode_S_rbt.Checked == true) { caption = (cycle + 1).ToString() + StringTable.GetString(11606); }
+                else if (plotted == 0) { caption = Data_name[index]; }
                 else { caption = null; }
 
-                int colorIndex; if (Plot_mode_S_rbt.Checked == true) { colorIndex = cursor % 20; }
+                int colorIndex; if (Plot_mode_S_rbt.Checked == true) { colorIndex = plotted % 20; }
                 else { colorIndex = index; }
 
                 System.Drawing.Color shade;
                 if (Plot_mode_S_rbt.Checked == true) { shade = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_Single_string[colorIndex]); }
                 else { shade = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[colorIndex]); }
 
-                if (!string.IsNullOrEmpty(CycleNames[index])) // CycleNames가 만약 존재한다면
+                if (!string.IsNullOrEmpty(CycleLists[index])) // CycleLists가 만약 존재한다면
                 {
-                    if (Array.IndexOf(Plot_cycle_N[index], count) != -1) { AddPlotTwoScatter(index, ref cursor, count, caption, shade); }
+                    if (Array.IndexOf(Plot_cycle_N[index], cycle) != -1) { AddPlotTwoScatter(index, ref plotted, cycle, caption, shade); }
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity])) // CycleNames가 존재하지 않는데, 맨 끝번호를 가진 CycleNames가 존재한다면, 
+                else if (!string.IsNullOrEmpty(CycleLists[DataCapacity])) // CycleLists가 존재하지 않는데, 맨 끝번호를 가진 CycleLists가 존재한다면, 
                 {
-                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], count) != -1) { AddPlotTwoScatter(index, ref cursor, count, caption, shade); }
+                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1) { AddPlotTwoScatter(index, ref plotted, cycle, caption, shade); }
                 }
-                else { AddPlotTwoScatter(index, ref cursor, count, caption, shade); } // 없다면 그냥 다.
+                else { AddPlotTwoScatter(index, ref plotted, cycle, caption, shade); } // 없다면 그냥 다.
             }
 
             double? x_left = null, x_right = null, y_down = null, y_top = null;
@@ -201,7 +201,7 @@ namespace ChaDiPlo_Imp
 
             // clear : 원래 있던 색 리스트도 클리어...
 
-            System.Array.Clear(CycleNames, 0, CycleNames.Length);
+            System.Array.Clear(CycleLists, 0, CycleLists.Length);
             System.Array.Clear(Plot_cycle_N, 0, Plot_cycle_N.Length);
 
             Assigned_Color_Single_string[0] = StringTable.GetString(11697);

@@ -112,11 +112,11 @@ namespace ChaDiPlo_Imp
                 for (int cycle = 0; cycle < LineIndexes[set] + 1; cycle++)
                 {
                     bool selected;
-                    if (!string.IsNullOrEmpty(CycleNames[set]))
+                    if (!string.IsNullOrEmpty(CycleLists[set]))
                     {
                         selected = Array.IndexOf(Plot_cycle_N[set], cycle) != -1;
                     }
-                    else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
+                    else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))
                     {
                         selected = Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1;
                     }
@@ -161,11 +161,11 @@ namespace ChaDiPlo_Imp
                 for (cycle.Index = 0; cycle.Index < LineIndexes[record.DataIndex] + 1; cycle.Index++)
                 {
                     bool selected;
-                    if (!string.IsNullOrEmpty(CycleNames[record.DataIndex]))
+                    if (!string.IsNullOrEmpty(CycleLists[record.DataIndex]))
                     {
                         selected = Array.IndexOf(Plot_cycle_N[record.DataIndex], cycle.Index) != -1;
                     }
-                    else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
+                    else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))
                     {
                         selected = Array.IndexOf(Plot_cycle_N[DataCapacity], cycle.Index) != -1;
                     }

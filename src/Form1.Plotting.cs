@@ -298,7 +298,7 @@ namespace ChaDiPlo_Imp
                     plot_color = System.Drawing.ColorTranslator.FromHtml(Assigned_Color_string[color_index]);
 
                 }
-                if (!string.IsNullOrEmpty(CycleNames[FN_temp]))
+                if (!string.IsNullOrEmpty(CycleLists[FN_temp]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[FN_temp], cycle) != -1)
                     {
@@ -320,7 +320,7 @@ namespace ChaDiPlo_Imp
 
                     }
                 }
-                else if (!string.IsNullOrEmpty(CycleNames[DataCapacity]))
+                else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))
                 {
                     if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1)
                     {

@@ -23,7 +23,7 @@ namespace ChaDiPlo_Imp {
         int[] LineIndexes = new int[DataCapacity];
         public string[] Data_name = new string[DataCapacity];
         public int[] Plot_this_data = new int[DataCapacity];
-        string[] CycleNames = new string[DataCapacity + 1];
+        string[] CycleLists = new string[DataCapacity + 1];
         int[][] Plot_cycle_N = new int[DataCapacity + 1][];
 
         public string[] Assigned_Color_string = {

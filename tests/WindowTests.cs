@@ -59,7 +59,7 @@ namespace ChaDiPlo_Imp.Tests
                 cycles.Text = "2-3";
                 Click(form, "SaveAndLoadEntries");
                 Assert.Equal("Anode", form.Data_name[0]);
-                Assert.Equal("2-3", Get<string[]>(form, "CycleNames")[0]);
+                Assert.Equal("2-3", Get<string[]>(form, "CycleLists")[0]);
                 Assert.Equal("Anode", Get<TextBox>(form, "DataNameTextBox0").Text);
 
                 form.Data_N_cmbx.Text = "2";
@@ -318,7 +318,7 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.Equal("1", form.Data_N_cmbx.Text);
                 Assert.Equal("", name.Text);
                 Assert.Equal("", cycles.Text);
-                Assert.All(Get<string[]>(form, "CycleNames").Take(20), Assert.Null);
+                Assert.All(Get<string[]>(form, "CycleLists").Take(20), Assert.Null);
                 Assert.All(Get<int[][]>(form, "Plot_cycle_N").Take(20), Assert.Null);
                 Assert.Equal(DefaultPalette, form.Assigned_Color_string);
                 Assert.Equal(DefaultPalette, form.Assigned_Color_Single_string);
@@ -356,10 +356,10 @@ namespace ChaDiPlo_Imp.Tests
 
                 cycles.Text = "2";
                 Click(form, "SaveAndLoadEntries");
-                Assert.Equal("2", Get<string[]>(form, "CycleNames")[1]);
+                Assert.Equal("2", Get<string[]>(form, "CycleLists")[1]);
                 Click(form, "ClearCycles");
                 Assert.Equal("", cycles.Text);
-                Assert.All(Get<string[]>(form, "CycleNames"), Assert.Null);
+                Assert.All(Get<string[]>(form, "CycleLists"), Assert.Null);
 
                 var ranges = new (string handler, string[] boxes)[]
                 {
