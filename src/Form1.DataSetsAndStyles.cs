@@ -27,19 +27,19 @@ namespace ChaDiPlo_Imp
                 {
                     if (string_List[i].IndexOf(StringTable.GetString(9148)) != -1)
                     {
-                        string[] a = string_List[i].Split('-');
-                        if (a.Length != 2)      //正しくダッシュ一個の型式(サイクル数1からサイクル数2と読んだ方がラク)かどうか
+                        string[] bounds = string_List[i].Split('-');
+                        if (bounds.Length != 2)      //正しくダッシュ一個の型式(サイクル数1からサイクル数2と読んだ方がラク)かどうか
                         {
                             MessageBox.Show(StringTable.GetString(9150));
                             return;
                         }
-                        if (int.Parse(a[0]) > int.Parse(a[1]))      //大小入れ替わっていたら入れ替える
+                        if (int.Parse(bounds[0]) > int.Parse(bounds[1]))      //大小入れ替わっていたら入れ替える
                         {
-                            string tmp = a[1];
-                            a[1] = a[0];
-                            a[0] = tmp;
+                            string tmp = bounds[1];
+                            bounds[1] = bounds[0];
+                            bounds[0] = tmp;
                         }
-                        for (int cycle_number = int.Parse(a[0]); cycle_number < int.Parse(a[1]) + 1; cycle_number++)
+                        for (int cycle_number = int.Parse(bounds[0]); cycle_number < int.Parse(bounds[1]) + 1; cycle_number++)
                         {
                             int_List.Add(cycle_number - 1);
                         }
@@ -105,64 +105,64 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        int CountSeriesOfKind(int j, string i)         //種別iのj番目のデータがあるかを数える
+        int CountSeriesOfKind(int dataIndex, string kind)         //種別kindのdataIndex番目のデータがあるかを数える
         {
             int cyc_num = 0;
-            if (i == StringTable.GetString(8453) | i == StringTable.GetString(8448))
+            if (kind == StringTable.GetString(8453) | kind == StringTable.GetString(8448))
             {
-                if (ValueData[j] != null)
+                if (ValueData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }
-            else if (i == StringTable.GetString(8474) | i == StringTable.GetString(8470))
+            else if (kind == StringTable.GetString(8474) | kind == StringTable.GetString(8470))
             {
-                if (MagnitudeData[j] != null)
+                if (MagnitudeData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }
-            else if (i == StringTable.GetString(8466))
+            else if (kind == StringTable.GetString(8466))
             {
-                if (XData[j] != null)
+                if (XData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }
-            else if (i == StringTable.GetString(8489))
+            else if (kind == StringTable.GetString(8489))
             {
-                if (YData[j] != null)
+                if (YData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
             }
-            else if (i == StringTable.GetString(8487) | i == StringTable.GetString(8483))
+            else if (kind == StringTable.GetString(8487) | kind == StringTable.GetString(8483))
             {
-                if (AngleData[j] != null)
+                if (AngleData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
-            }else if (i == StringTable.GetString(8507))
+            }else if (kind == StringTable.GetString(8507))
             {
-                if (RangeData[j] != null)
+                if (RangeData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
-            }else if (i == StringTable.GetString(8502))
+            }else if (kind == StringTable.GetString(8502))
             {
-                if (PeakData[j] != null)
+                if (PeakData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
-            }else if (i == StringTable.GetString(8525) | i == StringTable.GetString(8521))
+            }else if (kind == StringTable.GetString(8525) | kind == StringTable.GetString(8521))
             {
-                if (SumData[j] != null)
+                if (SumData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
-            }else if (i == StringTable.GetString(8517) | i == StringTable.GetString(8513))
+            }else if (kind == StringTable.GetString(8517) | kind == StringTable.GetString(8513))
             {
-                if (IntegralData[j] != null)
+                if (IntegralData[dataIndex] != null)
                 {
                     cyc_num = cyc_num + 1;
                 }
@@ -246,7 +246,7 @@ namespace ChaDiPlo_Imp
             }
         }
 
-        void SaveAndLoadEntries(object sender, EventArgs e)    //複数データプロットのラベルテキスト
+        void SaveEntryAndShowNames(object sender, EventArgs e)    //複数データプロットのラベルテキスト
         {
             SaveCurrentEntry();
             ShowDataNames();

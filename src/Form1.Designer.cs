@@ -661,7 +661,7 @@ namespace ChaDiPlo_Imp
             this.Single_Plot_N_cmbx.Size = new System.Drawing.Size(50, 21);
             this.Single_Plot_N_cmbx.TabIndex = 1;
             this.Single_Plot_N_cmbx.Text = "1";
-            this.Single_Plot_N_cmbx.TextChanged += new System.EventHandler(this.SingleModeChanged);
+            this.Single_Plot_N_cmbx.TextChanged += new System.EventHandler(this.SinglePlotNumberChanged);
             // 
             // Plot_mode_M_rbt
             // 
@@ -868,7 +868,7 @@ namespace ChaDiPlo_Imp
             this.DataApplyButton.TabIndex = 8;
             this.DataApplyButton.Text = "Apply";
             this.DataApplyButton.UseVisualStyleBackColor = true;
-            this.DataApplyButton.Click += new System.EventHandler(this.SaveAndLoadEntries);
+            this.DataApplyButton.Click += new System.EventHandler(this.SaveEntryAndShowNames);
             // 
             // ClearCyclesButton
             // 

@@ -23,19 +23,19 @@ namespace ChaDiPlo_Imp
                 var chart = worksheet.Drawings.AddScatterChart("Scatter_ChaNaP1", eScatterChartType.XYScatterLines);
 
                 int colorIndex = 1;
-                for (int column = 1; column < state.PlotFourSeries + 1; column++)
+                for (int seriesNumber = 1; seriesNumber < state.PlotFourSeries + 1; seriesNumber++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
+                    var series = chart.Series.Add(worksheet.Cells[34, seriesNumber * 2, Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2], worksheet.Cells[34, seriesNumber * 2 - 1, Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2 - 1]);
 
 
-                    if (Plot_mode_S_rbt.Checked == true && column > 1) { colorIndex = colorIndex + 1; };
+                    if (Plot_mode_S_rbt.Checked == true && seriesNumber > 1) { colorIndex = colorIndex + 1; };
 
                     if (Plot_mode_M_rbt.Checked == true)
                     {
-                        if (column > 1) { chart.Legend.Entries[column - 1].Deleted = true; }
-                        if (column > 1 && (worksheet.Cells[30, column * 2 - 1].Value).ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[column - 1].Deleted = false; }
+                        if (seriesNumber > 1) { chart.Legend.Entries[seriesNumber - 1].Deleted = true; }
+                        if (seriesNumber > 1 && (worksheet.Cells[30, seriesNumber * 2 - 1].Value).ToString() != worksheet.Cells[30, seriesNumber * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[seriesNumber - 1].Deleted = false; }
 
                     }
 
@@ -44,8 +44,8 @@ namespace ChaDiPlo_Imp
 
 
 
-                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, column * 2].Value.ToString() + " 섭씨온도"; }
-                    else { series.HeaderAddress = worksheet.Cells[30, column * 2 - 1]; }
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, seriesNumber * 2].Value.ToString() + " 섭씨온도"; }
+                    else { series.HeaderAddress = worksheet.Cells[30, seriesNumber * 2 - 1]; }
 
 
 
@@ -151,19 +151,19 @@ namespace ChaDiPlo_Imp
                 var chart = worksheet.Drawings.AddScatterChart("Scatter_PA_Cq", eScatterChartType.XYScatterLines);
 
                 int colorIndex = 1;
-                for (int column = 1; column < state.PlotThreeSeries + 1; column++)
+                for (int seriesNumber = 1; seriesNumber < state.PlotThreeSeries + 1; seriesNumber++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
+                    var series = chart.Series.Add(worksheet.Cells[34, seriesNumber * 2, Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2], worksheet.Cells[34, seriesNumber * 2 - 1, Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2 - 1]);
 
 
-                    if (Plot_mode_S_rbt.Checked == true && column > 1) { colorIndex = colorIndex + 1; };
+                    if (Plot_mode_S_rbt.Checked == true && seriesNumber > 1) { colorIndex = colorIndex + 1; };
 
                     if (Plot_mode_M_rbt.Checked == true)
                     {
-                        if (column > 1) { chart.Legend.Entries[column - 1].Deleted = true; }
-                        if (column > 1 && (worksheet.Cells[30, column * 2 - 1].Value).ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[column - 1].Deleted = false; }
+                        if (seriesNumber > 1) { chart.Legend.Entries[seriesNumber - 1].Deleted = true; }
+                        if (seriesNumber > 1 && (worksheet.Cells[30, seriesNumber * 2 - 1].Value).ToString() != worksheet.Cells[30, seriesNumber * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[seriesNumber - 1].Deleted = false; }
 
                     }
 
@@ -172,8 +172,8 @@ namespace ChaDiPlo_Imp
 
 
 
-                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, column * 2].Value.ToString() + " Cq value"; }
-                    else { series.HeaderAddress = worksheet.Cells[30, column * 2 - 1]; }
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, seriesNumber * 2].Value.ToString() + " Cq value"; }
+                    else { series.HeaderAddress = worksheet.Cells[30, seriesNumber * 2 - 1]; }
 
 
 
@@ -284,20 +284,20 @@ namespace ChaDiPlo_Imp
                 var chart = worksheet.Drawings.AddScatterChart("DeltaQ_Tm_Chart", eScatterChartType.XYScatterLines);
 
                 int colorIndex = 1;
-                for (int column = 1; column < state.PlotTwoSeries + 1; column++)
+                for (int seriesNumber = 1; seriesNumber < state.PlotTwoSeries + 1; seriesNumber++)
                 {
 
 
-                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
+                    var series = chart.Series.Add(worksheet.Cells[34, seriesNumber * 2, Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2], worksheet.Cells[34, seriesNumber * 2 - 1, Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2 - 1]);
 
 
 
-                    if (Plot_mode_S_rbt.Checked == true && column > 1) { colorIndex = colorIndex + 1; };
+                    if (Plot_mode_S_rbt.Checked == true && seriesNumber > 1) { colorIndex = colorIndex + 1; };
 
                     if (Plot_mode_M_rbt.Checked == true)
                     {
-                        if (column > 1) { chart.Legend.Entries[column - 1].Deleted = true; }
-                        if (column > 1 && (worksheet.Cells[30, column * 2 - 1].Value).ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[column - 1].Deleted = false; }
+                        if (seriesNumber > 1) { chart.Legend.Entries[seriesNumber - 1].Deleted = true; }
+                        if (seriesNumber > 1 && (worksheet.Cells[30, seriesNumber * 2 - 1].Value).ToString() != worksheet.Cells[30, seriesNumber * 2 - 3].Value.ToString()) { colorIndex = colorIndex + 1; chart.Legend.Entries[seriesNumber - 1].Deleted = false; }
 
                     }
 
@@ -305,8 +305,8 @@ namespace ChaDiPlo_Imp
                     // Find line Color
 
 
-                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, column * 2].Value.ToString() + " 섭씨온도"; }
-                    else { series.HeaderAddress = worksheet.Cells[30, column * 2 - 1]; }
+                    if (Plot_mode_S_rbt.Checked == true) { series.Header = worksheet.Cells[32, seriesNumber * 2].Value.ToString() + " 섭씨온도"; }
+                    else { series.HeaderAddress = worksheet.Cells[30, seriesNumber * 2 - 1]; }
 
 
                     if (Plot_mode_S_rbt.Checked == true)

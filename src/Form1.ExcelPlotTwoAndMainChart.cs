@@ -25,9 +25,9 @@ namespace ChaDiPlo_Imp
             using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(state.File))
             {
                 // 循環用於控制將每個cycle的資料寫入Excel檔
-                PhaseHolder phase;
-                phase.Index = 0;
-                while (phase.Index < LineIndexes[selector.DataIndex] + 1)
+                PhaseHolder cycle;
+                cycle.Index = 0;
+                while (cycle.Index < LineIndexes[selector.DataIndex] + 1)
                 {
 
                     OfficeOpenXml.ExcelWorksheet worksheet;
@@ -41,7 +41,7 @@ namespace ChaDiPlo_Imp
                     if (!string.IsNullOrEmpty(CycleLists[dataIndex]))    // 若有檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
-                        if (Array.IndexOf(Plot_cycle_N[selector.DataIndex], phase.Index) != -1)
+                        if (Array.IndexOf(Plot_cycle_N[selector.DataIndex], cycle.Index) != -1)
                         {
                             // 開啟Sheet1
                             worksheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
@@ -59,19 +59,19 @@ namespace ChaDiPlo_Imp
 
                             // 寫入cycle
                             worksheet.Cells[32, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29762);
-                            worksheet.Cells[32, state.PlotTwoSeries * 2].Value = phase.Index + 1;
+                            worksheet.Cells[32, state.PlotTwoSeries * 2].Value = cycle.Index + 1;
 
                             // 寫入Y軸數據筆數
                             worksheet.Cells[33, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29786);
-                            worksheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][phase.Index].Length;
+                            worksheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][cycle.Index].Length;
 
                             // 寫入x軸與y軸數據
-                            yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                            xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                            int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref phase);
+                            yValues = new double[ValueData[selector.DataIndex][cycle.Index].Length];
+                            xValues = new double[ValueData[selector.DataIndex][cycle.Index].Length];
+                            int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref cycle);
                             if (valid == 1)
                             {
-                                for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
+                                for (row = 0; row < ValueData[selector.DataIndex][cycle.Index].Length; row++)
                                 {
                                     worksheet.Cells[row + 34, state.PlotTwoSeries * 2 - 1].Value = xValues[row];
                                     worksheet.Cells[row + 34, state.PlotTwoSeries * 2].Value = yValues[row];
@@ -87,7 +87,7 @@ namespace ChaDiPlo_Imp
                     else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))    // 若CV和Polar共用檔名
                     {
                         // 若為要plot的圈數則往Excel寫入Data_x_unit、Data_y_unit、及數值
-                        if (Array.IndexOf(Plot_cycle_N[DataCapacity], phase.Index) != -1)
+                        if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle.Index) != -1)
                         {
                             // 開啟Sheet1
                             OfficeOpenXml.ExcelWorksheet sharedSheet = package.Workbook.Worksheets[StringTable.GetString(29774)];
@@ -105,19 +105,19 @@ namespace ChaDiPlo_Imp
 
                             // 寫入cycle
                             sharedSheet.Cells[32, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29762);
-                            sharedSheet.Cells[32, state.PlotTwoSeries * 2].Value = phase.Index + 1;
+                            sharedSheet.Cells[32, state.PlotTwoSeries * 2].Value = cycle.Index + 1;
 
                             // 寫入x軸與y軸數據筆數
                             sharedSheet.Cells[33, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29786);
-                            sharedSheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][phase.Index].Length;
+                            sharedSheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][cycle.Index].Length;
 
                             // 寫入x軸與y軸數據
-                            yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                            xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                            int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref phase);
+                            yValues = new double[ValueData[selector.DataIndex][cycle.Index].Length];
+                            xValues = new double[ValueData[selector.DataIndex][cycle.Index].Length];
+                            int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref cycle);
                             if (valid == 1)
                             {
-                                for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
+                                for (row = 0; row < ValueData[selector.DataIndex][cycle.Index].Length; row++)
                                 {
                                     sharedSheet.Cells[row + 34, state.PlotTwoSeries * 2 - 1].Value = xValues[row];
                                     sharedSheet.Cells[row + 34, state.PlotTwoSeries * 2].Value = yValues[row];
@@ -148,19 +148,19 @@ namespace ChaDiPlo_Imp
 
                         // 寫入cycle
                         sheet.Cells[32, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29762);
-                        sheet.Cells[32, state.PlotTwoSeries * 2].Value = phase.Index + 1;
+                        sheet.Cells[32, state.PlotTwoSeries * 2].Value = cycle.Index + 1;
 
                         // 寫入x軸與y軸數據筆數
                         sheet.Cells[33, state.PlotTwoSeries * 2 - 1].Value = StringTable.GetString(29786);
-                        sheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][phase.Index].Length;
+                        sheet.Cells[33, state.PlotTwoSeries * 2].Value = ValueData[selector.DataIndex][cycle.Index].Length;
 
                         // 寫入x軸與y軸數據
-                        yValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                        xValues = new double[ValueData[selector.DataIndex][phase.Index].Length];
-                        int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref phase);
+                        yValues = new double[ValueData[selector.DataIndex][cycle.Index].Length];
+                        xValues = new double[ValueData[selector.DataIndex][cycle.Index].Length];
+                        int valid = FillPlotTwoSeries(xValues, yValues, 1, ref selector, ref cycle);
                         if (valid == 1)
                         {
-                            for (row = 0; row < ValueData[selector.DataIndex][phase.Index].Length; row++)
+                            for (row = 0; row < ValueData[selector.DataIndex][cycle.Index].Length; row++)
                             {
                                 sheet.Cells[row + 34, state.PlotTwoSeries * 2 - 1].Value = xValues[row];
                                 sheet.Cells[row + 34, state.PlotTwoSeries * 2].Value = yValues[row];
@@ -172,7 +172,7 @@ namespace ChaDiPlo_Imp
                         }
                         state.PlotTwoSeries++;
                     }
-                    phase.Index++;
+                    cycle.Index++;
                 }
 
                 package.Save();
@@ -180,43 +180,43 @@ namespace ChaDiPlo_Imp
         }
 
         // 方法：依選擇的單位填入X軸與Y軸數據
-        private int FillPlotTwoSeries(double[] xValues, double[] yValues, int valid, ref SeriesSelector selector, ref PhaseHolder phase)
+        private int FillPlotTwoSeries(double[] xValues, double[] yValues, int valid, ref SeriesSelector selector, ref PhaseHolder cycle)
         {
             // Plot_X_unit
             if (PlotTwoXDataComboBox.Text == StringTable.GetString(29804))
             {
-                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                 {
-                    xValues[idx] = ValueData[selector.DataIndex][phase.Index][idx];
+                    xValues[idx] = ValueData[selector.DataIndex][cycle.Index][idx];
                 }
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29798))
             {
-                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                 {
-                    xValues[idx] = MagnitudeData[selector.DataIndex][phase.Index][idx];
+                    xValues[idx] = MagnitudeData[selector.DataIndex][cycle.Index][idx];
                 }
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29794))
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        xValues[idx] = XData[selector.DataIndex][phase.Index][idx];
+                        xValues[idx] = XData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (XData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (XData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            xValues[idx] = XData[selector.DataIndex][phase.Index][idx];
+                            xValues[idx] = XData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -226,22 +226,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        xValues[idx] = YData[selector.DataIndex][phase.Index][idx];
+                        xValues[idx] = YData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (YData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (YData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            xValues[idx] = YData[selector.DataIndex][phase.Index][idx];
+                            xValues[idx] = YData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -251,22 +251,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        xValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
+                        xValues[idx] = AngleData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (AngleData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (AngleData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            xValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
+                            xValues[idx] = AngleData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -274,31 +274,31 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29825))
             {
-                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                 {
-                    xValues[idx] = SumData[selector.DataIndex][phase.Index][idx];
+                    xValues[idx] = SumData[selector.DataIndex][cycle.Index][idx];
                 }
             }
             else if (PlotTwoXDataComboBox.Text == StringTable.GetString(29853))
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        xValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
+                        xValues[idx] = RangeData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (RangeData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (RangeData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            xValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
+                            xValues[idx] = RangeData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -308,22 +308,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        xValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
+                        xValues[idx] = PeakData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (PeakData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (PeakData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            xValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
+                            xValues[idx] = PeakData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -333,22 +333,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoXScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        xValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
+                        xValues[idx] = IntegralData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (IntegralData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (IntegralData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            xValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
+                            xValues[idx] = IntegralData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -357,38 +357,38 @@ namespace ChaDiPlo_Imp
             // Plot_Y_unit
             if (PlotTwoYDataComboBox.Text == StringTable.GetString(29804))
             {
-                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                 {
-                    yValues[idx] = ValueData[selector.DataIndex][phase.Index][idx];
+                    yValues[idx] = ValueData[selector.DataIndex][cycle.Index][idx];
                 }
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29798))
             {
-                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                 {
-                    yValues[idx] = MagnitudeData[selector.DataIndex][phase.Index][idx];
+                    yValues[idx] = MagnitudeData[selector.DataIndex][cycle.Index][idx];
                 }
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29794))
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        yValues[idx] = XData[selector.DataIndex][phase.Index][idx];
+                        yValues[idx] = XData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (XData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (XData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            yValues[idx] = XData[selector.DataIndex][phase.Index][idx];
+                            yValues[idx] = XData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -398,22 +398,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        yValues[idx] = YData[selector.DataIndex][phase.Index][idx];
+                        yValues[idx] = YData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (YData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (YData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            yValues[idx] = YData[selector.DataIndex][phase.Index][idx];
+                            yValues[idx] = YData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -423,22 +423,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        yValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
+                        yValues[idx] = AngleData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (AngleData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (AngleData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            yValues[idx] = AngleData[selector.DataIndex][phase.Index][idx];
+                            yValues[idx] = AngleData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -446,31 +446,31 @@ namespace ChaDiPlo_Imp
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29825))
             {
-                for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                 {
-                    yValues[idx] = SumData[selector.DataIndex][phase.Index][idx];
+                    yValues[idx] = SumData[selector.DataIndex][cycle.Index][idx];
                 }
             }
             else if (PlotTwoYDataComboBox.Text == StringTable.GetString(29853))
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        yValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
+                        yValues[idx] = RangeData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (RangeData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (RangeData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            yValues[idx] = RangeData[selector.DataIndex][phase.Index][idx];
+                            yValues[idx] = RangeData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -480,22 +480,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        yValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
+                        yValues[idx] = PeakData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (PeakData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (PeakData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            yValues[idx] = PeakData[selector.DataIndex][phase.Index][idx];
+                            yValues[idx] = PeakData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -505,22 +505,22 @@ namespace ChaDiPlo_Imp
             {
                 if (PlotTwoYScaleComboBox.Text != StringTable.GetString(29817))
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        yValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
+                        yValues[idx] = IntegralData[selector.DataIndex][cycle.Index][idx];
                     }
                 }
                 else
                 {
-                    for (int idx = 0; idx < ValueData[selector.DataIndex][phase.Index].Length; idx++)
+                    for (int idx = 0; idx < ValueData[selector.DataIndex][cycle.Index].Length; idx++)
                     {
-                        if (IntegralData[selector.DataIndex][phase.Index][idx] > 0.0)
+                        if (IntegralData[selector.DataIndex][cycle.Index][idx] > 0.0)
                         {
-                            yValues[idx] = IntegralData[selector.DataIndex][phase.Index][idx];
+                            yValues[idx] = IntegralData[selector.DataIndex][cycle.Index][idx];
                         }
                         else
                         {
-                            idx = ValueData[selector.DataIndex][phase.Index].Length;
+                            idx = ValueData[selector.DataIndex][cycle.Index].Length;
                             valid = 0;
                         }
                     }
@@ -543,10 +543,10 @@ namespace ChaDiPlo_Imp
 
                 // 寫入資料系列
                 int colorIndex = 1;
-                for (int column = 1; column < state.MainPlotSeries + 1; column++)
+                for (int seriesNumber = 1; seriesNumber < state.MainPlotSeries + 1; seriesNumber++)
                 {
-                    var series = chart.Series.Add(worksheet.Cells[34, column * 2, System.Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2], worksheet.Cells[34, column * 2 - 1, System.Convert.ToInt32(worksheet.Cells[33, column * 2].Value) + 33, column * 2 - 1]);
-                    if (Plot_mode_S_rbt.Checked && column != 1)
+                    var series = chart.Series.Add(worksheet.Cells[34, seriesNumber * 2, System.Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2], worksheet.Cells[34, seriesNumber * 2 - 1, System.Convert.ToInt32(worksheet.Cells[33, seriesNumber * 2].Value) + 33, seriesNumber * 2 - 1]);
+                    if (Plot_mode_S_rbt.Checked && seriesNumber != 1)
                     {
                         colorIndex++;
                     }
@@ -555,16 +555,16 @@ namespace ChaDiPlo_Imp
                     if (Plot_mode_M_rbt.Checked)
                     {
                         // 圖例全刪除除了第一相
-                        if (column != 1)
+                        if (seriesNumber != 1)
                         {
-                            chart.Legend.Entries[column - 1].Deleted = true;
+                            chart.Legend.Entries[seriesNumber - 1].Deleted = true;
                         }
 
                         // 不同電壓區間資料系列重新出現圖例
-                        if (column != 1 && worksheet.Cells[30, column * 2 - 1].Value.ToString() != worksheet.Cells[30, column * 2 - 3].Value.ToString())
+                        if (seriesNumber != 1 && worksheet.Cells[30, seriesNumber * 2 - 1].Value.ToString() != worksheet.Cells[30, seriesNumber * 2 - 3].Value.ToString())
                         {
                             colorIndex++;
-                            chart.Legend.Entries[column - 1].Deleted = false;
+                            chart.Legend.Entries[seriesNumber - 1].Deleted = false;
                         }
                     }
 
@@ -572,12 +572,12 @@ namespace ChaDiPlo_Imp
                     // Single
                     if (Plot_mode_S_rbt.Checked)
                     {
-                        series.Header = worksheet.Cells[32, column * 2].Value.ToString() + StringTable.GetString(29884);
+                        series.Header = worksheet.Cells[32, seriesNumber * 2].Value.ToString() + StringTable.GetString(29884);
                     }
                     // Multi
                     else
                     {
-                        series.HeaderAddress = worksheet.Cells[30, column * 2 - 1];
+                        series.HeaderAddress = worksheet.Cells[30, seriesNumber * 2 - 1];
                     }
 
 

@@ -12,12 +12,12 @@ namespace ChaDiPlo_Imp
         {
             for (int fileIndex = 0; fileIndex < selectedFileCount; fileIndex++)
             {
-                dataFolderPath = selectedFiles[fileIndex];
+                dataFilePath = selectedFiles[fileIndex];
 
                 // ファイルが開けるか (ReadWriteロックがかかっていない) 簡易チェック
                 try
                 {
-                    using var fs = new FileStream(dataFolderPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    using var fs = new FileStream(dataFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     using var sr = new StreamReader(fs, Encoding.GetEncoding(StringTable.GetString(16242)));
                     sr.Close();
                     fs.Close();
@@ -56,10 +56,10 @@ namespace ChaDiPlo_Imp
 
                 SelectedDataNameTextBox.Clear();
                 text_cycle.Clear();
-                Data_name[Loaded_FN] = Path.GetFileNameWithoutExtension(dataFolderPath);
+                Data_name[Loaded_FN] = Path.GetFileNameWithoutExtension(dataFilePath);
 
                 // 拡張子による大雑把判定
-                var ext = Path.GetExtension(dataFolderPath);
+                var ext = Path.GetExtension(dataFilePath);
                 if (ext == StringTable.GetString(15834) || ext == StringTable.GetString(15849))
                 {
                     formatType = StringTable.GetString(15868);
@@ -76,8 +76,8 @@ namespace ChaDiPlo_Imp
                 // 分割ファイル判定
                 if (formatType == StringTable.GetString(15868))
                 {
-                    string fileName = Path.GetFileName(dataFolderPath);
-                    string directory = Path.GetDirectoryName(dataFolderPath);
+                    string fileName = Path.GetFileName(dataFilePath);
+                    string directory = Path.GetDirectoryName(dataFilePath);
                     string splitMarker = StringTable.GetString(15398);
                     if (fileName.Contains(StringTable.GetString(15398)))
                     {
@@ -112,8 +112,8 @@ namespace ChaDiPlo_Imp
                     if (formatType == StringTable.GetString(15868))
                     {
                         // 分割ファイル間のファイル名を決める
-                        string fileName = Path.GetFileName(dataFolderPath);
-                        string directory = Path.GetDirectoryName(dataFolderPath);
+                        string fileName = Path.GetFileName(dataFilePath);
+                        string directory = Path.GetDirectoryName(dataFilePath);
                         string splitMarker = StringTable.GetString(15398);
                         if (fileName.Contains(StringTable.GetString(15398)))
                         {
@@ -124,12 +124,12 @@ namespace ChaDiPlo_Imp
                         }
                         else
                         {
-                            partPath = dataFolderPath;
+                            partPath = dataFilePath;
                         }
                     }
                     else
                     {
-                        partPath = dataFolderPath;
+                        partPath = dataFilePath;
                     }
 
                     using var fsIn = new FileStream(partPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -504,8 +504,8 @@ namespace ChaDiPlo_Imp
                     if (formatType == StringTable.GetString(15868))
                     {
                         // 分割ファイル間のファイル名を決める
-                        string fileName = Path.GetFileName(dataFolderPath);
-                        string directory = Path.GetDirectoryName(dataFolderPath);
+                        string fileName = Path.GetFileName(dataFilePath);
+                        string directory = Path.GetDirectoryName(dataFilePath);
                         string splitMarker = StringTable.GetString(15398);
                         if (fileName.Contains(StringTable.GetString(15398)))
                         {
@@ -516,12 +516,12 @@ namespace ChaDiPlo_Imp
                         }
                         else
                         {
-                            partPath = dataFolderPath;
+                            partPath = dataFilePath;
                         }
                     }
                     else
                     {
-                        partPath = dataFolderPath;
+                        partPath = dataFilePath;
                     }
 
                     using var fsIn = new FileStream(partPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -715,7 +715,7 @@ namespace ChaDiPlo_Imp
 
                     if (Plot_mode_M_rbt.Checked)
                     {
-                        PlotCycleAll(Loaded_FN);
+                        PlotDataSetOnAllPlots(Loaded_FN);
                     }
                 }
                 else

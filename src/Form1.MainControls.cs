@@ -355,7 +355,7 @@ namespace ChaDiPlo_Imp
                     {
                     }
                 }
-                catch (Exception e1)
+                catch (Exception)
                 {
                     MessageBox.Show("대상 파일이 다른 작업에 사용되고 있습니다. 닫고 다시 시도하십시오.");
                     return;
@@ -370,8 +370,7 @@ namespace ChaDiPlo_Imp
                 Progress_bar PGBR = new Progress_bar();
                 PGBR.Show();
 
-                DialogResult DR = MessageBox.Show("파일을 생성합니다. 이 과정은 25 % 진행되며 파일을 다른 컴퓨터에서 읽을 수 없게 됩니다. 계속하시겠습니까? (Yes 선택을 직접 말씀하시지 않는 한 이 파일을 볼 수 없습니다.)", "이 프로그램을 쓰시는 분께 말씀드립니다.", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (DR == DialogResult.No)
+                if (MessageBox.Show("파일을 생성합니다. 이 과정은 25 % 진행되며 파일을 다른 컴퓨터에서 읽을 수 없게 됩니다. 계속하시겠습니까? (Yes 선택을 직접 말씀하시지 않는 한 이 파일을 볼 수 없습니다.)", "이 프로그램을 쓰시는 분께 말씀드립니다.", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
                     PGBR.Dispose();
                     return;
@@ -390,7 +389,7 @@ namespace ChaDiPlo_Imp
                 PGBR.progressBar1.Value = 5;
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    int dataIndex = (int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1;
+                    int dataIndex = (int.TryParse(Single_Plot_N_cmbx.Text, out int number) ? number : 1) - 1;
                     if (dataIndex < Loaded_FN + 1)
                     {
                         if (CountSeriesOfKind(dataIndex, "Cp'") > 0 & CountSeriesOfKind(dataIndex, "-Cp''") > 0)

@@ -7,10 +7,10 @@ namespace ChaDiPlo_Imp
 {
     public partial class Form1 : Form
     {
-        private void DrawPlotFour(int cn )
+        private void DrawPlotFour(int dataIndex )
         {
             #region prepare
-            if (LineIndexes[cn] < 0)
+            if (LineIndexes[dataIndex] < 0)
             {
                 return;
             }
@@ -22,11 +22,11 @@ namespace ChaDiPlo_Imp
             {
                 return;
             }
-            if (CountSeriesOfKind(cn,PlotFourXDataComboBox.Text)<1)
+            if (CountSeriesOfKind(dataIndex,PlotFourXDataComboBox.Text)<1)
             {
                 return;
             }
-            if (CountSeriesOfKind(cn, PlotFourYDataComboBox.Text) < 1)
+            if (CountSeriesOfKind(dataIndex, PlotFourYDataComboBox.Text) < 1)
             {
                 return;
             }
@@ -41,24 +41,24 @@ namespace ChaDiPlo_Imp
 
             #region scatter plot
 
-            for (int cycle = 0; cycle < ValueData[cn].Length; cycle++)
+            for (int cycle = 0; cycle < ValueData[dataIndex].Length; cycle++)
             {
                 #region set color/string
 
-                string this_cycle_name = "";
+                string plot_label = "";
                 if (Plot_mode_S_rbt.Checked)
                 {
-                    this_cycle_name = (cycle+1).ToString() + Single_cycle_text;
+                    plot_label = (cycle+1).ToString() + Single_cycle_text;
                 }
                 else
                 {
                     if (Plotted_N == 0)
                     {
-                        this_cycle_name = Data_name[cn];
+                        plot_label = Data_name[dataIndex];
                     }
                     else
                     {
-                        this_cycle_name = null;
+                        plot_label = null;
                     }
                 }
 
@@ -70,7 +70,7 @@ namespace ChaDiPlo_Imp
                 }
                 else
                 {
-                    color_index = cn;
+                    color_index = dataIndex;
                 }
 
                 System.Drawing.Color thiscolor;
@@ -87,17 +87,17 @@ namespace ChaDiPlo_Imp
                 #endregion
 
 
-                if (!string.IsNullOrEmpty(CycleLists[cn]))
+                if (!string.IsNullOrEmpty(CycleLists[dataIndex]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[cn], cycle) != -1) { AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N); } 
+                    if (Array.IndexOf(Plot_cycle_N[dataIndex], cycle) != -1) { AddPlotFourScatter(dataIndex, cycle, plot_label, thiscolor, ref Plotted_N); } 
                 }
                 else if (!string.IsNullOrEmpty(CycleLists[DataCapacity]))
                 {
-                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1) { AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N); }
+                    if (Array.IndexOf(Plot_cycle_N[DataCapacity], cycle) != -1) { AddPlotFourScatter(dataIndex, cycle, plot_label, thiscolor, ref Plotted_N); }
                 }
                 else
                 {
-                    AddPlotFourScatter(cn, cycle, this_cycle_name, thiscolor, ref Plotted_N);
+                    AddPlotFourScatter(dataIndex, cycle, plot_label, thiscolor, ref Plotted_N);
                 }
 
               

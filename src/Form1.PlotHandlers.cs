@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ScottPlot;
-using ScottPlot.Renderable;
 
 
 namespace ChaDiPlo_Imp
@@ -87,7 +86,7 @@ namespace ChaDiPlo_Imp
         }
 
 
-        private void SingleModeChanged(object sender, EventArgs e)
+        private void SinglePlotNumberChanged(object sender, EventArgs e)
         {
             if (Plot_mode_S_rbt.Checked && !string.IsNullOrEmpty(Single_Plot_N_cmbx.Text))
             {
@@ -113,8 +112,7 @@ namespace ChaDiPlo_Imp
             }
             else
             {
-                Legend lg = mainPlot.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(MainPlotLegendFontSizeComboBox.Text);
+                mainPlot.Plot.Legend(true, Alignment.LowerRight).FontSize = int.Parse(MainPlotLegendFontSizeComboBox.Text);
                 SetAlignmentFromText(MainPlotLegendComboBox.Text);
                 mainPlot.Plot.Legend(true, legendAlignment);
             }
@@ -133,16 +131,16 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
 
             if (Plot_mode_S_rbt.Checked)
             {
-                int si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
-                if (si > Loaded_FN)
+                int dataIndex = ((int.TryParse(Single_Plot_N_cmbx.Text, out int number) ? number : 1) - 1);
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
-                sdf.FileName = @".\Graph\" + Data_name[si];
+                dialog.FileName = @".\Graph\" + Data_name[dataIndex];
             }
             else
             {
@@ -152,24 +150,24 @@ namespace ChaDiPlo_Imp
                 {
                     flag = Plot_this_data[i];
                 }
-                int si = i - 1;
+                int dataIndex = i - 1;
                 if (flag != 1)
                 {
-                    si = 0;
+                    dataIndex = 0;
                 }
-                if (si > Loaded_FN)
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
-                sdf.FileName = @".\Graph\" + Data_name[si];
+                dialog.FileName = @".\Graph\" + Data_name[dataIndex];
             }
-            sdf.Filter = "PNG Files(*.png)|*.png|SVG Files(*.svg)|*.svg";
-            sdf.FilterIndex = 1;
-            sdf.Title = "Save an Image File";
+            dialog.Filter = "PNG Files(*.png)|*.png|SVG Files(*.svg)|*.svg";
+            dialog.FilterIndex = 1;
+            dialog.Title = "Save an Image File";
 
-            if (sdf.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                mainPlot.Plot.SaveFig(sdf.FileName);
+                mainPlot.Plot.SaveFig(dialog.FileName);
             }
         }
 
@@ -232,8 +230,7 @@ namespace ChaDiPlo_Imp
         {
             if (PlotFourLegendComboBox.Text != "None")
             {
-                Legend lg = plotFour.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(PlotFourLegendFontSizeComboBox.Text);
+                plotFour.Plot.Legend(true, Alignment.LowerRight).FontSize = int.Parse(PlotFourLegendFontSizeComboBox.Text);
                 SetAlignmentFromText(PlotFourLegendComboBox.Text);
                 plotFour.Plot.Legend(true, legendAlignment);
             }
@@ -256,15 +253,15 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
 
-            int si;
+            int dataIndex;
             if (Plot_mode_S_rbt.Checked)
             {
-                si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
-                if (si > Loaded_FN)
+                dataIndex = ((int.TryParse(Single_Plot_N_cmbx.Text, out int number) ? number : 1) - 1);
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
             }
             else
@@ -275,78 +272,78 @@ namespace ChaDiPlo_Imp
                 {
                     flag = Plot_this_data[i];
                 }
-                si = i - 1;
+                dataIndex = i - 1;
                 if (flag != 1)
                 {
-                    si = 0;
+                    dataIndex = 0;
                 }
-                if (si > Loaded_FN)
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
             }
-            string ls2 = PlotFourXDataComboBox.Text;
-            string ls1 = PlotFourYDataComboBox.Text;
-            if (ls2 == "Time") { ls2 = "Tijme"; }
-            if (ls1 == "Time") { ls1 = "Tijme"; }
-            sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
-            sdf.Filter = "PNG Files(*.png)|*.png";
-            sdf.FilterIndex = 1;
-            sdf.Title = "Save an Image File";
+            string xKind = PlotFourXDataComboBox.Text;
+            string yKind = PlotFourYDataComboBox.Text;
+            if (xKind == "Time") { xKind = "Tijme"; }
+            if (yKind == "Time") { yKind = "Tijme"; }
+            dialog.FileName = @".\Graph\" + xKind + "_" + yKind + "_" + Data_name[dataIndex];
+            dialog.Filter = "PNG Files(*.png)|*.png";
+            dialog.FilterIndex = 1;
+            dialog.Title = "Save an Image File";
 
-            if (sdf.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                plotFour.Plot.SaveFig(sdf.FileName);
+                plotFour.Plot.SaveFig(dialog.FileName);
             }
         }
 
         private void PlotFourXDataChanged(object sender, EventArgs e)
         {
-            PlotFourXLabelTextBox.Text = TranslateValue(PlotFourXDataComboBox.Text);
+            PlotFourXLabelTextBox.Text = DefaultAxisLabel(PlotFourXDataComboBox.Text);
             RedrawPlotFour();
         }
 
         private void PlotFourYDataChanged(object sender, EventArgs e)
         {
-            PlotFourYLabelTextBox.Text = TranslateValue(PlotFourYDataComboBox.Text);
+            PlotFourYLabelTextBox.Text = DefaultAxisLabel(PlotFourYDataComboBox.Text);
             RedrawPlotFour();
         }
 
-        private string TranslateValue(string item)
+        private string DefaultAxisLabel(string kind)
         {
-            if (item == "LOAD")
+            if (kind == "LOAD")
             {
                 return "Load(g)";
             }
-            else if (item == "DISP")
+            else if (kind == "DISP")
             {
                 return "Displacement(mm)";
             }
-            else if (item == "TIME")
+            else if (kind == "TIME")
             {
                 return "Time(second)";
             }
-            else if (item == "STRESS")
+            else if (kind == "STRESS")
             {
                 return "Stress(N/mm^2)";
             }
-            else if (item == "STRAIN")
+            else if (kind == "STRAIN")
             {
                 return "Strain";
             }
-            else if (item == "ACC")
+            else if (kind == "ACC")
             {
                 return "Acceleration";
             }
-            else if (item == "G-Load")
+            else if (kind == "G-Load")
             {
                 return "G-gas model load(g)";
             }
-            else if (item == "Strain energy fraction")
+            else if (kind == "Strain energy fraction")
             {
                 return "Strain energy fraction(-)";
             }
-            return item;
+            return kind;
         }
 
 
@@ -355,8 +352,7 @@ namespace ChaDiPlo_Imp
         {
             if (PlotThreeLegendComboBox.Text != "None")
             {
-                Legend lg = plotThree.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(PlotThreeLegendFontSizeComboBox.Text);
+                plotThree.Plot.Legend(true, Alignment.LowerRight).FontSize = int.Parse(PlotThreeLegendFontSizeComboBox.Text);
                 SetAlignmentFromText(PlotThreeLegendComboBox.Text);
                 plotThree.Plot.Legend(true, legendAlignment);
             }
@@ -374,13 +370,13 @@ namespace ChaDiPlo_Imp
 
         private void PlotThreeXDataChanged(object sender, EventArgs e)
         {
-            PlotThreeXLabelTextBox.Text = TranslateValue(PlotThreeXDataComboBox.Text);
+            PlotThreeXLabelTextBox.Text = DefaultAxisLabel(PlotThreeXDataComboBox.Text);
             RedrawPlotThree();
         }
 
         private void PlotThreeYDataChanged(object sender, EventArgs e)
         {
-            PlotThreeYLabelTextBox.Text = TranslateValue(PlotThreeYDataComboBox.Text);
+            PlotThreeYLabelTextBox.Text = DefaultAxisLabel(PlotThreeYDataComboBox.Text);
             RedrawPlotThree();
         }
 
@@ -390,8 +386,7 @@ namespace ChaDiPlo_Imp
         {
             if (PlotTwoLegendComboBox.Text != "None")
             {
-                Legend lg = plotTwo.Plot.Legend(true, Alignment.LowerRight);
-                lg.FontSize = int.Parse(PlotTwoLegendFontSizeComboBox.Text);
+                plotTwo.Plot.Legend(true, Alignment.LowerRight).FontSize = int.Parse(PlotTwoLegendFontSizeComboBox.Text);
                 SetAlignmentFromText(PlotTwoLegendComboBox.Text);
                 plotTwo.Plot.Legend(true, legendAlignment);
             }
@@ -409,13 +404,13 @@ namespace ChaDiPlo_Imp
 
         private void PlotTwoXDataChanged(object sender, EventArgs e)
         {
-            PlotTwoXLabelTextBox.Text = TranslateValue(PlotTwoXDataComboBox.Text);
+            PlotTwoXLabelTextBox.Text = DefaultAxisLabel(PlotTwoXDataComboBox.Text);
             RedrawPlotTwo();
         }
 
         private void PlotTwoYDataChanged(object sender, EventArgs e)
         {
-            PlotTwoYLabelTextBox.Text = TranslateValue(PlotTwoYDataComboBox.Text);
+            PlotTwoYLabelTextBox.Text = DefaultAxisLabel(PlotTwoYDataComboBox.Text);
             RedrawPlotTwo();
         }
 
@@ -426,15 +421,15 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
 
-            int si;
+            int dataIndex;
             if (Plot_mode_S_rbt.Checked)
             {
-                si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
-                if (si > Loaded_FN)
+                dataIndex = ((int.TryParse(Single_Plot_N_cmbx.Text, out int number) ? number : 1) - 1);
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
             }
             else
@@ -445,28 +440,28 @@ namespace ChaDiPlo_Imp
                 {
                     flag = Plot_this_data[i];
                 }
-                si = i - 1;
+                dataIndex = i - 1;
                 if (flag != 1)
                 {
-                    si = 0;
+                    dataIndex = 0;
                 }
-                if (si > Loaded_FN)
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
             }
-            string ls2 = PlotThreeXDataComboBox.Text;
-            string ls1 = PlotThreeYDataComboBox.Text;
-            if (ls2 == "Time") { ls2 = "Tijme"; }
-            if (ls1 == "Time") { ls1 = "Tijme"; }
-            sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
-            sdf.Filter = "PNG Files(*.png)|*.png";
-            sdf.FilterIndex = 1;
-            sdf.Title = "Save an Image File";
+            string xKind = PlotThreeXDataComboBox.Text;
+            string yKind = PlotThreeYDataComboBox.Text;
+            if (xKind == "Time") { xKind = "Tijme"; }
+            if (yKind == "Time") { yKind = "Tijme"; }
+            dialog.FileName = @".\Graph\" + xKind + "_" + yKind + "_" + Data_name[dataIndex];
+            dialog.Filter = "PNG Files(*.png)|*.png";
+            dialog.FilterIndex = 1;
+            dialog.Title = "Save an Image File";
 
-            if (sdf.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                plotThree.Plot.SaveFig(sdf.FileName);
+                plotThree.Plot.SaveFig(dialog.FileName);
             }
         }
 
@@ -477,15 +472,15 @@ namespace ChaDiPlo_Imp
                 return;
             }
 
-            System.Windows.Forms.SaveFileDialog sdf = new System.Windows.Forms.SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
 
-            int si;
+            int dataIndex;
             if (Plot_mode_S_rbt.Checked)
             {
-                si = ((int.TryParse(Single_Plot_N_cmbx.Text, out int sn) ? sn : 1) - 1);
-                if (si > Loaded_FN)
+                dataIndex = ((int.TryParse(Single_Plot_N_cmbx.Text, out int number) ? number : 1) - 1);
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
             }
             else
@@ -496,28 +491,28 @@ namespace ChaDiPlo_Imp
                 {
                     flag = Plot_this_data[i];
                 }
-                si = i - 1;
+                dataIndex = i - 1;
                 if (flag != 1)
                 {
-                    si = 0;
+                    dataIndex = 0;
                 }
-                if (si > Loaded_FN)
+                if (dataIndex > Loaded_FN)
                 {
-                    si = Loaded_FN;
+                    dataIndex = Loaded_FN;
                 }
             }
-            string ls2 = PlotTwoXDataComboBox.Text;
-            string ls1 = PlotTwoYDataComboBox.Text;
-            if (ls2 == "Time") { ls2 = "Tijme"; }
-            if (ls1 == "Time") { ls1 = "Tijme"; }
-            sdf.FileName = @".\Graph\" + ls2 + "_" + ls1 + "_" + Data_name[si];
-            sdf.Filter = "PNG Files(*.png)|*.png";
-            sdf.FilterIndex = 1;
-            sdf.Title = "Save an Image File";
+            string xKind = PlotTwoXDataComboBox.Text;
+            string yKind = PlotTwoYDataComboBox.Text;
+            if (xKind == "Time") { xKind = "Tijme"; }
+            if (yKind == "Time") { yKind = "Tijme"; }
+            dialog.FileName = @".\Graph\" + xKind + "_" + yKind + "_" + Data_name[dataIndex];
+            dialog.Filter = "PNG Files(*.png)|*.png";
+            dialog.FilterIndex = 1;
+            dialog.Title = "Save an Image File";
 
-            if (sdf.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                plotTwo.Plot.SaveFig(sdf.FileName);
+                plotTwo.Plot.SaveFig(dialog.FileName);
             }
         }
 

@@ -169,11 +169,11 @@ namespace ChaDiPlo_Imp
                 plotThree.Plot.YAxis.Ticks(true, true, true);
             else
                 plotThree.Plot.YAxis.Ticks(true, false, true);
-            if (PlotThreeXScaleComboBox.Text == EXP)
+            if (PlotThreeXScaleComboBox.Text == INVERTED)
                 plotThree.Plot.XAxis.TickLabelNotation(null, null, null, true);
             else
                 plotThree.Plot.XAxis.TickLabelNotation(null, null, null, false);
-            if (PlotThreeYScaleComboBox.Text == EXP)
+            if (PlotThreeYScaleComboBox.Text == INVERTED)
                 plotThree.Plot.YAxis.TickLabelNotation(null, null, null, true);
             else
                 plotThree.Plot.YAxis.TickLabelNotation(null, null, null, false);

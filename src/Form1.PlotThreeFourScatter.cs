@@ -14,9 +14,9 @@ namespace ChaDiPlo_Imp
         private void AddPlotFourScatter(int dataIndex, int cycle, string label, System.Drawing.Color tint, ref int plotted)
         {
             ChannelContext series = new ChannelContext { DataIndex = dataIndex, Plotted = plotted };
-            FirstIndex index = new FirstIndex { Index = cycle };
+            FirstIndex cursor = new FirstIndex { Index = cycle };
             FirstStyle style = new FirstStyle { Tint = tint, Label = label };
-            AddPlotFourScatter(ref series, ref index, ref style);
+            AddPlotFourScatter(ref series, ref cursor, ref style);
             plotted = series.Plotted;
         }
 
@@ -424,21 +424,21 @@ namespace ChaDiPlo_Imp
 
         
 
-        internal static string FormatPlotFourPowerTick(double d)
+        internal static string FormatPlotFourPowerTick(double exponent)
         {
-            return Math.Pow(10, d).ToString("0.####");
+            return Math.Pow(10, exponent).ToString("0.####");
         }
-        internal static string FormatPlotFourPowerTickFull(double n)
+        internal static string FormatPlotFourPowerTickFull(double exponent)
         {
-            return Math.Pow(10, n).ToString("0.###E+0");
+            return Math.Pow(10, exponent).ToString("0.###E+0");
         }
 
         private void AddPlotThreeScatter(ref int dataIndex, ref int plotted, ref int cycle, ref string caption, ref System.Drawing.Color shade)
         {
             PlotContext series = new PlotContext { DataIndex = dataIndex, Plotted = plotted };
-            PointCursor index = new PointCursor { Index = cycle };
+            PointCursor cursor = new PointCursor { Index = cycle };
             LabeledColorCopy style = new LabeledColorCopy { Shade = shade, Caption = caption };
-            AddPlotThreeScatter(ref series, ref index, ref style);
+            AddPlotThreeScatter(ref series, ref cursor, ref style);
             plotted = series.Plotted;
         }
 
@@ -850,13 +850,13 @@ namespace ChaDiPlo_Imp
             }
                
         }
-        internal static string FormatPlotThreePowerTick(double n)
+        internal static string FormatPlotThreePowerTick(double exponent)
         {
-            return Math.Pow(10, n).ToString("0.####");
+            return Math.Pow(10, exponent).ToString("0.####");
         }
-        internal static string FormatPlotThreePowerTickFull(double n)
+        internal static string FormatPlotThreePowerTickFull(double exponent)
         {
-            return Math.Pow(10, n).ToString("0.###E+0");
+            return Math.Pow(10, exponent).ToString("0.###E+0");
         }
     }
 }

@@ -165,9 +165,7 @@ namespace ChaDiPlo_Imp
 
         private void ConfirmAndReset(object sender, EventArgs e)
         {
-            DialogResult if_update = MessageBox.Show(StringTable.GetString(11633), StringTable.GetString(11710), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-
-            switch (if_update)
+            switch (MessageBox.Show(StringTable.GetString(11633), StringTable.GetString(11710), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 case DialogResult.Yes:
                     ResetAll();

@@ -100,9 +100,9 @@ namespace ChaDiPlo_Imp
             return Math.Pow(10d, exponent).ToString(StringTable.GetString(30037));
         }
 
-        internal static string FormatPowerOfTenValue(double set_Y_range)
+        internal static string FormatPowerOfTenValue(double exponent)
         {
-            return Math.Pow(10, set_Y_range).ToString("0");
+            return Math.Pow(10, exponent).ToString("0");
         }
 
         private void WriteMainPlotSheet(int set, ref ExportState export)

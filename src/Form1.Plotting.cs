@@ -188,7 +188,7 @@ namespace ChaDiPlo_Imp
 
         }
 
-        private void PlotCycleAll(int k)
+        private void PlotDataSetOnAllPlots(int k)
         {
             Plot_Imp_cycle(k);
             DrawPlotFour(k);

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace ChaDiPlo_Imp {
     public partial class Form1 : Form {
         #region Data
-        string? dataFolderPath;
+        string? dataFilePath;
         string[]? selectedFiles;
         int selectedFileCount;
         const int DataCapacity = 20;
@@ -390,8 +390,8 @@ namespace ChaDiPlo_Imp {
         private void OpenDataFiles(object sender, EventArgs e) {
             openFileDialog.Multiselect = true;
             openFileDialog.Filter = "All files (*.*)|*.*";
-            if (!string.IsNullOrEmpty(dataFolderPath))
-                openFileDialog.InitialDirectory = Path.GetDirectoryName(dataFolderPath);
+            if (!string.IsNullOrEmpty(dataFilePath))
+                openFileDialog.InitialDirectory = Path.GetDirectoryName(dataFilePath);
             if (openFileDialog.ShowDialog() == DialogResult.OK) //OK button is selected 
             {
                 selectedFileCount = openFileDialog.FileNames.Length;

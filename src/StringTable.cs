@@ -602,7 +602,7 @@ namespace ChaDiPlo_Imp {
     public partial class Form1 {
         static readonly string NoSel = StringTable.GetString(11611);
         static readonly string LOG = StringTable.GetString(2436);
-        static readonly string EXP = StringTable.GetString(2442);
+        static readonly string INVERTED = StringTable.GetString(2442);
         static readonly string Single_cycle_text = StringTable.GetString(11606);
 
         string AppCfg(string key) { return MultiLanguageResourceManager.GetString(key); }

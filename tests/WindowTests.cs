@@ -57,7 +57,7 @@ namespace ChaDiPlo_Imp.Tests
 
                 name.Text = "Anode";
                 cycles.Text = "2-3";
-                Click(form, "SaveAndLoadEntries");
+                Click(form, "SaveEntryAndShowNames");
                 Assert.Equal("Anode", form.Data_name[0]);
                 Assert.Equal("2-3", Get<string[]>(form, "CycleLists")[0]);
                 Assert.Equal("Anode", Get<TextBox>(form, "DataNameTextBox0").Text);
@@ -285,10 +285,10 @@ namespace ChaDiPlo_Imp.Tests
                 var cycles = Get<TextBox>(form, "text_cycle");
                 form.Data_N_cmbx.Text = "1";
                 cycles.Text = "1-2";
-                Click(form, "SaveAndLoadEntries");
+                Click(form, "SaveEntryAndShowNames");
                 form.Data_N_cmbx.Text = "2";
                 cycles.Text = "1";
-                Click(form, "SaveAndLoadEntries");
+                Click(form, "SaveEntryAndShowNames");
                 Get<TextBox>(form, "AllCyclesTextBox").Text = "1";
                 Click(form, "PlotAllGraphs");
                 form.Assigned_Color_string[1] = "#ABCDEF";
@@ -355,7 +355,7 @@ namespace ChaDiPlo_Imp.Tests
                 Assert.All(Get<int[][]>(form, "Plot_cycle_N"), Assert.Null);
 
                 cycles.Text = "2";
-                Click(form, "SaveAndLoadEntries");
+                Click(form, "SaveEntryAndShowNames");
                 Assert.Equal("2", Get<string[]>(form, "CycleLists")[1]);
                 Click(form, "ClearCycles");
                 Assert.Equal("", cycles.Text);
